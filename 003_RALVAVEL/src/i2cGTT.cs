@@ -1,0 +1,51 @@
+using System.IO.Ports;
+
+namespace RALVAVEL
+{
+    /// <summary>
+    /// Driver that speaks through the I2C bridge at 19200 baud.
+    /// </summary>
+    public class i2cGTT:Driver
+    {
+
+        I2CInterface i2c;
+
+        public void SetAddres(byte Address)
+        {
+
+            i2c.SetI2CAddress(Address);
+
+        }
+       
+        public i2cGTT(string comport,byte Address)
+            :base(true)
+        {
+            // The port is created closed, so the address is sent by Connect, not the constructor.
+            i2c = new I2CInterface(Address,comport,19200,Parity.None,8,StopBits.One);
+            i2c.Connect();
+           
+        }
+
+        protected override void CloseDevice()
+        {
+            i2c.Disconnect();
+        }
+
+
+        /// <summary>
+        /// Always returns a value, never null, because the I2C read blocks until a byte arrives.
+        /// </summary>
+        public override byte? ReadU8()
+        {
+            byte ret = i2c.ReadByte();
+            return ret;
+        }
+
+        public override void Write(params byte[] data)
+        {
+            i2c.Write(data);
+        }
+
+        
+    }
+}

@@ -1,0 +1,66 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+using Xceed.Wpf.Toolkit;
+
+namespace RALVAVEL.Project.Common.Editors
+{
+	/// <summary>
+	/// Interaction logic for GuiLineEditor.xaml
+	/// </summary>
+	public partial class GuiLineEditor : UserControl
+	{
+        private ColorItem _SelectedColour = null;
+
+        public GuiLineEditor()
+		{
+			this.InitializeComponent();
+		}
+
+        private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+            ColorPicker cp = sender as ColorPicker;
+            // SelectedColor must hold a value here; only the latest pick is kept until the picker
+            // closes.
+            _SelectedColour = new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+        }
+
+        private void ColorPicker_Closed(object sender, RoutedEventArgs e)
+        {
+            // Nothing is added before the first pick; afterwards each close passes the last pick
+            // again.
+            if (_SelectedColour != null)
+            {
+                GuiLine ctl = this.DataContext as GuiLine;
+                if (ctl.ParentScreen != null)
+                {
+                    ctl.ParentScreen.Parent.AddProjectColour(_SelectedColour);
+                }
+            }
+        }
+
+        private void ColorPicker_Opened(object sender, RoutedEventArgs e)
+        {
+            ColorPicker cp = sender as ColorPicker;
+            GuiLine ctl = this.DataContext as GuiLine;
+
+            // Offers the project palette as the picker's colours, including those added on earlier
+            // closes.
+            cp.AvailableColors = ctl.ParentScreen.Parent.ProjectColours;
+        }
+
+
+        private void TextBox_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            (sender as TextBox).SelectAll();
+        }
+
+        private void TextBox_PreviewMouseDown(object sender, MouseButtonEventArgs e)
+        {
+            if (e.ClickCount == 3)
+                (sender as TextBox).SelectAll();
+        }
+
+    }
+}

@@ -1,0 +1,31 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace RALVAVEL.Project.Controls
+{
+    /// <summary>
+    /// Interaction logic for ScriptWindow.xaml
+    /// </summary>
+    public partial class ScriptWindow : Window
+    {
+        public ScriptWindow()
+        {
+            InitializeComponent();
+        }
+
+        private void ScriptTree_OnScriptLineEmit(string str)
+        {
+            ScriptHost.AddLine(str);
+        }
+
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            //Send Focus back to home page to allow hotkeys to work
+            var theParent = System.Windows.Window.GetWindow(Owner);
+            // Owner must be set before showing, since Window.GetWindow throws
+            // ArgumentNullException on null.
+            theParent.Focus();
+            this.Close();
+        }
+    }
+}
