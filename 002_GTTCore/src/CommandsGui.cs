@@ -205,6 +205,7 @@ namespace GTTCore
         {
 
             ModuleCommand mod = (ModuleCommand)n.Tag;
+            if (mod == null) return;
             UserCommand uc = new UserCommand(mod);
             if (uc.Command.Configurable == true)
             {

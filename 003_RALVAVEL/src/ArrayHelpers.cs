@@ -68,7 +68,14 @@ namespace RALVAVEL
 
         public static Number GetNumber(this byte[] data, int index, out int newIndex)
         {
-            newIndex = index;
+            ePropertyType type = (ePropertyType)data.GetU8(index, out newIndex);
+            switch (type)
+            {
+                case ePropertyType.U8: return new Number(type, data.GetU8(newIndex, out newIndex));
+                case ePropertyType.U16: return new Number(type, data.GetU16(newIndex, out newIndex));
+                case ePropertyType.S16: return new Number(type, data.GetS16(newIndex, out newIndex));
+                case ePropertyType.Float: return new Number(type, data.GetFloat(newIndex, out newIndex));
+            }
             return (Number)0;
         }
 
@@ -145,7 +152,7 @@ namespace RALVAVEL
                 else
                     break;
             }
-            newIndex = i + 1;
+            newIndex = i + 2;
             return Encoding.Unicode.GetString(data, index, i - index);
         }
 
@@ -175,7 +182,7 @@ namespace RALVAVEL
             int length = data[index] << 8 | data[index + 1];
             var newArray = new byte[length];
             System.Array.Copy(data, index + 2, newArray, 0, length);
-            newIndex = index + length;
+            newIndex = index + 2 + length;
             return newArray;
         }
 
@@ -183,16 +190,16 @@ namespace RALVAVEL
         {
             int length = data[index];
             var newArray = new ushort[length];
-            System.Array.Copy(data, index + 1, newArray, 0, length);
+            for (int k = 0; k < length; k++) newArray[k] = data.GetU16(index + 1 + k * 2);
             return newArray;
         }
 
         public static ushort[] GetWordArrayL8(this byte[] data, int index, out int newIndex)
         {
-            int length = data[index] << 8 | data[index+1];
+            int length = data[index];
             var newArray = new ushort[length];
-            System.Array.Copy(data, index + 1, newArray, 0, length);
-            newIndex = index + length;
+            for (int k = 0; k < length; k++) newArray[k] = data.GetU16(index + 1 + k * 2);
+            newIndex = index + 1 + length * 2;
             return newArray;
         }
 
@@ -200,7 +207,7 @@ namespace RALVAVEL
         {
             int length = data[index]<<24 | data[index + 1]<<16 | data[index + 2]<<8 | data[index + 3];
             var newArray = new ushort[length];
-            System.Array.Copy(data, index + 4, newArray, 0, length);
+            for (int k = 0; k < length; k++) newArray[k] = data.GetU16(index + 4 + k * 2);
             return newArray;
         }
 
@@ -208,8 +215,8 @@ namespace RALVAVEL
         {
             int length = data[index] << 24 | data[index + 1] << 16 | data[index + 2] << 8 | data[index + 3];
             var newArray = new ushort[length];
-            System.Array.Copy(data, index + 4, newArray, 0, length);
-            newIndex = index + length;
+            for (int k = 0; k < length; k++) newArray[k] = data.GetU16(index + 4 + k * 2);
+            newIndex = index + 4 + length * 2;
             return newArray;
         }
 
@@ -217,7 +224,7 @@ namespace RALVAVEL
         {
             int length = data[index];
             var newArray = new short[length];
-            System.Array.Copy(data, index + 1, newArray, 0, length);
+            for (int k = 0; k < length; k++) newArray[k] = data.GetS16(index + 1 + k * 2);
             return newArray;
         }
 
@@ -225,8 +232,8 @@ namespace RALVAVEL
         {
             int length = data[index];
             var newArray = new short[length];
-            System.Array.Copy(data, index + 1, newArray, 0, length);
-            newIndex = index + length;
+            for (int k = 0; k < length; k++) newArray[k] = data.GetS16(index + 1 + k * 2);
+            newIndex = index + 1 + length * 2;
             return newArray;
         }
 

@@ -8,7 +8,7 @@ namespace RALVAVEL
     /// attribute.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property|AttributeTargets.Method, AllowMultiple=false, Inherited=true)]
-    public class RALVAVEL25Property : Attribute
+    public class GTT25PropertyAttribute : Attribute
     {
     }
 
@@ -18,7 +18,7 @@ namespace RALVAVEL
     /// attribute.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property|AttributeTargets.Method, AllowMultiple = false, Inherited = true)]
-    public class RALVAVEL25Method : Attribute
+    public class GTT25MethodAttribute : Attribute
     {
     }
 }

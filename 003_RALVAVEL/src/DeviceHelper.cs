@@ -12,7 +12,7 @@ namespace RALVAVEL
     /// </summary>
     public class DeviceHelper
     {
-        public static List<string> GetRALVAVELDriveLetters()
+        public static List<string> GetGTTDriveLetters()
         {
             List<string> driveLetters = new List<string>();
             Guid GUID_DEVINTERFACE_USB_DEVICE = new Guid("53f56307-b6bf-11d0-94f2-00a0c91efb8b");
@@ -67,7 +67,7 @@ namespace RALVAVEL
         /// Check if device is in Touch mode
         /// </summary>
         /// <returns></returns>
-        public static bool IsRALVAVELPresent()
+        public static bool IsGTTPresent()
         {
             // Touch mode shows up under its own interface class, and any device listed there
             // counts as present.

@@ -1,4 +1,3 @@
-using GTT.MassStorageCommands;
 using RALVAVEL.ModuleCommands;
 using RALVAVEL.USB;
 using System;

@@ -1,7 +1,6 @@
 using System;
 using RALVAVEL.ModuleCommands;
 using RALVAVEL.USB;
-using GTT.MassStorageCommands;
 using System.Windows.Forms;
 
 namespace RALVAVEL
@@ -566,6 +565,8 @@ namespace RALVAVEL
 
             public delegate void OnPropertyChangeGTT25BaseObjectdelegate(object sender, ePropertyID PropertyID);
             public delegate void OnKeyGTT25VisualObjectdelegate(object sender, byte Row, byte Col, byte ScanCode, byte Down);
+            private OnPropertyChangeGTT25BaseObjectdelegate o;
+            private OnKeyGTT25VisualObjectdelegate q;
 
             /// <summary>
             /// Custom add and remove accessors store handlers in a private delegate field.

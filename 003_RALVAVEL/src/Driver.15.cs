@@ -1,7 +1,6 @@
 using System;
 using RALVAVEL.ModuleCommands;
 using RALVAVEL.USB;
-using GTT.MassStorageCommands;
 
 namespace RALVAVEL
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Comm.USB;
-using GTT.MassStorageClass;
 using RALVAVEL.ModuleCommands;
 
 

@@ -1,8 +1,5 @@
 using System;
 
-using GTT.USBUtilities;
-using GTT.MassStorageCommands;
-using GTT.Modules;
 
 namespace RALVAVEL {
 	public abstract partial class Driver : IDisposable {

@@ -373,15 +373,6 @@ namespace RALVAVEL
             #endregion
             #endregion
             #region Events
-            public delegate void OnPropertyChangeGTT25BaseObjectdelegate(Object sender, ePropertyID PropertyID);
-            public event OnPropertyChangeGTT25BaseObjectdelegate OnGTT25BaseObjectOnPropertyChange;
-            internal void Fire_GTT25BaseObject_OnPropertyChange(Object sender, ePropertyID PropertyID)
-            {
-                OnPropertyChangeGTT25BaseObjectdelegate ev = OnGTT25BaseObjectOnPropertyChange;
-                // Copying to a local avoids a race with unsubscription; this wrapper is always
-                // passed as sender, whatever sender was given.
-                if (ev != null) ev(this, PropertyID);
-            }
             #endregion
         }
         /// <summary>

@@ -2,7 +2,6 @@
 namespace RALVAVEL {
   using System;
   using System.Runtime.CompilerServices;
-  using Number = System.Int64;
 
 public abstract partial class Driver {
 
@@ -116,8 +115,8 @@ public abstract partial class Driver {
     /// </summary>
     [GTT25Property]
     public Number LabelIncrement {
-      // Number is an alias for Int64, so the increment travels as a 64-bit value through the
-      // Number property calls.
+      // The increment travels as a Number (type tag and value) through the Number property
+      // calls.
       get { return (_Driver.gtt25.GTT25BaseObject_GetPropertyNumber(_ObjID,ePropertyID.Axis_LabelIncrement)).Value; }
       set { _Driver.gtt25.GTT25BaseObject_SetPropertyNumber(_ObjID,ePropertyID.Axis_LabelIncrement, value); }
     }

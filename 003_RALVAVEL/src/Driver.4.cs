@@ -7,7 +7,7 @@ namespace RALVAVEL
 {
     public abstract partial class Driver : IDisposable
     {
-        public partial class ralvavel25Group
+        public partial class gtt25Group
         {
             /// <summary>
             /// Sets the value of a property.<para />
@@ -32,7 +32,7 @@ namespace RALVAVEL
             /// 135 (0x0087) RALVAVEL_PROPERTY_ROTATION_ROLL<para />
             /// 136 (0x0088) RALVAVEL_PROPERTY_ALPHA</param>
             /// <param name="Value">Unsigned 16-bit integer.</param>
-            public RALVAVEL25BaseObject_SetPropertyU16Return RALVAVEL25BaseObject_SetPropertyU16(ushort ObjectID, ePropertyID PropertyID, ushort Value)
+            public GTT25BaseObject_SetPropertyU16Return GTT25BaseObject_SetPropertyU16(ushort ObjectID, ePropertyID PropertyID, ushort Value)
             {
                 // The lock keeps one command in flight per group instance: the callback, the write
                 // and the wait for the reply all happen inside it, so a reply cannot be handed to
@@ -66,7 +66,7 @@ namespace RALVAVEL
                     _Parent.Write(ms.ToArray());
                     // The reply packet is wrapped in a typed result; the status byte in it carries
                     // the codes listed above, so callers must check it rather than assume success.
-                    return new RALVAVEL25BaseObject_SetPropertyU16Return(c.ReadPacket());
+                    return new GTT25BaseObject_SetPropertyU16Return(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -90,7 +90,7 @@ namespace RALVAVEL
             /// 134 (0x0086) RALVAVEL_PROPERTY_ROTATION_YAW<para />
             /// 135 (0x0087) RALVAVEL_PROPERTY_ROTATION_ROLL<para />
             /// 136 (0x0088) RALVAVEL_PROPERTY_ALPHA</param>
-            public RALVAVEL25BaseObject_GetPropertyU16Return RALVAVEL25BaseObject_GetPropertyU16(ushort ObjectID, ePropertyID PropertyID)
+            public GTT25BaseObject_GetPropertyU16Return GTT25BaseObject_GetPropertyU16(ushort ObjectID, ePropertyID PropertyID)
             {
                 lock (this)
                 {
@@ -103,7 +103,7 @@ namespace RALVAVEL
                     ms.WriteU16(ObjectID);
                     ms.WriteU16((ushort)PropertyID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_GetPropertyU16Return(c.ReadPacket());
+                    return new GTT25BaseObject_GetPropertyU16Return(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -129,7 +129,7 @@ namespace RALVAVEL
             /// 135 (0x0087) RALVAVEL_PROPERTY_ROTATION_ROLL<para />
             /// 136 (0x0088) RALVAVEL_PROPERTY_ALPHA</param>
             /// <param name="Value">Signed 16-bit integer.</param>
-            public RALVAVEL25BaseObject_SetPropertyS16Return RALVAVEL25BaseObject_SetPropertyS16(ushort ObjectID, ePropertyID PropertyID, short Value)
+            public GTT25BaseObject_SetPropertyS16Return GTT25BaseObject_SetPropertyS16(ushort ObjectID, ePropertyID PropertyID, short Value)
             {
                 lock (this)
                 {
@@ -143,7 +143,7 @@ namespace RALVAVEL
                     // this command from SetPropertyU16 apart from its command byte.
                     ms.WriteS16(Value);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_SetPropertyS16Return(c.ReadPacket());
+                    return new GTT25BaseObject_SetPropertyS16Return(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -167,7 +167,7 @@ namespace RALVAVEL
             /// 134 (0x0086) RALVAVEL_PROPERTY_ROTATION_YAW<para />
             /// 135 (0x0087) RALVAVEL_PROPERTY_ROTATION_ROLL<para />
             /// 136 (0x0088) RALVAVEL_PROPERTY_ALPHA</param>
-            public RALVAVEL25BaseObject_GetPropertyS16Return RALVAVEL25BaseObject_GetPropertyS16(ushort ObjectID, ePropertyID PropertyID)
+            public GTT25BaseObject_GetPropertyS16Return GTT25BaseObject_GetPropertyS16(ushort ObjectID, ePropertyID PropertyID)
             {
                 lock (this)
                 {
@@ -178,7 +178,7 @@ namespace RALVAVEL
                     ms.WriteU16(ObjectID);
                     ms.WriteU16((ushort)PropertyID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_GetPropertyS16Return(c.ReadPacket());
+                    return new GTT25BaseObject_GetPropertyS16Return(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -198,7 +198,7 @@ namespace RALVAVEL
             /// 160 (0x00a0) RALVAVEL_PROPERTY_CONST_NAME<para />
             /// 161 (0x00a1) RALVAVEL_PROPERTY_VAR_NAME</param>
             /// <param name="Value">Encoded as Unicode (UTF-16) with 2-byte byte-order mark (BOM).</param>
-            public RALVAVEL25BaseObject_SetPropertyTextReturn RALVAVEL25BaseObject_SetPropertyText(ushort ObjectID, ePropertyID PropertyID, string Value)
+            public GTT25BaseObject_SetPropertyTextReturn GTT25BaseObject_SetPropertyText(ushort ObjectID, ePropertyID PropertyID, string Value)
             {
                 lock (this)
                 {
@@ -213,7 +213,7 @@ namespace RALVAVEL
                     // expects.
                     ms.WriteText(Value, eTextEncoding.Unicode);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_SetPropertyTextReturn(c.ReadPacket());
+                    return new GTT25BaseObject_SetPropertyTextReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -231,7 +231,7 @@ namespace RALVAVEL
             /// 159 (0x009f) RALVAVEL_PROPERTY_GRAPH_NAME<para />
             /// 160 (0x00a0) RALVAVEL_PROPERTY_CONST_NAME<para />
             /// 161 (0x00a1) RALVAVEL_PROPERTY_VAR_NAME</param>
-            public RALVAVEL25BaseObject_GetPropertyTextReturn RALVAVEL25BaseObject_GetPropertyText(ushort ObjectID, ePropertyID PropertyID)
+            public GTT25BaseObject_GetPropertyTextReturn GTT25BaseObject_GetPropertyText(ushort ObjectID, ePropertyID PropertyID)
             {
                 lock (this)
                 {
@@ -242,7 +242,7 @@ namespace RALVAVEL
                     ms.WriteU16(ObjectID);
                     ms.WriteU16((ushort)PropertyID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_GetPropertyTextReturn(c.ReadPacket());
+                    return new GTT25BaseObject_GetPropertyTextReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -259,7 +259,7 @@ namespace RALVAVEL
             /// <param name="ObjectID">Unsigned 16-bit integer.</param>
             /// <param name="PropertyID">Constant: 151 (0x0097) RALVAVEL_PROPERTY_EVAL</param>
             /// <param name="Value">Encoded as Unicode (UTF-16) with 2-byte byte-order mark (BOM).</param>
-            public RALVAVEL25BaseObject_SetPropertyEvalReturn RALVAVEL25BaseObject_SetPropertyEval(ushort ObjectID, ePropertyID PropertyID, string Value)
+            public GTT25BaseObject_SetPropertyEvalReturn GTT25BaseObject_SetPropertyEval(ushort ObjectID, ePropertyID PropertyID, string Value)
             {
                 lock (this)
                 {
@@ -273,7 +273,7 @@ namespace RALVAVEL
                     // though the command byte differs.
                     ms.WriteText(Value, eTextEncoding.Unicode);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_SetPropertyEvalReturn(c.ReadPacket());
+                    return new GTT25BaseObject_SetPropertyEvalReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -281,7 +281,7 @@ namespace RALVAVEL
             /// Return values:<para />
             /// 0x00 :  Success
             /// </summary>
-            public RALVAVEL25BaseObject_DestroyAllReturn RALVAVEL25BaseObject_DestroyAll()
+            public GTT25BaseObject_DestroyAllReturn GTT25BaseObject_DestroyAll()
             {
                 lock (this)
                 {
@@ -292,7 +292,7 @@ namespace RALVAVEL
                     // no object Id.
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x0D });
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_DestroyAllReturn(c.ReadPacket());
+                    return new GTT25BaseObject_DestroyAllReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -301,7 +301,7 @@ namespace RALVAVEL
             /// The unique type Id of the object
             /// </summary>
             /// <param name="ObjectID">Unsigned 16-bit integer.</param>
-            public RALVAVEL25BaseObject_GetObjectTypeReturn RALVAVEL25BaseObject_GetObjectType(ushort ObjectID)
+            public GTT25BaseObject_GetObjectTypeReturn GTT25BaseObject_GetObjectType(ushort ObjectID)
             {
                 lock (this)
                 {
@@ -312,7 +312,7 @@ namespace RALVAVEL
                     // Only the object Id is sent; the type Id comes back in the reply.
                     ms.WriteU16(ObjectID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_GetObjectTypeReturn(c.ReadPacket());
+                    return new GTT25BaseObject_GetObjectTypeReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -332,7 +332,7 @@ namespace RALVAVEL
             /// 160 (0x00a0) RALVAVEL_PROPERTY_CONST_NAME<para />
             /// 161 (0x00a1) RALVAVEL_PROPERTY_VAR_NAME</param>
             /// <param name="Value">Encoded as Unicode (UTF-16) with 2-byte byte-order mark (BOM).</param>
-            public RALVAVEL25BaseObject_AppendPropertyTextReturn RALVAVEL25BaseObject_AppendPropertyText(ushort ObjectID, ePropertyID PropertyID, string Value)
+            public GTT25BaseObject_AppendPropertyTextReturn GTT25BaseObject_AppendPropertyText(ushort ObjectID, ePropertyID PropertyID, string Value)
             {
                 lock (this)
                 {
@@ -346,7 +346,7 @@ namespace RALVAVEL
                     // byte 0x11 is what makes it append instead of replace.
                     ms.WriteText(Value, eTextEncoding.Unicode);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_AppendPropertyTextReturn(c.ReadPacket());
+                    return new GTT25BaseObject_AppendPropertyTextReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -380,7 +380,7 @@ namespace RALVAVEL
             /// 44 (0x002c) RALVAVEL_EVENT_FOCUS_OUT_VISIBLE<para />
             /// 48 (0x0030) RALVAVEL_EVENT_KEY_PRESSED</param>
             /// <param name="EventGraphObjectID">Unsigned 16-bit integer.</param>
-            public RALVAVEL25BaseObject_SetEventHandlerReturn RALVAVEL25BaseObject_SetEventHandler(ushort ObjectID, eEventID EventID, ushort EventGraphObjectID)
+            public GTT25BaseObject_SetEventHandlerReturn GTT25BaseObject_SetEventHandler(ushort ObjectID, eEventID EventID, ushort EventGraphObjectID)
             {
                 lock (this)
                 {
@@ -396,7 +396,7 @@ namespace RALVAVEL
                     // not a property.
                     ms.WriteU16(EventGraphObjectID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_SetEventHandlerReturn(c.ReadPacket());
+                    return new GTT25BaseObject_SetEventHandlerReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -422,7 +422,7 @@ namespace RALVAVEL
             /// 135 (0x0087) RALVAVEL_PROPERTY_ROTATION_ROLL<para />
             /// 136 (0x0088) RALVAVEL_PROPERTY_ALPHA</param>
             /// <param name="Value">Single-precision floating point number, as described by IEEE 754.</param>
-            public RALVAVEL25BaseObject_SetPropertyFloatReturn RALVAVEL25BaseObject_SetPropertyFloat(ushort ObjectID, ePropertyID PropertyID, float Value)
+            public GTT25BaseObject_SetPropertyFloatReturn GTT25BaseObject_SetPropertyFloat(ushort ObjectID, ePropertyID PropertyID, float Value)
             {
                 lock (this)
                 {
@@ -436,7 +436,7 @@ namespace RALVAVEL
                     // longer than the 16-bit variants.
                     ms.WriteFloat(Value);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_SetPropertyFloatReturn(c.ReadPacket());
+                    return new GTT25BaseObject_SetPropertyFloatReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -460,7 +460,7 @@ namespace RALVAVEL
             /// 134 (0x0086) RALVAVEL_PROPERTY_ROTATION_YAW<para />
             /// 135 (0x0087) RALVAVEL_PROPERTY_ROTATION_ROLL<para />
             /// 136 (0x0088) RALVAVEL_PROPERTY_ALPHA</param>
-            public RALVAVEL25BaseObject_GetPropertyFloatReturn RALVAVEL25BaseObject_GetPropertyFloat(ushort ObjectID, ePropertyID PropertyID)
+            public GTT25BaseObject_GetPropertyFloatReturn GTT25BaseObject_GetPropertyFloat(ushort ObjectID, ePropertyID PropertyID)
             {
                 lock (this)
                 {
@@ -471,7 +471,7 @@ namespace RALVAVEL
                     ms.WriteU16(ObjectID);
                     ms.WriteU16((ushort)PropertyID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_GetPropertyFloatReturn(c.ReadPacket());
+                    return new GTT25BaseObject_GetPropertyFloatReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -491,7 +491,7 @@ namespace RALVAVEL
             /// 146 (0x0092) RALVAVEL_PROPERTY_DRAG_COLOR<para />
             /// 162 (0x00a2) RALVAVEL_PROPERTY_UNKNOWN</param>
             /// <param name="Value">Color encoded as multiple of 0.5</param>
-            public RALVAVEL25BaseObject_SetPropertyNumberReturn RALVAVEL25BaseObject_SetPropertyNumber(ushort ObjectID, ePropertyID PropertyID, Number Value)
+            public GTT25BaseObject_SetPropertyNumberReturn GTT25BaseObject_SetPropertyNumber(ushort ObjectID, ePropertyID PropertyID, Number Value)
             {
                 lock (this)
                 {
@@ -505,7 +505,7 @@ namespace RALVAVEL
                     // that writer, not on this method.
                     ms.WriteNumber(Value);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_SetPropertyNumberReturn(c.ReadPacket());
+                    return new GTT25BaseObject_SetPropertyNumberReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -526,7 +526,7 @@ namespace RALVAVEL
             /// 146 (0x0092) RALVAVEL_PROPERTY_DRAG_COLOR<para />
             /// 162 (0x00A2) RALVAVEL_PROPERTY_UNKNOWN</param>
             /// <returns>Color encoded as multiple of 0.5</returns>
-            public RALVAVEL25BaseObject_GetPropertyNumberReturn RALVAVEL25BaseObject_GetPropertyNumber(ushort ObjectID, ePropertyID PropertyID)
+            public GTT25BaseObject_GetPropertyNumberReturn GTT25BaseObject_GetPropertyNumber(ushort ObjectID, ePropertyID PropertyID)
             {
                 lock (this)
                 {
@@ -537,7 +537,7 @@ namespace RALVAVEL
                     ms.WriteU16(ObjectID);
                     ms.WriteU16((ushort)PropertyID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_GetPropertyNumberReturn(c.ReadPacket());
+                    return new GTT25BaseObject_GetPropertyNumberReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -547,7 +547,7 @@ namespace RALVAVEL
             /// 0x01 :  Error no change has been requested.<para />
             /// 0x11 :  Error unknown object Id
             /// </summary>
-            public RALVAVEL25BaseObject_ProcessChangesReturn RALVAVEL25BaseObject_ProcessChanges()
+            public GTT25BaseObject_ProcessChangesReturn GTT25BaseObject_ProcessChanges()
             {
                 lock (this)
                 {
@@ -558,7 +558,7 @@ namespace RALVAVEL
                     // unknown object Id.
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x1D });
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_ProcessChangesReturn(c.ReadPacket());
+                    return new GTT25BaseObject_ProcessChangesReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -601,7 +601,7 @@ namespace RALVAVEL
             /// 183 (0x00b7) RALVAVEL_PROPERTY_IMAGE_WIDTH<para />
             /// 184 (0x00b8) RALVAVEL_PROPERTY_IMAGE_HEIGHT)<para />
             /// Constant for float string (Constant: 147 (0x0093) RALVAVEL_PROPERTY_TEXT)</param>
-            public RALVAVEL25BaseObject_LinkReturn RALVAVEL25BaseObject_Link(ushort ObjectID, ePropertyID PropertyID, ushort TargetObjectID, ushort TargetPropertyID)
+            public GTT25BaseObject_LinkReturn GTT25BaseObject_Link(ushort ObjectID, ePropertyID PropertyID, ushort TargetObjectID, ushort TargetPropertyID)
             {
                 lock (this)
                 {
@@ -618,7 +618,7 @@ namespace RALVAVEL
                     // sent unchecked.
                     ms.WriteU16(TargetPropertyID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_LinkReturn(c.ReadPacket());
+                    return new GTT25BaseObject_LinkReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -627,7 +627,7 @@ namespace RALVAVEL
             /// 0x00 :  Success<para />
             /// 0x01 :  Error unknown object Id
             /// </summary>
-            public RALVAVEL25BaseObject_setProtectedReturn RALVAVEL25BaseObject_setProtected(ushort ObjectID, byte Value)
+            public GTT25BaseObject_setProtectedReturn GTT25BaseObject_setProtected(ushort ObjectID, byte Value)
             {
                 lock (this)
                 {
@@ -644,7 +644,7 @@ namespace RALVAVEL
                     ms.Write(new byte[] { 0x01, 0x00 });
                     ms.Write(new byte[] { Value });
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25BaseObject_setProtectedReturn(c.ReadPacket());
+                    return new GTT25BaseObject_setProtectedReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -652,7 +652,7 @@ namespace RALVAVEL
             /// 0x00 :  Success<para />
             /// 0x01 :  Error unknown object Id
             /// </summary>
-            public RALVAVEL25VisualObject_InvalidateReturn RALVAVEL25VisualObject_Invalidate(ushort ObjectID)
+            public GTT25VisualObject_InvalidateReturn GTT25VisualObject_Invalidate(ushort ObjectID)
             {
                 lock (this)
                 {
@@ -663,7 +663,7 @@ namespace RALVAVEL
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x02, 0x00 });
                     ms.WriteU16(ObjectID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_InvalidateReturn(c.ReadPacket());
+                    return new GTT25VisualObject_InvalidateReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -676,7 +676,7 @@ namespace RALVAVEL
             /// <param name="ObjectID">Unsigned 16-bit integer.</param>
             /// <param name="TargetObjectID">Unsigned 16-bit integer.</param>
             /// <param name="PropertyID">Constant: 147 (0x0093) RALVAVEL_PROPERTY_TEXT</param>
-            public RALVAVEL25VisualObject_AddDependencyReturn RALVAVEL25VisualObject_AddDependency(ushort ObjectID, ushort TargetObjectID, ePropertyID PropertyID)
+            public GTT25VisualObject_AddDependencyReturn GTT25VisualObject_AddDependency(ushort ObjectID, ushort TargetObjectID, ePropertyID PropertyID)
             {
                 lock (this)
                 {
@@ -691,7 +691,7 @@ namespace RALVAVEL
                     // The property named here belongs to the target object given just above.
                     ms.WriteU16((ushort)PropertyID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_AddDependencyReturn(c.ReadPacket());
+                    return new GTT25VisualObject_AddDependencyReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -701,7 +701,7 @@ namespace RALVAVEL
             /// 0x02 :  Error invalid attempt<para />
             /// 0x01 :  Error unknown object Id
             /// </summary>
-            public RALVAVEL25VisualObject_SetFocusReturn RALVAVEL25VisualObject_SetFocus(ushort ObjectID)
+            public GTT25VisualObject_SetFocusReturn GTT25VisualObject_SetFocus(ushort ObjectID)
             {
                 lock (this)
                 {
@@ -713,7 +713,7 @@ namespace RALVAVEL
                     // and reports 0x02 when it cannot.
                     ms.WriteU16(ObjectID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_SetFocusReturn(c.ReadPacket());
+                    return new GTT25VisualObject_SetFocusReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -723,7 +723,7 @@ namespace RALVAVEL
             /// 0x01 :  Error unknown object Id<para />
             /// 0x02 :  Error next visual object not found
             /// </summary>
-            public RALVAVEL25VisualObject_NextFocusReturn RALVAVEL25VisualObject_NextFocus(ushort ObjectID)
+            public GTT25VisualObject_NextFocusReturn GTT25VisualObject_NextFocus(ushort ObjectID)
             {
                 lock (this)
                 {
@@ -735,7 +735,7 @@ namespace RALVAVEL
                     // it.
                     ms.WriteU16(ObjectID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_NextFocusReturn(c.ReadPacket());
+                    return new GTT25VisualObject_NextFocusReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -745,7 +745,7 @@ namespace RALVAVEL
             /// 0x01 :  Error unknown object Id<para />
             /// 0x02 :  Error previous visual object not found
             /// </summary>
-            public RALVAVEL25VisualObject_PrevFocusReturn RALVAVEL25VisualObject_PrevFocus(ushort ObjectID)
+            public GTT25VisualObject_PrevFocusReturn GTT25VisualObject_PrevFocus(ushort ObjectID)
             {
                 lock (this)
                 {
@@ -756,7 +756,7 @@ namespace RALVAVEL
                     // Same layout as NextFocus with command byte 0x04 instead of 0x03.
                     ms.WriteU16(ObjectID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_PrevFocusReturn(c.ReadPacket());
+                    return new GTT25VisualObject_PrevFocusReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -765,7 +765,7 @@ namespace RALVAVEL
             /// 0x00 :  Next visual object focused<para />
             /// 0x02 :  Error next visual object not found
             /// </summary>
-            public RALVAVEL25VisualObject_GlobalNextFocusReturn RALVAVEL25VisualObject_GlobalNextFocus()
+            public GTT25VisualObject_GlobalNextFocusReturn GTT25VisualObject_GlobalNextFocus()
             {
                 lock (this)
                 {
@@ -775,7 +775,7 @@ namespace RALVAVEL
                     // Global focus moves take no object Id; the header alone selects the command.
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x02, 0x05 });
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_GlobalNextFocusReturn(c.ReadPacket());
+                    return new GTT25VisualObject_GlobalNextFocusReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -784,7 +784,7 @@ namespace RALVAVEL
             /// 0x00 :  Previous visual object focused<para />
             /// 0x02 :  Error previous visual object not found
             /// </summary>
-            public RALVAVEL25VisualObject_GlobalPrevFocusReturn RALVAVEL25VisualObject_GlobalPrevFocus()
+            public GTT25VisualObject_GlobalPrevFocusReturn GTT25VisualObject_GlobalPrevFocus()
             {
                 lock (this)
                 {
@@ -794,7 +794,7 @@ namespace RALVAVEL
                     // Same as GlobalNextFocus with command byte 0x06.
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x02, 0x06 });
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_GlobalPrevFocusReturn(c.ReadPacket());
+                    return new GTT25VisualObject_GlobalPrevFocusReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -805,7 +805,7 @@ namespace RALVAVEL
             /// </summary>
             /// <param name="ObjectID">Unsigned 16-bit integer.</param>
             /// <param name="TargetObjectID">Unsigned 16-bit integer.</param>
-            public RALVAVEL25VisualObject_AddObjectDependencyReturn RALVAVEL25VisualObject_AddObjectDependency(ushort ObjectID, ushort TargetObjectID)
+            public GTT25VisualObject_AddObjectDependencyReturn GTT25VisualObject_AddObjectDependency(ushort ObjectID, ushort TargetObjectID)
             {
                 lock (this)
                 {
@@ -818,7 +818,7 @@ namespace RALVAVEL
                     ms.WriteU16(ObjectID);
                     ms.WriteU16(TargetObjectID);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_AddObjectDependencyReturn(c.ReadPacket());
+                    return new GTT25VisualObject_AddObjectDependencyReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -827,7 +827,7 @@ namespace RALVAVEL
             /// 0x00 :  Success<para />
             /// 0x01 :  Error unknown object Id
             /// </summary>
-            public RALVAVEL25VisualObject_setInvalidatedReturn RALVAVEL25VisualObject_setInvalidated(ushort ObjectID, byte Value)
+            public GTT25VisualObject_setInvalidatedReturn GTT25VisualObject_setInvalidated(ushort ObjectID, byte Value)
             {
                 lock (this)
                 {
@@ -847,7 +847,7 @@ namespace RALVAVEL
                     // send, so the packet is one byte shorter than a U16 set.
                     ms.Write(new byte[] { Value });
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_setInvalidatedReturn(c.ReadPacket());
+                    return new GTT25VisualObject_setInvalidatedReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -856,7 +856,7 @@ namespace RALVAVEL
             /// 0x00 :  Success<para />
             /// 0x01 :  Error unknown object Id
             /// </summary>
-            public RALVAVEL25VisualObject_setLeftReturn RALVAVEL25VisualObject_setLeft(ushort ObjectID, short Value)
+            public GTT25VisualObject_setLeftReturn GTT25VisualObject_setLeft(ushort ObjectID, short Value)
             {
                 lock (this)
                 {
@@ -873,7 +873,7 @@ namespace RALVAVEL
                     ms.Write(new byte[] { 0x02, 0x01 });
                     ms.WriteS16(Value);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_setLeftReturn(c.ReadPacket());
+                    return new GTT25VisualObject_setLeftReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -882,7 +882,7 @@ namespace RALVAVEL
             /// 0x00 :  Success<para />
             /// 0x01 :  Error unknown object Id
             /// </summary>
-            public RALVAVEL25VisualObject_setTopReturn RALVAVEL25VisualObject_setTop(ushort ObjectID, short Value)
+            public GTT25VisualObject_setTopReturn GTT25VisualObject_setTop(ushort ObjectID, short Value)
             {
                 lock (this)
                 {
@@ -898,7 +898,7 @@ namespace RALVAVEL
                     ms.Write(new byte[] { 0x02, 0x02 });
                     ms.WriteS16(Value);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_setTopReturn(c.ReadPacket());
+                    return new GTT25VisualObject_setTopReturn(c.ReadPacket());
                 }
             }
             /// <summary>
@@ -907,7 +907,7 @@ namespace RALVAVEL
             /// 0x00 :  Success<para />
             /// 0x01 :  Error unknown object Id
             /// </summary>
-            public RALVAVEL25VisualObject_setWidthReturn RALVAVEL25VisualObject_setWidth(ushort ObjectID, ushort Value)
+            public GTT25VisualObject_setWidthReturn GTT25VisualObject_setWidth(ushort ObjectID, ushort Value)
             {
                 lock (this)
                 {
@@ -923,7 +923,7 @@ namespace RALVAVEL
                     ms.Write(new byte[] { 0x02, 0x03 });
                     ms.WriteU16(Value);
                     _Parent.Write(ms.ToArray());
-                    return new RALVAVEL25VisualObject_setWidthReturn(c.ReadPacket());
+                    return new GTT25VisualObject_setWidthReturn(c.ReadPacket());
                 }
             }
         }

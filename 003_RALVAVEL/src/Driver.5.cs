@@ -5,13 +5,8 @@ namespace RALVAVEL
 {
     public abstract partial class Driver
     {
-        public partial class ralvavel25Group
+        public partial class gtt25Group
         {
-            /// <summary>
-            /// Every command is built, sent and answered through this parent driver, so it must be
-            /// set before any method here is called; each method dereferences it without a check.
-            /// </summary>
-            private Driver _Parent;
 
 
             /// <summary> Motif:Button_setBackground() ObjectType:Button_2 ObjectID:21<summary>
@@ -479,9 +474,9 @@ namespace RALVAVEL
 
 
 
-            /// <summary> Motif:RALVAVELModule_SetupUSBDirectWrite() ObjectType:System ObjectID:255<summary>
+            /// <summary> Motif:GTTModule_SetupUSBDirectWrite() ObjectType:System ObjectID:255<summary>
             ///
-            public RALVAVELModule_SetupUSBDirectWriteReturn RALVAVELModule_SetupUSBDirectWrite(UInt16 X, UInt16 Y, UInt16 W, UInt16 H, RALVAVEL.Defines.eDirectWritePixelFormat PixelFormat, RALVAVEL.Defines.eOnOff Buffered)
+            public GTTModule_SetupUSBDirectWriteReturn GTTModule_SetupUSBDirectWrite(UInt16 X, UInt16 Y, UInt16 W, UInt16 H, eDirectWritePixelFormat PixelFormat, eOnOff Buffered)
             {
                 lock (this)
                 {
@@ -503,15 +498,15 @@ namespace RALVAVEL
                     // The Buffered flag must follow the pixel format.
                     pb.Write(new Byte[] { ((byte)Buffered)});
                     _Parent.Write(pb.ToArray());
-                    return new RALVAVELModule_SetupUSBDirectWriteReturn(Call.ReadPacket());
+                    return new GTTModule_SetupUSBDirectWriteReturn(Call.ReadPacket());
                 }
             }
 
 
 
-            /// <summary> Motif:RALVAVELModule_SetupUSBDirectWritePalette() ObjectType:System ObjectID:255<summary>
+            /// <summary> Motif:GTTModule_SetupUSBDirectWritePalette() ObjectType:System ObjectID:255<summary>
             ///
-            public RALVAVELModule_SetupUSBDirectWritePaletteReturn RALVAVELModule_SetupUSBDirectWritePalette(Byte[] X)
+            public GTTModule_SetupUSBDirectWritePaletteReturn GTTModule_SetupUSBDirectWritePalette(Byte[] X)
             {
                 lock (this)
                 {
@@ -523,15 +518,15 @@ namespace RALVAVEL
                     // checked here.
                     pb.WriteByteArrayL16(X);
                     _Parent.Write(pb.ToArray());
-                    return new RALVAVELModule_SetupUSBDirectWritePaletteReturn(Call.ReadPacket());
+                    return new GTTModule_SetupUSBDirectWritePaletteReturn(Call.ReadPacket());
                 }
             }
 
 
 
-            /// <summary> Motif:RALVAVELModule_GetLastStartupFlag() ObjectType:System ObjectID:255<summary>
+            /// <summary> Motif:GTTModule_GetLastStartupFlag() ObjectType:System ObjectID:255<summary>
             ///
-            public RALVAVELModule_GetLastStartupFlagReturn RALVAVELModule_GetLastStartupFlag()
+            public GTTModule_GetLastStartupFlagReturn GTTModule_GetLastStartupFlag()
             {
                 lock (this)
                 {
@@ -541,13 +536,13 @@ namespace RALVAVEL
                     // This request is the header alone, with no payload.
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x18, 0x02 });
                     _Parent.Write(pb.ToArray());
-                    return new RALVAVELModule_GetLastStartupFlagReturn(Call.ReadPacket());
+                    return new GTTModule_GetLastStartupFlagReturn(Call.ReadPacket());
                 }
             }
 
-            /// <summary> Motif:RALVAVELModule_Reset() ObjectType:System ObjectID:255<summary>
+            /// <summary> Motif:GTTModule_Reset() ObjectType:System ObjectID:255<summary>
             ///
-            public RALVAVELModule_ResetReturn RALVAVELModule_Reset()
+            public GTTModule_ResetReturn GTTModule_Reset()
             {
                 lock (this)
                 {
@@ -557,15 +552,15 @@ namespace RALVAVEL
                     // Reset waits for a reply the same way every other command here does.
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x18, 0x03 });
                     _Parent.Write(pb.ToArray());
-                    return new RALVAVELModule_ResetReturn(Call.ReadPacket());
+                    return new GTTModule_ResetReturn(Call.ReadPacket());
                 }
             }
 
 
 
-            /// <summary> Motif:RALVAVELModule_SetMACAddressMethod() ObjectType:System ObjectID:255<summary>
+            /// <summary> Motif:GTTModule_SetMACAddressMethod() ObjectType:System ObjectID:255<summary>
             ///
-            public RALVAVELModule_SetMACAddressMethodReturn RALVAVELModule_SetMACAddressMethod(UInt32 Magic, Byte[] MACAddress)
+            public GTTModule_SetMACAddressMethodReturn GTTModule_SetMACAddressMethod(UInt32 Magic, Byte[] MACAddress)
             {
                 lock (this)
                 {
@@ -580,15 +575,15 @@ namespace RALVAVEL
                     // bytes the caller passes.
                     pb.WriteByteArrayL16(MACAddress);
                     _Parent.Write(pb.ToArray());
-                    return new RALVAVELModule_SetMACAddressMethodReturn(Call.ReadPacket());
+                    return new GTTModule_SetMACAddressMethodReturn(Call.ReadPacket());
                 }
             }
 
 
 
-            /// <summary> Motif:RALVAVELModule_GetMACAddressMethod() ObjectType:System ObjectID:255<summary>
+            /// <summary> Motif:GTTModule_GetMACAddressMethod() ObjectType:System ObjectID:255<summary>
             ///
-            public RALVAVELModule_GetMACAddressMethodReturn RALVAVELModule_GetMACAddressMethod()
+            public GTTModule_GetMACAddressMethodReturn GTTModule_GetMACAddressMethod()
             {
                 lock (this)
                 {
@@ -597,15 +592,15 @@ namespace RALVAVEL
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x18, 0x05 });
                     _Parent.Write(pb.ToArray());
-                    return new RALVAVELModule_GetMACAddressMethodReturn(Call.ReadPacket());
+                    return new GTTModule_GetMACAddressMethodReturn(Call.ReadPacket());
                 }
             }
 
 
 
-            /// <summary> Motif:RALVAVELModule_ScreenShot() ObjectType:System ObjectID:255<summary>
+            /// <summary> Motif:GTTModule_ScreenShot() ObjectType:System ObjectID:255<summary>
             ///
-            public RALVAVELModule_ScreenShotReturn RALVAVELModule_ScreenShot(System.String FileName)
+            public GTTModule_ScreenShotReturn GTTModule_ScreenShot(System.String FileName)
             {
                 lock (this)
                 {
@@ -616,16 +611,16 @@ namespace RALVAVEL
                     // The file name goes through WriteText, the same encoding Button_setText uses.
                     pb.WriteText(FileName);
                     _Parent.Write(pb.ToArray());
-                    return new RALVAVELModule_ScreenShotReturn(Call.ReadPacket());
+                    return new GTTModule_ScreenShotReturn(Call.ReadPacket());
                 }
             }
 
 
 
 
-            /// <summary> Motif:RALVAVELModule_StartCommsLog() ObjectType:System ObjectID:255<summary>
+            /// <summary> Motif:GTTModule_StartCommsLog() ObjectType:System ObjectID:255<summary>
             ///
-            public RALVAVELModule_StartCommsLogReturn RALVAVELModule_StartCommsLog()
+            public GTTModule_StartCommsLogReturn GTTModule_StartCommsLog()
             {
                 lock (this)
                 {
@@ -636,13 +631,13 @@ namespace RALVAVEL
                     // and each waits for its own reply.
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x18, 0x07 });
                     _Parent.Write(pb.ToArray());
-                    return new RALVAVELModule_StartCommsLogReturn(Call.ReadPacket());
+                    return new GTTModule_StartCommsLogReturn(Call.ReadPacket());
                 }
             }
 
-            /// <summary> Motif:RALVAVELModule_StopCommsLog() ObjectType:System ObjectID:255<summary>
+            /// <summary> Motif:GTTModule_StopCommsLog() ObjectType:System ObjectID:255<summary>
             ///
-            public RALVAVELModule_StopCommsLogReturn RALVAVELModule_StopCommsLog()
+            public GTTModule_StopCommsLogReturn GTTModule_StopCommsLog()
             {
                 lock (this)
                 {
@@ -651,15 +646,15 @@ namespace RALVAVEL
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x18, 0x08 });
                     _Parent.Write(pb.ToArray());
-                    return new RALVAVELModule_StopCommsLogReturn(Call.ReadPacket());
+                    return new GTTModule_StopCommsLogReturn(Call.ReadPacket());
                 }
             }
 
 
 
-            /// <summary> Motif:RALVAVELModule_GetEthernetStatus() ObjectType:System ObjectID:255<summary>
+            /// <summary> Motif:GTTModule_GetEthernetStatus() ObjectType:System ObjectID:255<summary>
             ///
-            public RALVAVELModule_GetEthernetStatusReturn RALVAVELModule_GetEthernetStatus()
+            public GTTModule_GetEthernetStatusReturn GTTModule_GetEthernetStatus()
             {
                 lock (this)
                 {
@@ -669,15 +664,15 @@ namespace RALVAVEL
                     // A header-only request; all status information comes back in the reply.
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x18, 0x09 });
                     _Parent.Write(pb.ToArray());
-                    return new RALVAVELModule_GetEthernetStatusReturn(Call.ReadPacket());
+                    return new GTTModule_GetEthernetStatusReturn(Call.ReadPacket());
                 }
             }
 
 
 
-            /// <summary> Motif:RALVAVELModule_setBacklight()<summary>
+            /// <summary> Motif:GTTModule_setBacklight()<summary>
             ///
-            public RALVAVELModule_setBacklightReturn RALVAVELModule_setBacklight(UInt16 ObjectID, System.Byte Value)
+            public GTTModule_setBacklightReturn GTTModule_setBacklight(UInt16 ObjectID, System.Byte Value)
             {
                 // Unlike the other module commands, the backlight takes a caller-supplied object
                 // ID and uses the object framing.
@@ -695,7 +690,7 @@ namespace RALVAVEL
                     pb.Write(new Byte[] { 0x18, 0x00 });
                     pb.Write(new Byte[] { Value });
                     _Parent.Write(pb.ToArray());
-                    return new RALVAVELModule_setBacklightReturn(Call.ReadPacket());
+                    return new GTTModule_setBacklightReturn(Call.ReadPacket());
                 }
             }
 

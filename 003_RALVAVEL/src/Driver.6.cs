@@ -7,14 +7,14 @@ namespace RALVAVEL
 {
     public abstract partial class Driver : IDisposable
     {
-        public partial class ralvavel25Group
+        public partial class gtt25Group
         {
             /// <summary>
             /// Switches the current screen by name. The frame is FE FA, a command pair, the target
             /// ObjectID, a two-byte property selector, then the value. Every method in this group
             /// follows that layout and returns only after a reply packet has been read.
             /// </summary>
-            public RALVAVELModule_setCurrentScreenReturn RALVAVELModule_setCurrentScreen(UInt16 ObjectID, String Value)
+            public GTTModule_setCurrentScreenReturn GTTModule_setCurrentScreen(UInt16 ObjectID, String Value)
             {
 	            // The lock covers callback registration, the write and the read. Each call
 	            // therefore has only one command in flight per group, and replies cannot be handed
@@ -44,7 +44,7 @@ namespace RALVAVEL
                     // WriteText.
                     _cmdPacket.WriteText(Value, eTextEncoding.Unicode);
                     _Parent.Write(_cmdPacket.ToArray());
-                    return new RALVAVELModule_setCurrentScreenReturn(_callback.ReadPacket());
+                    return new GTTModule_setCurrentScreenReturn(_callback.ReadPacket());
 	            }
             }
             /// <summary>

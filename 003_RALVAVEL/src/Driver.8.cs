@@ -1,5 +1,4 @@
 using System;
-using GTTInternal.ByteArrayHelpers;
 
 namespace RALVAVEL
 {

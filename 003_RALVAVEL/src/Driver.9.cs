@@ -6,7 +6,7 @@ namespace RALVAVEL
 
 	public abstract partial class Driver : IDisposable
 	{
-		public partial class ralvavel25Group
+		public partial class gtt25Group
 		{
 			/// <summary>
 			/// Decoded reply to Slider_setObjID_BitmapBackGround. The data block holds the command
@@ -15,14 +15,14 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setObjID_BitmapBackGroundReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 			    
 				/// <summary>
 				/// Throws a plain System.Exception when the packet is not a command 250 reply, so a
 				/// caller must catch Exception itself to handle it.
 				/// </summary>
-				public Slider_setObjID_BitmapBackGroundReturn (RALVAVELPacket packet)
+				public Slider_setObjID_BitmapBackGroundReturn (GTTPacket packet)
 				{
 					// Each Get call returns the next read position through its out argument. The
 					// reads must keep this order because each offset depends on the width of the
@@ -30,17 +30,17 @@ namespace RALVAVEL
 					int index=0;
 			
 					// Command 250 is shared by every reply type in this group. The command
-					// actually answered is known only from Ralvavel25CommandID, which is never
+					// actually answered is known only from Gtt25CommandID, which is never
 					// compared with this type, so any 250 packet decodes here without error.
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					// The enum cast does not check the value. An id with no named member is kept
 					// as its number, and ToString prints it as that number.
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
 					// A failed status does not stop construction. It is only stored, so callers
 					// must test it before acting on the reply.
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -52,10 +52,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setObjID_BitmapBackGroundReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -65,19 +65,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setObjID_BitmapButtonReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Slider_setObjID_BitmapButtonReturn (RALVAVELPacket packet)
+				public Slider_setObjID_BitmapButtonReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -85,10 +85,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setObjID_BitmapButtonReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -97,19 +97,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setButtonRReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Slider_setButtonRReturn (RALVAVELPacket packet)
+				public Slider_setButtonRReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -117,10 +117,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setButtonRReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -129,19 +129,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setButtonGReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Slider_setButtonGReturn (RALVAVELPacket packet)
+				public Slider_setButtonGReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -149,10 +149,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setButtonGReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -161,19 +161,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setButtonBReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Slider_setButtonBReturn (RALVAVELPacket packet)
+				public Slider_setButtonBReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -181,10 +181,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setButtonBReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -194,19 +194,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setDrawButtonReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Slider_setDrawButtonReturn (RALVAVELPacket packet)
+				public Slider_setDrawButtonReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -214,10 +214,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setDrawButtonReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -227,19 +227,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setPadButtonReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Slider_setPadButtonReturn (RALVAVELPacket packet)
+				public Slider_setPadButtonReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -247,10 +247,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setPadButtonReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -259,19 +259,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setLabelFontSizeReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Slider_setLabelFontSizeReturn (RALVAVELPacket packet)
+				public Slider_setLabelFontSizeReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -279,10 +279,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setLabelFontSizeReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -291,19 +291,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setLabelOnButtonReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Slider_setLabelOnButtonReturn (RALVAVELPacket packet)
+				public Slider_setLabelOnButtonReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -311,10 +311,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setLabelOnButtonReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -323,19 +323,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setOriginReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Slider_setOriginReturn (RALVAVELPacket packet)
+				public Slider_setOriginReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -343,10 +343,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setOriginReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -355,19 +355,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setOffsetReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Slider_setOffsetReturn (RALVAVELPacket packet)
+				public Slider_setOffsetReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -375,10 +375,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setOffsetReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -387,19 +387,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Slider_setObjID_BitmapMaskReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Slider_setObjID_BitmapMaskReturn (RALVAVELPacket packet)
+				public Slider_setObjID_BitmapMaskReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -407,10 +407,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Slider_setObjID_BitmapMaskReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -420,19 +420,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class DataBinding_SetupBindingReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public DataBinding_SetupBindingReturn (RALVAVELPacket packet)
+				public DataBinding_SetupBindingReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -440,10 +440,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[DataBinding_SetupBindingReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -453,19 +453,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class DataBinding_SetupEvalBindingReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public DataBinding_SetupEvalBindingReturn (RALVAVELPacket packet)
+				public DataBinding_SetupEvalBindingReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -473,10 +473,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[DataBinding_SetupEvalBindingReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -486,19 +486,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class NineSlice_LoadReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public NineSlice_LoadReturn (RALVAVELPacket packet)
+				public NineSlice_LoadReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -506,10 +506,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[NineSlice_LoadReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -518,19 +518,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Bitmap_LoadReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Bitmap_LoadReturn (RALVAVELPacket packet)
+				public Bitmap_LoadReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -538,10 +538,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Bitmap_LoadReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -550,19 +550,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Bitmap_CaptureReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Bitmap_CaptureReturn (RALVAVELPacket packet)
+				public Bitmap_CaptureReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -570,10 +570,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Bitmap_CaptureReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -582,19 +582,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Font_LoadReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Font_LoadReturn (RALVAVELPacket packet)
+				public Font_LoadReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -602,10 +602,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Font_LoadReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -614,19 +614,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Font_CacheReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Font_CacheReturn (RALVAVELPacket packet)
+				public Font_CacheReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -634,10 +634,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Font_CacheReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -646,19 +646,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Font_ClearCacheReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Font_ClearCacheReturn (RALVAVELPacket packet)
+				public Font_ClearCacheReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -666,10 +666,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Font_ClearCacheReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -678,19 +678,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Font_ClearCacheAllReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Font_ClearCacheAllReturn (RALVAVELPacket packet)
+				public Font_ClearCacheAllReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -698,10 +698,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Font_ClearCacheAllReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -711,19 +711,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class Font_SetAutoCacheSizeLimitReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public Font_SetAutoCacheSizeLimitReturn (RALVAVELPacket packet)
+				public Font_SetAutoCacheSizeLimitReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -731,10 +731,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[Font_SetAutoCacheSizeLimitReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -745,23 +745,23 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_GetFileSizeReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				/// <summary>
 				/// Unsigned 32-bit value, from 0 to 4294967295. An unchecked cast to int turns
 				/// anything above 2147483647 negative, e.g. 3000000000 becomes -1294967296.
 				/// </summary>
 				public System.UInt32	 Size;
 			
-				public FileSystem_GetFileSizeReturn (RALVAVELPacket packet)
+				public FileSystem_GetFileSizeReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 					Size = ArrayHelpers.GetU32(packet.DataBuffer, index, out index);
 				}
  
@@ -770,11 +770,11 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_GetFileSizeReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n" +
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n" +
 						"Size               : {2}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus,
+						Gtt25CommandID,
+						Gtt25CommandStatus,
 						Size);
 			        }
 			}
@@ -785,23 +785,23 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_GetFreeSpaceReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				/// <summary>
 				/// Same unsigned range as the file size; convert to long rather than int before
 				/// doing arithmetic with it.
 				/// </summary>
 				public System.UInt32	 Size;
 			
-				public FileSystem_GetFreeSpaceReturn (RALVAVELPacket packet)
+				public FileSystem_GetFreeSpaceReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 					Size = ArrayHelpers.GetU32(packet.DataBuffer, index, out index);
 				}
  
@@ -810,11 +810,11 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_GetFreeSpaceReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n" +
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n" +
 						"Size               : {2}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus,
+						Gtt25CommandID,
+						Gtt25CommandStatus,
 						Size);
 			        }
 			}
@@ -824,19 +824,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_MoveReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public FileSystem_MoveReturn (RALVAVELPacket packet)
+				public FileSystem_MoveReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -844,10 +844,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_MoveReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -857,22 +857,22 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_GetCRCReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				/// <summary>
 				/// ToString prints this in decimal; format it with "X8" to get eight hex digits.
 				/// </summary>
 				public System.UInt32	 CRC;
 			
-				public FileSystem_GetCRCReturn (RALVAVELPacket packet)
+				public FileSystem_GetCRCReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 					CRC = ArrayHelpers.GetU32(packet.DataBuffer, index, out index);
 				}
  
@@ -881,11 +881,11 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_GetCRCReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n" +
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n" +
 						"CRC                : {2}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus,
+						Gtt25CommandID,
+						Gtt25CommandStatus,
 						CRC);
 			        }
 			}
@@ -896,22 +896,22 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_GetFilesReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				/// <summary>
 				/// Raw bytes as the display sent them; no text decoding is applied here.
 				/// </summary>
 				public System.Byte[] Result;
 			
-				public FileSystem_GetFilesReturn (RALVAVELPacket packet)
+				public FileSystem_GetFilesReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 					Result = ArrayHelpers.GetByteArrayL16(packet.DataBuffer, index, out index);
 				}
  
@@ -920,11 +920,11 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_GetFilesReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n" +
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n" +
 						"Result             : {2}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus,
+						Gtt25CommandID,
+						Gtt25CommandStatus,
 						Result);
 			        }
 			}
@@ -934,19 +934,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_CreateFolderReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public FileSystem_CreateFolderReturn (RALVAVELPacket packet)
+				public FileSystem_CreateFolderReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -954,10 +954,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_CreateFolderReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -966,19 +966,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_DeleteFolderReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public FileSystem_DeleteFolderReturn (RALVAVELPacket packet)
+				public FileSystem_DeleteFolderReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -986,10 +986,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_DeleteFolderReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -999,19 +999,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_FileWriteReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public FileSystem_FileWriteReturn (RALVAVELPacket packet)
+				public FileSystem_FileWriteReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -1019,10 +1019,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_FileWriteReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -1032,23 +1032,23 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_FileReadReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				/// <summary>
 				/// Read regardless of the status, so check the status before using these bytes as
 				/// file contents.
 				/// </summary>
 				public System.Byte[] FileData;
 			
-				public FileSystem_FileReadReturn (RALVAVELPacket packet)
+				public FileSystem_FileReadReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 					FileData = ArrayHelpers.GetByteArrayL16(packet.DataBuffer, index, out index);
 				}
  
@@ -1057,11 +1057,11 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_FileReadReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n" +
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n" +
 						"FileData           : {2}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus,
+						Gtt25CommandID,
+						Gtt25CommandStatus,
 						FileData);
 			        }
 			}
@@ -1071,19 +1071,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_FileDeleteReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public FileSystem_FileDeleteReturn (RALVAVELPacket packet)
+				public FileSystem_FileDeleteReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -1091,10 +1091,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_FileDeleteReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -1104,19 +1104,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_StartXmodemUploadReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public FileSystem_StartXmodemUploadReturn (RALVAVELPacket packet)
+				public FileSystem_StartXmodemUploadReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -1124,10 +1124,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_StartXmodemUploadReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -1137,19 +1137,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class FileSystem_TestMethodReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				public System.UInt32	 Size;
 			
-				public FileSystem_TestMethodReturn (RALVAVELPacket packet)
+				public FileSystem_TestMethodReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 					Size = ArrayHelpers.GetU32(packet.DataBuffer, index, out index);
 				}
  
@@ -1158,11 +1158,11 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[FileSystem_TestMethodReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n" +
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n" +
 						"Size               : {2}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus,
+						Gtt25CommandID,
+						Gtt25CommandStatus,
 						Size);
 			        }
 			}
@@ -1172,19 +1172,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class TraceBinding_setTraceSlotReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public TraceBinding_setTraceSlotReturn (RALVAVELPacket packet)
+				public TraceBinding_setTraceSlotReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -1192,10 +1192,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[TraceBinding_setTraceSlotReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -1204,19 +1204,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class TraceBinding_setValueReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public TraceBinding_setValueReturn (RALVAVELPacket packet)
+				public TraceBinding_setValueReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -1224,10 +1224,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[TraceBinding_setValueReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 
@@ -1236,19 +1236,19 @@ namespace RALVAVEL
 			/// </summary>
 			public class EventGraph_CreateNodeReturn
 			{
-				public eRalvavel25Command Ralvavel25CommandID;
-				public eStatusCode Ralvavel25CommandStatus;
+				public eGtt25Command Gtt25CommandID;
+				public eStatusCode Gtt25CommandStatus;
 				
 			
-				public EventGraph_CreateNodeReturn (RALVAVELPacket packet)
+				public EventGraph_CreateNodeReturn (GTTPacket packet)
 				{
 					int index=0;
 			
 					if (packet.Command != 250)
 			        		throw new System.Exception("Unexpected return packet");
 					
-					Ralvavel25CommandID = (eRalvavel25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
-					Ralvavel25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
+					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
+					Gtt25CommandStatus = (eStatusCode) ArrayHelpers.GetU8(packet.DataBuffer, index, out index);
 				}
  
 				
@@ -1256,10 +1256,10 @@ namespace RALVAVEL
 			        {
 			            return String.Format(
 						"[EventGraph_CreateNodeReturn]\n" +
-						"Ralvavel25CommandID     : {0}\n" +
-						"Ralvavel25CommandStatus : {1}\n",
-						Ralvavel25CommandID,
-						Ralvavel25CommandStatus);
+						"Gtt25CommandID     : {0}\n" +
+						"Gtt25CommandStatus : {1}\n",
+						Gtt25CommandID,
+						Gtt25CommandStatus);
 			        }
 			}
 		}

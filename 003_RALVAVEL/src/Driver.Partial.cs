@@ -6,7 +6,7 @@ namespace RALVAVEL
     /// </summary>
     public abstract partial class Driver: IDisposable
     {
-        public partial class ralvavel25Group
+        public partial class gtt25Group
         {
             /// <summary>
             /// Background G for a Rectangle object

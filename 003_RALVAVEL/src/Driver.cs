@@ -388,6 +388,8 @@ namespace RALVAVEL
         {
             PreClose();
             _Running = false;
+            // Wait for the reader to leave ReadU8, so the device is not closed under it.
+            if (_ReaderThread != null && _ReaderThread.IsAlive && _ReaderThread != Thread.CurrentThread) _ReaderThread.Join();
            
             CloseDevice();
         }

@@ -1,11 +1,10 @@
 using System;
 using System.Linq;
 using RALVAVEL;
-using RALVAVEL.Data;
 
 namespace RALVAVEL {
 	public abstract partial class Driver {
-		public partial class ralvavel25Group {
+		public partial class gtt25Group {
 
 			/// <summary>
 			/// Sets the spacing of label axis in data units.
@@ -15,7 +14,7 @@ namespace RALVAVEL {
 			/// Success: [Bool]</br>
 			///
 			/// </summary>
-			public Axis_setLabelIncrementReturn Axis_setLabelIncrement(UInt16 ObjectID, RALVAVEL.Data.Number Value) {
+			public Axis_setLabelIncrementReturn Axis_setLabelIncrement(UInt16 ObjectID, Number Value) {
 				lock(this) {
 					var __resp = new PacketCallBack(250);
 					// Add our PacketCallBack. This will take temporary control of the read loop
@@ -694,7 +693,7 @@ namespace RALVAVEL {
 					__req.Write(new byte[] {0xfe, 0xfa, 0x22, 0x01});
 					__req.WriteU16((UInt16)ObjectID);
 					__req.WriteU16((UInt16)Index);
-					__req.WriteText(Value, RALVAVEL.Data.eTextEncoding.Unicode);
+					__req.WriteText(Value, eTextEncoding.Unicode);
 					this._Parent.Write(__req.ToArray());
 
 					return new TextDataSet_SetDataReturn(__resp.ReadPacket());
@@ -718,7 +717,7 @@ namespace RALVAVEL {
 					var __req = new PacketBuilder(this._Parent.SecureComms, 0);
 					__req.Write(new byte[] {0xfe, 0xfa, 0x22, 0x02});
 					__req.WriteU16((UInt16)ObjectID);
-					__req.WriteText(Value, RALVAVEL.Data.eTextEncoding.Unicode);
+					__req.WriteText(Value, eTextEncoding.Unicode);
 					this._Parent.Write(__req.ToArray());
 
 					return new TextDataSet_PushDataReturn(__resp.ReadPacket());

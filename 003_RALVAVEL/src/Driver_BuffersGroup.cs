@@ -96,7 +96,7 @@ namespace RALVAVEL
 
                     // This blocks until the full reply arrives; ReadScreenRectangleReturn checks
                     // that the reply code is 0x5E.
-                    RALVAVELPacket packet = callback.ReadPacket();
+                    GTTPacket packet = callback.ReadPacket();
                     ReadScreenRectangleReturn response = new ReadScreenRectangleReturn(packet);
                     return response;
                 }
@@ -273,7 +273,7 @@ namespace RALVAVEL
                 public ePixelFormat Format;
                 public byte[] Data;
 
-                public ReadScreenRectangleReturn(RALVAVELPacket packet)
+                public ReadScreenRectangleReturn(GTTPacket packet)
                 {
                     int i = 0;
                     if (packet.Command != 0x5E)

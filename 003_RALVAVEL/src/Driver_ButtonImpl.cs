@@ -651,6 +651,9 @@ namespace RALVAVEL
 
             public delegate void ClickButtondelegate(object sender,
                                        byte State);
+            private OnPropertyChangeGTT25BaseObjectdelegate am;
+            private OnKeyGTT25VisualObjectdelegate an;
+            private ClickButtondelegate ao;
             
             /// <summary>
             /// The click handler list is kept in the field ao, declared outside this file.

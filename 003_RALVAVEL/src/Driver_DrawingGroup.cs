@@ -52,9 +52,27 @@ namespace RALVAVEL
                     builder.Write(0xFE, 0x57);
                     _Parent.Write(builder.ToArray());
 
-                    RALVAVELPacket packet = callback.ReadPacket();
+                    GTTPacket packet = callback.ReadPacket();
                     GetBackgroundDrawingColorReturn response = new GetBackgroundDrawingColorReturn(packet);
                     return response;
+                }
+            }
+
+            /// <summary>
+            /// Decodes the command 0x57 reply as the R, G and B bytes set by SetBackgroundDrawingColor.
+            /// </summary>
+            public class GetBackgroundDrawingColorReturn
+            {
+                public byte R;
+                public byte G;
+                public byte B;
+
+                public GetBackgroundDrawingColorReturn(GTTPacket packet)
+                {
+                    int off = 0;
+                    R = ArrayHelpers.GetU8(packet.DataBuffer, off, out off);
+                    G = ArrayHelpers.GetU8(packet.DataBuffer, off, out off);
+                    B = ArrayHelpers.GetU8(packet.DataBuffer, off, out off);
                 }
             }
         }

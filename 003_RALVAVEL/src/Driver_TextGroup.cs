@@ -156,7 +156,7 @@ namespace RALVAVEL
                     builder.Write(0xFE, 0x7A);
                     _Parent.Write(builder.ToArray());
 
-                    RALVAVELPacket packet = callback.ReadPacket();
+                    GTTPacket packet = callback.ReadPacket();
                     GetCursorReturn response = new GetCursorReturn(packet);
                     return response;
                 }
@@ -216,7 +216,7 @@ namespace RALVAVEL
                 public eStatusCode Result;
                 public eActivation State;
 
-                public GetLabelActivationReturn(RALVAVELPacket packet)
+                public GetLabelActivationReturn(GTTPacket packet)
                 {
                     int i = 0;
                     // A reply with any other command code is rejected here, before any data byte
@@ -247,7 +247,7 @@ namespace RALVAVEL
                 public byte G;
                 public byte B;
 
-                public GetLabelColourReturn(RALVAVELPacket packet)
+                public GetLabelColourReturn(GTTPacket packet)
                 {
                     int i = 0;
                     if (packet.Command != 0x16)
@@ -277,7 +277,7 @@ namespace RALVAVEL
                 public eStatusCode Result;
                 public byte Size;
 
-                public GetLabelSizeReturn(RALVAVELPacket packet)
+                public GetLabelSizeReturn(GTTPacket packet)
                 {
                     int i = 0;
                     if (packet.Command != 0x18)
@@ -306,7 +306,7 @@ namespace RALVAVEL
                 public byte G;
                 public byte B;
 
-                public GetLabelBackgroundColourReturn(RALVAVELPacket packet)
+                public GetLabelBackgroundColourReturn(GTTPacket packet)
                 {
                     int i = 0;
                     if (packet.Command != 0x1A)
@@ -337,7 +337,7 @@ namespace RALVAVEL
                 public UInt16 Width;
                 public UInt16 Height;
 
-                public GetStringExtentsReturn(RALVAVELPacket packet)
+                public GetStringExtentsReturn(GTTPacket packet)
                 {
                     int i = 0;
                     if (packet.Command != 0x2A)
@@ -366,7 +366,7 @@ namespace RALVAVEL
                 public UInt16 Width;
                 public UInt16 Height;
 
-                public GetFontWindowReturn(RALVAVELPacket packet)
+                public GetFontWindowReturn(GTTPacket packet)
                 {
                     int i = 0;
                     if (packet.Command != 0x2C)
@@ -397,7 +397,7 @@ namespace RALVAVEL
                 public byte G;
                 public byte B;
 
-                public GetFontColorReturn(RALVAVELPacket packet)
+                public GetFontColorReturn(GTTPacket packet)
                 {
                     int i = 0;
                     if (packet.Command != 0x2F)
@@ -425,7 +425,7 @@ namespace RALVAVEL
                 public Int16 X;
                 public Int16 Y;
 
-                public GetCursorReturn(RALVAVELPacket packet)
+                public GetCursorReturn(GTTPacket packet)
                 {
                     int i = 0;
                     if (packet.Command != 0x7A)

@@ -39,7 +39,7 @@ public abstract partial class Driver
 
 				// The call blocks here, still holding the lock, until the callback returns a
 				// packet. Any other setter on this group waits behind it.
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				// The raw reply is passed unread to the return type, so any status check happens
 				// in that type.
 				return new GTT25VisualObject_setHeightReturn(p);
@@ -67,7 +67,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25VisualObject_setCanFocusReturn(p);
 			}
 		}
@@ -88,7 +88,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25VisualObject_setHasFocusReturn(p);
 			}
 		}
@@ -109,7 +109,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25VisualObject_setEnabledReturn(p);
 			}
 		}
@@ -136,7 +136,7 @@ public abstract partial class Driver
 				pb.WriteS16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setMinValueReturn(p);
 			}
 		}
@@ -157,7 +157,7 @@ public abstract partial class Driver
 				pb.WriteS16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setMaxValueReturn(p);
 			}
 		}
@@ -181,7 +181,7 @@ public abstract partial class Driver
 				pb.WriteS16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setValueReturn(p);
 			}
 		}
@@ -202,7 +202,7 @@ public abstract partial class Driver
 				pb.WriteS16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setStartAngleReturn(p);
 			}
 		}
@@ -223,7 +223,7 @@ public abstract partial class Driver
 				pb.WriteS16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setEndAngleReturn(p);
 			}
 		}
@@ -248,7 +248,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setNeedleColorRReturn(p);
 			}
 		}
@@ -269,7 +269,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setNeedleColorGReturn(p);
 			}
 		}
@@ -290,7 +290,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setNeedleColorBReturn(p);
 			}
 		}
@@ -315,7 +315,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setBackgroundRReturn(p);
 			}
 		}
@@ -336,7 +336,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setBackgroundGReturn(p);
 			}
 		}
@@ -357,7 +357,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setBackgroundBReturn(p);
 			}
 		}
@@ -378,7 +378,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setNeedleWidthReturn(p);
 			}
 		}
@@ -404,7 +404,7 @@ public abstract partial class Driver
 				pb.WriteText(Value,eTextEncoding.Unicode);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setBackgroundImageReturn(p);
 			}
 		}
@@ -428,7 +428,7 @@ public abstract partial class Driver
 				pb.WriteU16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setAnimationSpeedReturn(p);
 			}
 		}
@@ -449,7 +449,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setBaseRadiusReturn(p);
 			}
 		}
@@ -473,7 +473,7 @@ public abstract partial class Driver
 				pb.WriteU16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setLabelFontObjectReturn(p);
 			}
 		}
@@ -497,7 +497,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setLabelRReturn(p);
 			}
 		}
@@ -518,7 +518,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setLabelGReturn(p);
 			}
 		}
@@ -539,7 +539,7 @@ public abstract partial class Driver
 				pb.Write(new byte[]{Value});
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setLabelBReturn(p);
 			}
 		}
@@ -564,7 +564,7 @@ public abstract partial class Driver
 				pb.WriteText(Value,eTextEncoding.Unicode);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setLabelTextReturn(p);
 			}
 		}
@@ -589,7 +589,7 @@ public abstract partial class Driver
 				pb.WriteU16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setLabelLeftReturn(p);
 			}
 		}
@@ -610,7 +610,7 @@ public abstract partial class Driver
 				pb.WriteU16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setLabelTopReturn(p);
 			}
 		}
@@ -631,7 +631,7 @@ public abstract partial class Driver
 				pb.WriteU16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setLabelWidthReturn(p);
 			}
 		}
@@ -652,7 +652,7 @@ public abstract partial class Driver
 				pb.WriteU16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setLabelHeightReturn(p);
 			}
 		}
@@ -677,7 +677,7 @@ public abstract partial class Driver
 				pb.WriteS16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setNeedleXReturn(p);
 			}
 		}
@@ -698,7 +698,7 @@ public abstract partial class Driver
 				pb.WriteS16(Value);
 				_Parent.Write(pb.ToArray());
 
-				byte[] p = cb.ReadPacket();
+				GTTPacket p = cb.ReadPacket();
 				return new GTT25Gauge_setNeedleYReturn(p);
 			}
 		}

@@ -23,6 +23,7 @@ namespace RALVAVEL
             // The port is created closed, so the address is sent by Connect, not the constructor.
             i2c = new I2CInterface(Address,comport,19200,Parity.None,8,StopBits.One);
             i2c.Connect();
+            this.Start();
            
         }
 

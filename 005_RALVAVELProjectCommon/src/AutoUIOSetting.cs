@@ -1,12 +1,8 @@
-using RALVAVEL.Project.Common.GUI.Editors.Controls;
-using RALVAVEL.Project.Common.GUI.ScratchPad;
-using RALVAVEL.Project.Common.GUI.WebUI.Controls;
 using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using Xceed.Wpf.Toolkit;
-using Xceed.Wpf.Toolkit.PropertyGrid.Editors;
 
 namespace RALVAVEL.Project.Common
 {

@@ -18,7 +18,7 @@ namespace RALVAVEL.Project.Common
       y2 = y % method.Height;
       s = y2 * method.Width + x2;
 
-      float m = (method.DitherMap[s] / method.Max);
+      float m = ((float)method.DitherMap[s] / method.Max);
 
       // 7 and 3 are one less than the step sizes left by the masks below (8 for 5-bit red and
       // blue, 4 for 6-bit green). So a full threshold can push a value up by at most one step.

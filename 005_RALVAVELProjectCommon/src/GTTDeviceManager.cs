@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Threading;
-using Driver;
+using static RALVAVEL.Driver;
 
 namespace RALVAVEL.Project.Common
 {

@@ -405,13 +405,13 @@ namespace RALVAVEL.Project.Common
         public List<ObjectDocumentationTag> GetDocumentationTags()
         {
             // As with allocation, -1 is reported as 65535 through the ushort cast.
-            return new List<ObjectDocumentationTag>() { new ObjectDocumentationTag(ePropertyID.ObjectDisplay, (ushort)this.PreferedAnimationID) };
+            return new List<ObjectDocumentationTag>() { new ObjectDocumentationTag(ePropertyID.Animation_CurrentBitmap, (ushort)this.PreferedAnimationID) };
         }
 
         public List<MethodDocumentationTag> GetMethodTags()
         {
-            return new List<MethodDocumentationTag>() { new MethodDocumentationTag(eGtt25Command.UpdateList, (ushort)this.PreferedAnimationID),
-                                                        new MethodDocumentationTag(eGtt25Command.Start, (ushort)this.PreferedAnimationID)};
+            return new List<MethodDocumentationTag>() { new MethodDocumentationTag(eGtt25Command.Animation_AddFrame, (ushort)this.PreferedAnimationID),
+                                                        new MethodDocumentationTag(eGtt25Command.Animation_Start, (ushort)this.PreferedAnimationID)};
         }
 
         public ushort GetGTT25ObjectID()

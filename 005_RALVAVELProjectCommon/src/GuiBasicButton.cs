@@ -7,7 +7,6 @@ using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using System.Windows.Controls;
 using System.ComponentModel;
-using GTT.Data;
 using RALVAVEL.Project.Common.Editors;
 using System.IO;
 using RALVAVEL.Script;
@@ -484,6 +483,12 @@ namespace RALVAVEL.Project.Common
         }
 
         #region build stuff
+        // Files and scripts a build writes for this button, e.g. "Button_1_up.bmp".
+        private string UpName(Screen screen) { return ElementName + "_up.bmp"; }
+        private string DownName(Screen screen) { return ElementName + "_down.bmp"; }
+        private string UpScriptName(Screen screen) { return ElementName + "_up.txt"; }
+        private string DownScriptName(Screen screen) { return ElementName + "_down.txt"; }
+
         RegionSlot slot = null;
         public int GetFinalID()
         {

@@ -10,7 +10,6 @@ using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using RALVAVEL.ModuleCommands;
 using RALVAVEL.Script;
-using GTT.Object;
 
 
 using RALVAVEL.Project.Common.Editors;
@@ -145,9 +144,9 @@ namespace RALVAVEL.Project.Common
         {
             return new List<ObjectDocumentationTag>()
             {
-                new ObjectDocumentationTag(ePropertyID.MAXIMUM_VALUE,(UInt16)PreferedBarID),
-                new ObjectDocumentationTag(ePropertyID.VALUE,(UInt16)PreferedBarID),
-                new ObjectDocumentationTag(ePropertyID.MINIMUM_VALUE,(UInt16)PreferedBarID),
+                new ObjectDocumentationTag(ePropertyID.Slider_Maximum,(UInt16)PreferedBarID),
+                new ObjectDocumentationTag(ePropertyID.Slider_Value,(UInt16)PreferedBarID),
+                new ObjectDocumentationTag(ePropertyID.Slider_Minimum,(UInt16)PreferedBarID),
             };
         }
 
@@ -305,11 +304,11 @@ namespace RALVAVEL.Project.Common
 
             // A PreferedBarID of -1 becomes 65535 after the cast to UInt16. The report treats -1
             // as "Auto".
-            GraphToken = project.ResourceAllocator.AllocateResource(eObjectType.SLIDER, screen, (UInt16)PreferedBarID);
+            GraphToken = project.ResourceAllocator.AllocateResource(eObjectType.Slider, screen, (UInt16)PreferedBarID);
             BitmapBackgroundToken = project.ResourceAllocator.AllocateBitmap(screen, BackImageName(screen), 0);
             BitmapForegroundToken = project.ResourceAllocator.AllocateBitmap(screen, ForeImageName(screen), 0);
             // An event-script slot is always reserved, even when SendSliderChangeEvents is false.
-            EventToken = project.ResourceAllocator.AllocateResource(eObjectType.EVENT_SCRIPT, screen, 0);
+            EventToken = project.ResourceAllocator.AllocateResource(eObjectType.EventGraph, screen, 0);
 
             return true;
         }
@@ -334,7 +333,7 @@ namespace RALVAVEL.Project.Common
             // whatever default the script writer has.
             if (IsTouchEnabled == false)
             {
-                _Graph.EnableTouch = eOnOff.OFF;
+                _Graph.EnableTouch = eOnOff.Off;
             }
 
 
@@ -362,7 +361,7 @@ namespace RALVAVEL.Project.Common
                 ScriptWriter.EventGraphImpl _EventGraph = script.Objects.EventGraph.Get(EventToken.ID);
                 // Node 1 of the event graph runs the slider-change code, and the graph is bound to
                 // the slider's value-changed event.
-                _EventGraph.CreateNode(1, eEventNodeType.SLIDER_CHANGE_CODE);
+                _EventGraph.CreateNode(1, eEventNodeType.SLIDER25_OnChange);
                 _Graph.SetEventHandler(eEventID.VALUE_CHANGED, EventToken.ID);
             }
             // EndUpdate closes the BeginUpdate above. Every property set in between belongs to

@@ -46,12 +46,12 @@ namespace RALVAVEL.Project.Common
         /// <summary>
         /// The cast is unchecked, so the "Auto" value -1 comes back as 65535 rather than failing.
         /// </summary>
-        public UInt16 GetRALVAVEL25ObjectID()
+        public UInt16 GetGTT25ObjectID()
         {
             return (UInt16)PreferedRegionID;
         }
 
-        public void SetRALVAVEL25ObjectID(UInt16 value)
+        public void SetGTT25ObjectID(UInt16 value)
         {
             PreferedRegionID = value;
         }
@@ -95,9 +95,9 @@ namespace RALVAVEL.Project.Common
         {
             return new List<ObjectDocumentationTag>()
             {
-                new ObjectDocumentationTag(ePropertyID.lDownKeyID, (ushort)PreferedRegionID),
-                new ObjectDocumentationTag(ePropertyID.nMaxValue, (ushort)PreferedRegionID),
-                new ObjectDocumentationTag(ePropertyID.nMinValue, (ushort)PreferedRegionID)
+                new ObjectDocumentationTag(ePropertyID.Slider_Value, (ushort)PreferedRegionID),
+                new ObjectDocumentationTag(ePropertyID.Slider_Maximum, (ushort)PreferedRegionID),
+                new ObjectDocumentationTag(ePropertyID.Slider_Minimum, (ushort)PreferedRegionID)
             };
         }
         /// <summary>
@@ -165,7 +165,7 @@ namespace RALVAVEL.Project.Common
         /// each step sets State, and the next step snapshots after GenerateLongDelay so WPF has
         /// rendered the new state.
         /// </summary>
-        public override bool GenerateResources(RALVAVELProject project, Screen screen)
+        public override bool GenerateResources(GTTProject project, Screen screen)
         {
             Canvas canvas = null;
 
@@ -326,18 +326,18 @@ namespace RALVAVEL.Project.Common
                 // sliced. Only the fill descriptor carries the fill margins.
                 CreateNineSliceFile(
                     manager.GetOutputFilename(project, screen, TrackName(screen)),
-                    manager.GetRALVAVELFilename(project, screen, TrackImageName(screen)),
+                    manager.GetGTTFilename(project, screen, TrackImageName(screen)),
                     0, 0, 0, 0
                 );
                 CreateNineSliceFile(
                     manager.GetOutputFilename(project, screen, ButtonName(screen)),
-                    manager.GetRALVAVELFilename(project, screen, ButtonImageName(screen)),
+                    manager.GetGTTFilename(project, screen, ButtonImageName(screen)),
                     0, 0, 0, 0
                 );
 
                 CreateNineSliceFile(
                     manager.GetOutputFilename(project, screen, FillName(screen)),
-                    manager.GetRALVAVELFilename(project, screen, FillImageName(screen)),
+                    manager.GetGTTFilename(project, screen, FillImageName(screen)),
                     (int)FillTopMargin, (int)FillBottomMargin, (int)FillLeftMargin, (int)FillRightMargin
                 );
 
@@ -353,11 +353,11 @@ namespace RALVAVEL.Project.Common
         /// These tokens are assigned in AllocateResources and read in GenerateInitCode, so
         /// allocation has to run first.
         /// </summary>
-        private RALVAVELResourceToken SliderToken;
-        private RALVAVELResourceToken TrackToken;
-        private RALVAVELResourceToken FillToken;
-        private RALVAVELResourceToken ButtonToken;
-        private RALVAVELResourceToken EventToken;
+        private GTTResourceToken SliderToken;
+        private GTTResourceToken TrackToken;
+        private GTTResourceToken FillToken;
+        private GTTResourceToken ButtonToken;
+        private GTTResourceToken EventToken;
 
         /// <summary>
         /// The event editor is built once: a single checkbox two-way bound to
@@ -395,15 +395,15 @@ namespace RALVAVEL.Project.Common
         /// three bitmaps and the event graph are allocated against the screen passed in. The event
         /// graph is reserved even when change events are off.
         /// </summary>
-        public override bool AllocateResources(RALVAVELProject project, Screen screen)
+        public override bool AllocateResources(GTTProject project, Screen screen)
         {
             var manager = Application.Current.FindResource("AssetManager") as AssetManager;
 
-            SliderToken = project.ResourceAllocator.AllocateResource(eObjectType.SLIDER, ParentScreen, (ushort)PreferedRegionID);
+            SliderToken = project.ResourceAllocator.AllocateResource(eObjectType.Slider, ParentScreen, (ushort)PreferedRegionID);
             TrackToken = project.ResourceAllocator.AllocateBitmap(screen, TrackImageName(screen));
             FillToken = project.ResourceAllocator.AllocateBitmap(screen, FillImageName(screen));
             ButtonToken = project.ResourceAllocator.AllocateBitmap(screen, ButtonImageName(screen));
-            EventToken = project.ResourceAllocator.AllocateResource(eObjectType.EVENT_GRAPH, screen);
+            EventToken = project.ResourceAllocator.AllocateResource(eObjectType.EventGraph, screen);
 
             return true;
         }
@@ -412,15 +412,15 @@ namespace RALVAVEL.Project.Common
         /// All property writes sit between BeginUpdate and EndUpdate, so they are emitted as one
         /// update of the slider object.
         /// </summary>
-        public override bool GenerateInitCode(RALVAVELProject project, Screen screen, ScriptWriter script)
+        public override bool GenerateInitCode(GTTProject project, Screen screen, ScriptWriter script)
         {
             var manager = Application.Current.FindResource("AssetManager") as AssetManager;
             var sld = script.Objects.Slider.Get((ushort)SliderToken.ID);
 
             sld.BeginUpdate();
-            sld.EnableTouch = eOnOff.ON;
-            sld.DrawButton = eOnOff.ON;
-            sld.PadButton = eOnOff.ON;
+            sld.EnableTouch = eOnOff.On;
+            sld.DrawButton = eOnOff.On;
+            sld.PadButton = eOnOff.On;
             sld.Style = eSliderStyle.IMAGE;
 
             sld.Top = (short)Top;
@@ -466,7 +466,7 @@ namespace RALVAVEL.Project.Common
             {
                 var slider25EventGraph = script.Objects.EventGraph.Get((ushort)EventToken.ID);
                 slider25EventGraph.CreateNode(1, eEventNodeType.SLIDER25_OnChange);
-                sld.SetEventHandler(eEventID.ONCHANGE, (ushort)EventToken.ID);
+                sld.SetEventHandler(eEventID.VALUE_CHANGED, (ushort)EventToken.ID);
             }
 
             sld.EndUpdate();
@@ -512,10 +512,10 @@ namespace RALVAVEL.Project.Common
     /// </summary>
     internal static class ToggleHelpers
     {
-        public static void WriteToggleEventGraph(RALVAVELProject project, Screen parentscreen, ScriptWriter script,
-            RALVAVELResourceToken EventToken,
-            RALVAVELResourceToken ButtonToken,
-            RALVAVELResourceToken KeyEventToken,
+        public static void WriteToggleEventGraph(GTTProject project, Screen parentscreen, ScriptWriter script,
+            GTTResourceToken EventToken,
+            GTTResourceToken ButtonToken,
+            GTTResourceToken KeyEventToken,
             float DownKeyID,
             string downscriptname,
             string upscriptname)

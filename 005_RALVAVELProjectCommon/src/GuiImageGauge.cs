@@ -9,7 +9,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using RALVAVEL.Project.Common.Editors;
-using RALVAVEL.Project.Common.Report;
+using static RALVAVEL.Project.Common.Report;
 using RALVAVEL.Script;
 using System.Threading;
 
@@ -635,14 +635,14 @@ namespace RALVAVEL.Project.Common
           // The label text is a display-side expression that reads this gauge's Value property by
           // object ID and shows it with DecimalPlaces digits after the point. With ID 5, size 12
           // and 1 place it reads "[FontSize=12]{getvar(5,<Value id>):1}".
-          g.LabelText = "[FontSize="+this.LabelFontSize+"]{getvar(" + Convert.ToUInt16(gaugeToken.ID) + "," + Convert.ToUInt16(ePropertyID.Value) + "):" + this.DecimalPlaces + "}"; 
+          g.LabelText = "[FontSize="+this.LabelFontSize+"]{getvar(" + Convert.ToUInt16(gaugeToken.ID) + "," + Convert.ToUInt16(ePropertyID.GTT25Gauge_Value) + "):" + this.DecimalPlaces + "}"; 
           g.LabelR = LabelColor.R;
           g.LabelG = LabelColor.G;
           g.LabelB = LabelColor.B;
 
           // Only the glyphs "0123456789." are cached at LabelFontSize, so a minus sign or any
           // other character in the value is not in this cache.
-          script.Objects.Font.Get(fontToken.ID).Cache((byte)this.LabelFontSize, eOnOff.off, "0123456789.");
+          script.Objects.Font.Get(fontToken.ID).Cache((byte)this.LabelFontSize, eOnOff.Off, "0123456789.");
         }
         g.EndUpdate();
       }
@@ -674,16 +674,16 @@ namespace RALVAVEL.Project.Common
       // Every tag uses PreferredID cast to ushort, so an automatic ID of -1 appears as 65535.
       return new List<ObjectDocumentationTag> 
       { 
-        new ObjectDocumentationTag(ePropertyID.Value, (ushort)this.PreferredID),
-        new ObjectDocumentationTag(ePropertyID.Min, (ushort)this.PreferredID),
-        new ObjectDocumentationTag(ePropertyID.Max, (ushort)this.PreferredID),
-        new ObjectDocumentationTag(ePropertyID.StartAngle, (ushort)this.PreferredID),  
-        new ObjectDocumentationTag(ePropertyID.EndAngle, (ushort)this.PreferredID),  
-        new ObjectDocumentationTag(ePropertyID.BackGroundImage, (ushort)this.PreferredID),  
-        new ObjectDocumentationTag(ePropertyID.Top, (ushort)this.PreferredID),  
-        new ObjectDocumentationTag(ePropertyID.Left, (ushort)this.PreferredID),  
-        new ObjectDocumentationTag(ePropertyID.Width, (ushort)this.PreferredID),  
-        new ObjectDocumentationTag(ePropertyID.Height, (ushort)this.PreferredID),  
+        new ObjectDocumentationTag(ePropertyID.GTT25Gauge_Value, (ushort)this.PreferredID),
+        new ObjectDocumentationTag(ePropertyID.GTT25Gauge_MinValue, (ushort)this.PreferredID),
+        new ObjectDocumentationTag(ePropertyID.GTT25Gauge_MaxValue, (ushort)this.PreferredID),
+        new ObjectDocumentationTag(ePropertyID.GTT25Gauge_StartAngle, (ushort)this.PreferredID),  
+        new ObjectDocumentationTag(ePropertyID.GTT25Gauge_EndAngle, (ushort)this.PreferredID),  
+        new ObjectDocumentationTag(ePropertyID.GTT25Gauge_BackgroundImage, (ushort)this.PreferredID),  
+        new ObjectDocumentationTag(ePropertyID.GTT25VisualObject_Top, (ushort)this.PreferredID),  
+        new ObjectDocumentationTag(ePropertyID.GTT25VisualObject_Left, (ushort)this.PreferredID),  
+        new ObjectDocumentationTag(ePropertyID.GTT25VisualObject_Width, (ushort)this.PreferredID),  
+        new ObjectDocumentationTag(ePropertyID.GTT25VisualObject_Height, (ushort)this.PreferredID),  
       };
     }
 

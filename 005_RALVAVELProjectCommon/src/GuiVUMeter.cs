@@ -634,9 +634,9 @@ namespace RALVAVEL.Project.Common
             {
                 ScriptWriter.EventGraphImpl eg = script.Objects.EventGraph.Get(EventToken.ID);
                 //Define a relativity source of the event graph.
-                eg.CreateNode(1, eEventNodeType.SelfReferenceForSlider);
+                eg.CreateNode(1, eEventNodeType.SLIDER25_OnChange);
                 //This will only work if the slider already has the connection defined.
-                si.SetEventHandler(eEventID.Event_ValueChangeBegin_Local, EventToken.ID);
+                si.SetEventHandler(eEventID.VALUE_CHANGED, EventToken.ID);
             }
 
 
@@ -682,9 +682,9 @@ namespace RALVAVEL.Project.Common
         {
             List<ObjectDocumentationTag> tags = new List<ObjectDocumentationTag>();
             // All three tags carry the slider ID, cast the same way, so -1 becomes 65535.
-            tags.Add(new ObjectDocumentationTag(ePropertyID.Max, (UInt16)PreferedSliderID));
-            tags.Add(new ObjectDocumentationTag(ePropertyID.Min, (UInt16)PreferedSliderID));
-            tags.Add(new ObjectDocumentationTag(ePropertyID.Value, (UInt16)PreferedSliderID));
+            tags.Add(new ObjectDocumentationTag(ePropertyID.Slider_Maximum, (UInt16)PreferedSliderID));
+            tags.Add(new ObjectDocumentationTag(ePropertyID.Slider_Minimum, (UInt16)PreferedSliderID));
+            tags.Add(new ObjectDocumentationTag(ePropertyID.Slider_Value, (UInt16)PreferedSliderID));
             return tags;
         }
 

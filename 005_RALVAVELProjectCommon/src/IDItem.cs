@@ -1,5 +1,4 @@
 using System.Windows;
-using RALVAVEL.Common;
 
 namespace RALVAVEL.Project.Common
 {

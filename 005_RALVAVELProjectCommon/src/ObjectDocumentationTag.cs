@@ -1,4 +1,3 @@
-using RALVAVEL.Common;
 using System;
 
 namespace RALVAVEL.Project.Common
@@ -29,14 +28,14 @@ namespace RALVAVEL.Project.Common
     /// </summary>
     public class MethodDocumentationTag
     {
-        public eRalvavel25Command Command;
+        public eGtt25Command Command;
         public UInt16 ObjectID;
 
         public MethodDocumentationTag()
         {
         }
 
-        public MethodDocumentationTag(eRalvavel25Command command, UInt16 objectID)
+        public MethodDocumentationTag(eGtt25Command command, UInt16 objectID)
         {
             this.Command = command;
             this.ObjectID = objectID;

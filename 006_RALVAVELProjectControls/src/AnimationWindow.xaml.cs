@@ -245,8 +245,11 @@ namespace RALVAVEL.Project.Controls
         /// </summary>
         private void FileTree_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
-            this.Animation.Add(new AnimationFrame(this.FileTree.SelectedItem.ToString(), _DefaultTimeValue));
-            this.GenerateAnimationFile();
+            if (this.FileTree.SelectedItem is string)
+            {
+                this.Animation.Add(new AnimationFrame(this.FileTree.SelectedItem.ToString(), _DefaultTimeValue));
+                this.GenerateAnimationFile();
+            }
         }
 
         /// <summary>
@@ -318,7 +321,7 @@ namespace RALVAVEL.Project.Controls
 
             // The format string must match the full type name of AnimationFrame, under which
             // DoDragDrop stored the object.
-            AnimationFrame af = e.Data.GetData("GTT.Project.Common.AnimationFrame") as AnimationFrame;
+            AnimationFrame af = e.Data.GetData(typeof(AnimationFrame).FullName) as AnimationFrame;
 
             if(_DragSource == DragSource.TreeView)
             {

@@ -15,7 +15,7 @@ namespace RALVAVEL.Project.Controls
   /// </summary>
   public partial class AssetBrowser : UserControl
   {
-    private Common.RALVAVELProject _Project;
+    private Common.GTTProject _Project;
 
     public AssetBrowser()
     {
@@ -66,7 +66,7 @@ namespace RALVAVEL.Project.Controls
 
     void AssetBrowser_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
     {
-      _Project = this.DataContext as Common.RALVAVELProject;
+      _Project = this.DataContext as Common.GTTProject;
       RefreshTree();
       if (_Project != null)
       {

@@ -57,14 +57,14 @@ namespace RALVAVEL.Project.Controls
             var ge = newElement as GuiElement;
             if(ge != null)
             {
-                var cmp = ge.GetRalvavel255ObjectProvider();
+                var cmp = ge.GetGtt255ObjectProvider();
                 if (cmp != null)
                 {
                     if (cmp.ObjectCount() > 0)
                     {
                         // Only the provider's first object ID is taken. Setting ObjID raises
                         // ValueChanged, which refreshes the panel.
-                        ObjID.Value = cmp.GetRALVAVEL25ObjectID(0);
+                        ObjID.Value = cmp.GetGTT25ObjectID(0);
                     }
                 }
             }
@@ -82,7 +82,7 @@ namespace RALVAVEL.Project.Controls
         /// </summary>
         void DevManager_OnStateChange(GTTSTate PreviousState, GTTSTate NewState)
         {
-            if (NewState != GTTSTate.STATE_CONNECTED)
+            if (NewState != GTTSTate.Comms)
             {
                 Props.Children.Clear();
                 ObjType.Content = "";
@@ -95,13 +95,13 @@ namespace RALVAVEL.Project.Controls
             }
         }
 
-        public RALVAVELDeviceManager DevManager
+        public GTTDeviceManager DevManager
         {
             get
             {
                 // Resolved from application resources on each access. The constructor subscribes
                 // to it, so the resource must exist before this control is created.
-                return (RALVAVELDeviceManager)Application.Current.Resources["DeviceManager"];
+                return (GTTDeviceManager)Application.Current.Resources["DeviceManager"];
             }
         }
 
@@ -121,7 +121,7 @@ namespace RALVAVEL.Project.Controls
                     // whatever it last showed.
                     if (DevManager.SvnRev >= 8305)
                     {
-                        var T = (eObjectType)device.ralvavel25.RALVAVEL25BaseObject_GetObjectType((ushort)ObjID.Value.Value).ObjectType;
+                        var T = (eObjectType)device.gtt25.GTT25BaseObject_GetObjectType((ushort)ObjID.Value.Value).ObjectType;
 
                         // A rebuild is needed when the type differs, the ID differs or a reconnect
                         // forces it. The same check is repeated in BuildProperties, so that guard
@@ -182,7 +182,7 @@ namespace RALVAVEL.Project.Controls
 
                         foreach (var p in T.GetProperties())
                         {
-                            if (Attribute.IsDefined(p, typeof(RALVAVEL25Property)))
+                            if (Attribute.IsDefined(p, typeof(GTT25PropertyAttribute)))
                             {
 
                                 var sp = new StackPanel();
@@ -197,11 +197,11 @@ namespace RALVAVEL.Project.Controls
                                 // get an integer spinner bounded to their range, strings a text
                                 // box and enums a drop-down. Any other type is shown as a
                                 // read-only label.
-                                if (p.PropertyType == typeof(RALVAVEL.Project.Common.Number))
+                                if (p.PropertyType == typeof(RALVAVEL.Number))
                                 {
                                     var upd = new Xceed.Wpf.Toolkit.DoubleUpDown();
                                     var val = p.GetValue(comp,null);
-                                    var numb = val as RALVAVEL.Project.Common.Number;
+                                    var numb = val as RALVAVEL.Number;
                                     // Number is shown through a float conversion, so the spinner
                                     // holds the float value. Each step of the spinner changes it
                                     // by 0.1.
@@ -279,7 +279,7 @@ namespace RALVAVEL.Project.Controls
                         {
                             // Methods whose signature text contains "baseobject" in any case are
                             // left out, so only the object's own commands are listed.
-                            if (Attribute.IsDefined(p, typeof(RALVAVEL25Method)) && !p.ToString().ToLower().Contains("baseobject"))
+                            if (Attribute.IsDefined(p, typeof(GTT25MethodAttribute)) && !p.ToString().ToLower().Contains("baseobject"))
                             {
                                 Expander exp = new Expander();
                                 exp.ExpandDirection = ExpandDirection.Down;
@@ -322,14 +322,14 @@ namespace RALVAVEL.Project.Controls
                                     StackPanel sp = new StackPanel();
                                     sp.Orientation = Orientation.Horizontal;
                                     Label lbl = new Label();
-                                    lbl.Content = rt.Name.Replace("Ralvavel25", "");
+                                    lbl.Content = rt.Name.Replace("Gtt25", "");
                                     lbl.Width = 125;
                                     TextBox tb = new TextBox();
                                     tb.Width = 125;
                                     tb.IsReadOnly = true;
                                     // The command ID field still gets a box so that positions stay
                                     // aligned with the return fields, but its row is hidden.
-                                    if(rt.Name == "Ralvavel25CommandID")
+                                    if(rt.Name == "Gtt25CommandID")
                                     {
                                         sp.Visibility = Visibility.Collapsed;
                                     }
@@ -494,7 +494,7 @@ namespace RALVAVEL.Project.Controls
 
                     // The spinner's double is narrowed to float before it becomes a Number,
                     // mirroring how the field was filled.
-                    var convval = (RALVAVEL.Project.Common.Number)(float)(sender as Xceed.Wpf.Toolkit.DoubleUpDown).Value;
+                    var convval = (RALVAVEL.Number)(float)(sender as Xceed.Wpf.Toolkit.DoubleUpDown).Value;
                     pi.SetValue(comp, convval, null);
                 }
                 catch (Exception Ex)

@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using RALVAVEL.Data;
-using RALVAVEL.Data.Export;
-using RALVAVEL.Interfaces;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 
@@ -115,6 +112,13 @@ namespace RALVAVEL.Project.Controls
     private void Button_Click(object sender,RoutedEventArgs e)
     {
       Close();
+    }
+
+    /// <summary>
+    /// The form shows only its own properties, so a new DataContext needs no work here.
+    /// </summary>
+    private void DeploymentStatusForm_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
+    {
     }
 
     /// <summary>

@@ -52,7 +52,7 @@ namespace RALVAVEL.Project.Controls
             {
                 Screen s = e.NewValue as Screen;
                 s.ToCanvas(this,null);
-                s.SetRenderPass(eRenderPass.Standard);
+                s.SetRenderPass(eRenderPass.Design);
             }
         }
 
@@ -100,9 +100,9 @@ namespace RALVAVEL.Project.Controls
                     if (ge != null)
                     {
                         ge.ContextMenu = itemContextMenu;
+                        _AdornedStartRect = ge.GetRect();
                     }
 
-                    _AdornedStartRect = ge.GetRect();
                     aLayer = AdornerLayer.GetAdornerLayer(value);
                     aLayer.Add(new ResizingAdorner(value));
                     // We set the timer to go off 50ms after the element is selected -
@@ -409,7 +409,7 @@ namespace RALVAVEL.Project.Controls
             Screen.EmptyCanvas(this);
             this.Children.Clear();
             Screen.ToCanvas(this, Screen.Parent);
-            Screen.SetRenderPass(eRenderPass.Standard);
+            Screen.SetRenderPass(eRenderPass.Design);
         }
 
         public void DesignCanvas_Drop(object sender, DragEventArgs e)
@@ -440,13 +440,13 @@ namespace RALVAVEL.Project.Controls
                     Canvas.SetTop(ge, e.GetPosition(this).Y);
                   
 
-                    IGTT25CompositeObjectProvider ogp = ge.GetRalvavel255ObjectProvider();
+                    IGTT25CompositeObjectProvider ogp = ge.GetGtt255ObjectProvider();
 
                     if (ogp != null)
                     {
                         for (int i = 0; i < ogp.ObjectCount(); i++)
                         {
-                            ogp.SetRALVAVEL25ObjectID(i, (ushort)Screen.Parent.GetNew25ID());
+                            ogp.SetGTT25ObjectID(i, (ushort)Screen.Parent.GetNew25ID());
                         }
                     }
 
@@ -497,13 +497,13 @@ namespace RALVAVEL.Project.Controls
                         if (OnItemAdded != null)
                             OnItemAdded(this, ge);
 
-                        IGTT25CompositeObjectProvider ogp = ge.GetRalvavel255ObjectProvider();
+                        IGTT25CompositeObjectProvider ogp = ge.GetGtt255ObjectProvider();
 
                         if (ogp != null)
                         {
                             for (int i = 0; i < ogp.ObjectCount(); i++)
                             {
-                                ogp.SetRALVAVEL25ObjectID(i, (ushort)Screen.Parent.GetNew25ID());
+                                ogp.SetGTT25ObjectID(i, (ushort)Screen.Parent.GetNew25ID());
                             }
                         }
 
@@ -727,25 +727,25 @@ namespace RALVAVEL.Project.Controls
                 {
                     case Key.Left:
                         {
-                            ge.Left = Quantize(ge.Left - step, step);
+                            ge.Left = Quantize((int)ge.Left - step, step);
                             e.Handled = true;
                         }
                         break;
                     case Key.Right:
                         {
-                            ge.Left = Quantize(ge.Left + step, step);
+                            ge.Left = Quantize((int)ge.Left + step, step);
                             e.Handled = true;
                         }
                         break;
                     case Key.Up:
                         {
-                            ge.Top = Quantize(ge.Top - step, step);
+                            ge.Top = Quantize((int)ge.Top - step, step);
                             e.Handled = true;
                         }
                         break;
                     case Key.Down:
                         {
-                            ge.Top = Quantize(ge.Top + step, step);
+                            ge.Top = Quantize((int)ge.Top + step, step);
                             e.Handled = true;
                         }
                         break;
@@ -806,10 +806,10 @@ namespace RALVAVEL.Project.Controls
                     group.RemoveElement(elm);
                 }
                 elm.PostDelete();
-                Screen.Children.Remove((GuiElement)SelectedElement);
-                this.Children.Remove(SelectedElement);
+                Screen.Children.Remove(elm);
+                this.Children.Remove(elm);
                 if (OnItemDeleted != null)
-                    OnItemDeleted(this, SelectedElement);
+                    OnItemDeleted(this, elm);
                 SelectedElement = null;
             }
         }
@@ -907,14 +907,14 @@ namespace RALVAVEL.Project.Controls
                 AddInternalChild(g);
                 this.SelectedElement = g;
 
-                IGTT25CompositeObjectProvider ogp = g.GetRalvavel255ObjectProvider();
+                IGTT25CompositeObjectProvider ogp = g.GetGtt255ObjectProvider();
 
                 g.OnPostPaste();
                 if (ogp != null)
                 {
                     for (int i = 0; i < ogp.ObjectCount(); i++)
                     {
-                        ogp.SetRALVAVEL25ObjectID(i, (ushort)Screen.Parent.GetNew25ID());
+                        ogp.SetGTT25ObjectID(i, (ushort)Screen.Parent.GetNew25ID());
                     }
                 }
             }

@@ -26,7 +26,7 @@ namespace RALVAVEL.Project.Controls
         private void ScriptSelect_Click(object sender, RoutedEventArgs e)
         {
             AssetManager assetManager = (AssetManager)Application.Current.FindResource("AssetManager");
-            string path = assetManager.OpenFile(GTTFileType.Lua);
+            string path = assetManager.OpenFile(GTTFileType.Script);
 
             if (path != null)
             {

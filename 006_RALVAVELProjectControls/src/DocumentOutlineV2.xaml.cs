@@ -262,7 +262,7 @@ namespace RALVAVEL.Project.Controls
                 var id = "";
                 if (objectProvider != null)
                 {
-                    id = " ID:" + objectProvider.GetRALVAVEL25ObjectID();
+                    id = " ID:" + objectProvider.GetGTT25ObjectID();
                 }
                 Node.Header = z.ElementName + " (" + z.Description +  id + ")";
 
@@ -369,7 +369,7 @@ namespace RALVAVEL.Project.Controls
                 {
                     IGTT25ObjectProvider objectProvider = zz as IGTT25ObjectProvider;
 
-                    names.Add(objectProvider.GetRALVAVEL25ObjectID().ToString());
+                    names.Add(objectProvider.GetGTT25ObjectID().ToString());
                 }
                 Node.BorderBrush = new SolidColorBrush(Colors.Red);
                 Node.BorderThickness = new Thickness(3);

@@ -94,7 +94,7 @@ namespace RALVAVEL.Project.Controls
         /// </summary>
         public void ReadScreen(UsbGTT gtt)
         {
-            byte[] screen_data = new byte[(int)this.ScreenWidth * (int)this.ScreenHeight * 3];
+            byte[] screen_data = new byte[(int)this.ScreenWidth * (int)this.ScreenHeight * 2];
 
             // Bgr565 is 16 bits, so (16+7)/8 = 2 bytes per pixel; a width of 480 gives a stride of
             // 960.
@@ -103,9 +103,9 @@ namespace RALVAVEL.Project.Controls
 
             try
             {
-                Driver.BuffersGroup.ReadScreenRectangleReturn readData = gtt.Buffers.ReadScreenRectangle(0, 0, (ushort)this.ScreenWidth, (ushort)this.ScreenHeight, Driver.ePixelFormat.BGR565);
+                Driver.BuffersGroup.ReadScreenRectangleReturn readData = gtt.Buffers.ReadScreenRectangle(0, 0, (ushort)this.ScreenWidth, (ushort)this.ScreenHeight, ePixelFormat.BGR565);
                 screen_data = readData.Data;
-                if (readData.Result != Driver.eMessageReturn.Success)
+                if (readData.Result != eStatusCode.Success)
                 {
                     MessageBox.Show(readData.Result.ToString(), "Error Reading Screen!", MessageBoxButton.OK, MessageBoxImage.Error);
                     return;

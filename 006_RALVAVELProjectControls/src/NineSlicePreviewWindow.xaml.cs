@@ -165,7 +165,7 @@ namespace RALVAVEL.Project.Controls
             var file_lines = data_string.Split(separator, StringSplitOptions.RemoveEmptyEntries);
 
             // Set all of the height and width values we extract from the nine slice config file
-            ImagePath = file_lines[0];
+            ImagePath = file_lines[0].Remove(0, 7).TrimEnd('\r'); // BITMAP_
             // "top_12" gives 12. Fewer than five lines throws IndexOutOfRangeException,
             // non-numeric text throws FormatException, and a value outside Int16 throws
             // OverflowException.

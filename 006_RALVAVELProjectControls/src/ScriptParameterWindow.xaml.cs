@@ -17,7 +17,7 @@ namespace RALVAVEL.Project.Controls
         /// Modules.xml is parsed again for each window, and only the first module's enums are used
         /// below.
         /// </summary>
-        private ModuleList _mod = RALVAVELModuleParser.GetModules("Modules.xml");
+        private ModuleList _mod = GTTModuleParser.GetModules("Modules.xml");
         public string ScriptResult;
 
         /// <summary>

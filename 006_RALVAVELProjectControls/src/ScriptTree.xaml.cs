@@ -54,7 +54,7 @@ namespace RALVAVEL.Project.Controls
         /// <summary>
         /// Only the first module in the list is used; an empty list makes the constructor throw.
         /// </summary>
-        ModuleList _mod = RALVAVELModuleParser.GetModules("Modules.xml");
+        ModuleList _mod = GTTModuleParser.GetModules("Modules.xml");
 
         public ScriptTree()
         {
@@ -106,7 +106,7 @@ namespace RALVAVEL.Project.Controls
         {
             if (e.LeftButton == MouseButtonState.Pressed && !_Dragging)
             {
-                TreeViewItem item = Helpers.FindAnchestor<TreeViewItem>((DependencyObject)e.OriginalSource);
+                TreeViewItem item = Common.Helpers.FindAnchestor<TreeViewItem>((DependencyObject)e.OriginalSource);
                 if (item != null)
                 {
                     // Category nodes carry no Tag, so dragging one sends a dropper whose cmd is

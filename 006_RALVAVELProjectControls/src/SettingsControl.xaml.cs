@@ -27,13 +27,12 @@ namespace RALVAVEL.Project.Controls
         private void ScriptSelect_Click(object sender, RoutedEventArgs e)
         {
             var am = (AssetManager)Application.Current.FindResource("AssetManager");
-            var triggerpath = am.OpenFile(RALVAVELFileType.ScriptFile);
+            var triggerpath = am.OpenFile(GTTFileType.Script);
 
             // A null path leaves the start script unchanged.
             if (null != triggerpath)
             {
-                var project = (RALVAVELProject)this.DataContext;
-                triggerpath = triggerpath.Remove(triggerpath.LastIndexOf('\\'), 1);
+                var project = (GTTProject)this.DataContext;
                 project.ProjectStartScript = triggerpath;
             }
 
@@ -64,7 +63,7 @@ namespace RALVAVEL.Project.Controls
 
         private void ClearLoaderScreen_Click(object sender, RoutedEventArgs e)
         {
-            RALVAVELProject project = (RALVAVELProject)this.DataContext;
+            GTTProject project = (GTTProject)this.DataContext;
             // Unchecking Loading screen sets the index to -1.
             project.LoaderScreenIndex = -1;
         }
@@ -74,9 +73,9 @@ namespace RALVAVEL.Project.Controls
         /// </summary>
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
-            // DataContext must be a RALVAVELProject by the time the control loads, or this cast
+            // DataContext must be a GTTProject by the time the control loads, or this cast
             // throws.
-            RALVAVELProject project = (RALVAVELProject)this.DataContext;
+            GTTProject project = (GTTProject)this.DataContext;
             // The load screen setting is shown only in C-code mode, and this is checked only once,
             // when the control loads.
             if (project.ShowCCode)

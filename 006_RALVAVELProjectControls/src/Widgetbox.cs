@@ -48,7 +48,7 @@ namespace RALVAVEL.Project.Controls
       DataContextChanged += Widgetbox_DataContextChanged;
       MouseMove += Widgetbox_MouseMove;
     }
-    private Common.RALVAVELProject _Project;
+    private Common.GTTProject _Project;
 
     private void RefreshTree()
     {
@@ -100,7 +100,7 @@ namespace RALVAVEL.Project.Controls
             w_settings.CloseOutput = true;
             System.Xml.XmlWriter xml_writer = XmlWriter.Create(widgetstream, w_settings);
 
-            Common.RALVAVELProject group_project = new Common.RALVAVELProject();
+            Common.GTTProject group_project = new Common.GTTProject();
             Common.Screen group_screen = new Common.Screen();
 
             var newGroup = new Common.GuiGroup();
@@ -148,7 +148,7 @@ namespace RALVAVEL.Project.Controls
       Common.AssetManager asset = (Common.AssetManager)Application.Current.Resources["AssetManager"];
       if (Directory.Exists(asset.GetBasePath() + System.IO.Path.DirectorySeparatorChar + "Widgets"))
       {
-         _Project = this.DataContext as Common.RALVAVELProject;
+         _Project = this.DataContext as Common.GTTProject;
 
         RefreshTree();
         if (_Project != null && asset != null)
@@ -187,15 +187,15 @@ namespace RALVAVEL.Project.Controls
           string tempName = fn.Remove( 0, fn.LastIndexOf(System.IO.Path.DirectorySeparatorChar)+1);       
           string filename = tempName.Remove( tempName.LastIndexOf('.'));
           wbe.Description = filename;
-          wbe.Children = LoadWidget(fn);
           
           if (fn.Contains("Widgets") == true && fn.Contains(".xml") == true)
           {
+              wbe.Children = LoadWidget(fn);
               Source.Add(wbe);
           }
         }
       }
-      ItemsSource = Source;
+      ItemsSource = Source.ToList();
     }
 
     private void Widgetbox_MouseMove(object sender, MouseEventArgs e)

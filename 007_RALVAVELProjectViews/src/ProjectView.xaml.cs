@@ -9,7 +9,7 @@ namespace RALVAVEL.Project.Views
 {
     public partial class ProjectView : System.Windows.Controls.UserControl
     {
-        public event OnScreenDelegate OnScreenEdit;
+        public event OnScreenEditDelegate OnScreenEdit;
 
         public ProjectView()
             : base()

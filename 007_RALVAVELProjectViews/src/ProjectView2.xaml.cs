@@ -16,9 +16,9 @@ namespace RALVAVEL.Project.Views
         /// Edit, delete and duplicate are only raised to the host; this view changes the collection
         /// only for new and move.
         /// </summary>
-        public event OnScreenDelegate OnScreenEdit;
-        public event OnScreenDelegate OnScreenDelete;
-        public event OnScreenDelegate OnScreenDuplicate;
+        public event OnScreenEditDelegate OnScreenEdit;
+        public event OnScreenEditDelegate OnScreenDelete;
+        public event OnScreenEditDelegate OnScreenDuplicate;
         bool _Dragging=false;
            
         public ProjectView2()
@@ -208,7 +208,7 @@ namespace RALVAVEL.Project.Views
                     {
                         string fname = proj.AssetManager.GetGTTFilename(proj, scr, scr.Name + ".bin");
                         var lret = DevManager.Device.gtt25.FileSystem_GetFileSize(fname);
-                        if (lret.Gtt25CommandStatus == Driver.gtt25Group.FileSystem_GetFileSizeGtt25CommandStatus.Success)
+                        if (lret.Gtt25CommandStatus == eStatusCode.Success)
                         {
                             DevManager.Device.Scripts.RunScript(fname);
                         }

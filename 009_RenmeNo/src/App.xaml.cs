@@ -1,5 +1,5 @@
 using System.Windows;
-using GTT.Driver;
+using static RALVAVEL.Driver;
 using RALVAVEL.Project.Common;
 
 namespace RenmeNo

@@ -1,6 +1,6 @@
 using System;
 using System.Windows;
-using GTT.Driver;
+using static RALVAVEL.Driver;
 
 namespace RenmeNo
 {

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using GTT.Driver;
+using static RALVAVEL.Driver;
 
 namespace RenmeNo
 {

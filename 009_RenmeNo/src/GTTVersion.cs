@@ -1,5 +1,7 @@
 using System;
 
+namespace RALVAVEL
+{
 public static class GTTVersion
 {
     /// <summary>
@@ -11,4 +13,5 @@ public static class GTTVersion
     {
         get { return _InternalVersion; }
     }
+}
 }

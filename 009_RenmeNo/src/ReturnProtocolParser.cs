@@ -226,7 +226,7 @@ namespace RenmeNo
                 {
                     switch (p.CommandType)
                     {
-                        case CommandParameterType.String:
+                        case CommandParameterType.StringASCII:
                             currentIndex = GetStringAscii(Data,currentIndex,out bytebuffer);
 
                             ret.Add(new DocLine()
@@ -262,7 +262,7 @@ namespace RenmeNo
                             });
 
                             break;
-                        case CommandParameterType.Int16:
+                        case CommandParameterType.S16:
                             currentIndex = GetU16(Data, currentIndex,out var s16);
                             var sv = BitConverter.ToInt16(s16.Reverse().ToArray(), 0);
 
@@ -287,7 +287,7 @@ namespace RenmeNo
                             });
 
                             break;
-                        case CommandParameterType.StringLength16:
+                        case CommandParameterType.Text:
                             // Layout is one encoding byte, a two-byte high-first length, then the
                             // text: 2,0,5 followed by 5 bytes moves currentIndex on by 8.
                             var len16 = Data[currentIndex + 1] << 8 | Data[currentIndex + 2];
@@ -358,7 +358,7 @@ namespace RenmeNo
             // lets find the command.
             var commandStartwith =
                 _mod[0].Commands.Where(x =>
-                    x.Parameters[0].CommandType == CommandParameterType.Internal &&
+                    x.Parameters[0].CommandType == CommandParameterType.FixedDec &&
                     x.Parameters[0].Value != null);
 
             // Commands are keyed by their first internal parameter, e.g. return code 135 matches
@@ -376,7 +376,7 @@ namespace RenmeNo
             // lets find the command.
             var commandStartwith =
                 _mod[0].Commands.Where(x =>
-                    x.Parameters[0].CommandType == CommandParameterType.Internal &&
+                    x.Parameters[0].CommandType == CommandParameterType.FixedDec &&
                     x.Parameters[0].Value != null);
 
             // Factory-test replies share code 250 and are told apart by their first two data

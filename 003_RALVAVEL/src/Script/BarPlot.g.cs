@@ -24,8 +24,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             ret.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -34,8 +34,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
                             ret.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                      case ePropertyID.BarPlot_G:
@@ -44,8 +44,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             ret.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -54,8 +54,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
                             ret.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                      case ePropertyID.BarPlot_B:
@@ -64,8 +64,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             ret.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -74,8 +74,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
                             ret.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                      case ePropertyID.BarPlot_PreferedWidth:
@@ -84,8 +84,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 7" });
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             ret.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -94,8 +94,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
                             ret.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                      case ePropertyID.BarPlot_AutoWidth:
@@ -104,8 +104,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             ret.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -114,8 +114,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
                             ret.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                 }
@@ -123,7 +123,7 @@ namespace RALVAVEL.Script
                 return ret;
             }
 
-            public static Documentation GetMethodDocs(eRalvavel25Command cmd, ushort _ObjID)
+            public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
             {
                 Documentation ret = new Documentation();
                 string objID = string.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());

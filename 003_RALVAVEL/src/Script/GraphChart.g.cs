@@ -20,7 +20,7 @@ namespace RALVAVEL.Script
 
                 if (Create == true)
                 {
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_Create(eObjectType.GraphChart, _ObjID);
+                    _Driver.gtt25.GTT25BaseObject_Create(eObjectType.GraphChart, _ObjID);
                 }
             }
 
@@ -32,265 +32,265 @@ namespace RALVAVEL.Script
 
             public void Destroy()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_Destroy(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_Destroy(_ObjID);
             }
 
             public void BeginUpdate()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_BeginUpdate(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_BeginUpdate(_ObjID);
             }
 
             public void EndUpdate()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_EndUpdate(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_EndUpdate(_ObjID);
             }
 
             public void SetPropertyU8(ePropertyID PropertyID, byte Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value);
             }
 
             public void GetPropertyU8(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU8(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, PropertyID);
             }
 
             public void SetPropertyU16(ePropertyID PropertyID, UInt16 Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value);
             }
 
             public void GetPropertyU16(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU16(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, PropertyID);
             }
 
             public void SetPropertyS16(ePropertyID PropertyID, Int16 Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value);
             }
 
             public void GetPropertyS16(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyS16(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, PropertyID);
             }
 
             public void SetPropertyText(ePropertyID PropertyID, string Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyText(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, PropertyID, Value);
             }
 
             public void GetPropertyText(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyText(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyText(_ObjID, PropertyID);
             }
 
             public void SetPropertyEval(ePropertyID PropertyID, string Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value);
             }
 
             public void DestroyAll()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_DestroyAll();
+                _Driver.gtt25.GTT25BaseObject_DestroyAll();
             }
 
             public void GetObjectType()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetObjectType(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_GetObjectType(_ObjID);
             }
 
             public void AppendPropertyText(ePropertyID PropertyID, string Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value);
             }
 
             public void SetEventHandler(eEventID EventID, UInt16 EventGraphObjectID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID);
+                _Driver.gtt25.GTT25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID);
             }
 
             public void SetPropertyFloat(ePropertyID PropertyID, float Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value);
             }
 
             public void GetPropertyFloat(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyFloat(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyFloat(_ObjID, PropertyID);
             }
 
             public void SetPropertyNumber(ePropertyID PropertyID, Number Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value);
             }
 
             public void GetPropertyNumber(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyNumber(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyNumber(_ObjID, PropertyID);
             }
 
             public void ProcessChanges()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_ProcessChanges();
+                _Driver.gtt25.GTT25BaseObject_ProcessChanges();
             }
 
             public void Link(ePropertyID PropertyID, UInt16 TargetObjectID, UInt16 TargetPropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID);
+                _Driver.gtt25.GTT25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID);
             }
 
             public void Invalidate()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_Invalidate(_ObjID);
+                _Driver.gtt25.GTT25VisualObject_Invalidate(_ObjID);
             }
 
             public void AddDependency(UInt16 TargetObjectID, ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_AddDependency(_ObjID, TargetObjectID, PropertyID);
+                _Driver.gtt25.GTT25VisualObject_AddDependency(_ObjID, TargetObjectID, PropertyID);
             }
 
             public void SetFocus()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_SetFocus(_ObjID);
+                _Driver.gtt25.GTT25VisualObject_SetFocus(_ObjID);
             }
 
             public void NextFocus()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_NextFocus(_ObjID);
+                _Driver.gtt25.GTT25VisualObject_NextFocus(_ObjID);
             }
 
             public void PrevFocus()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_PrevFocus(_ObjID);
+                _Driver.gtt25.GTT25VisualObject_PrevFocus(_ObjID);
             }
 
             public void GlobalNextFocus()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_GlobalNextFocus();
+                _Driver.gtt25.GTT25VisualObject_GlobalNextFocus();
             }
 
             public void GlobalPrevFocus()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_GlobalPrevFocus();
+                _Driver.gtt25.GTT25VisualObject_GlobalPrevFocus();
             }
 
             public void AddObjectDependency(UInt16 TargetObjectID)
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_AddObjectDependency(_ObjID, TargetObjectID);
+                _Driver.gtt25.GTT25VisualObject_AddObjectDependency(_ObjID, TargetObjectID);
             }
 
       
-            [RALVAVEL25Property]
+            [GTT25Property]
             public byte Protected
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25BaseObject_Protected, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public byte Invalidated
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25VisualObject_Invalidated, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_Invalidated, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Int16 Left
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, ePropertyID.RALVAVEL25VisualObject_Left, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, ePropertyID.GTT25VisualObject_Left, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Int16 Top
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, ePropertyID.RALVAVEL25VisualObject_Top, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, ePropertyID.GTT25VisualObject_Top, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public UInt16 Width
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, ePropertyID.RALVAVEL25VisualObject_Width, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.GTT25VisualObject_Width, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public UInt16 Height
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, ePropertyID.RALVAVEL25VisualObject_Height, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.GTT25VisualObject_Height, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public byte CanFocus
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25VisualObject_CanFocus, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_CanFocus, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public byte HasFocus
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25VisualObject_HasFocus, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_HasFocus, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public eOnOff Enabled
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25VisualObject_Enabled, (byte)value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_Enabled, (byte)value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public UInt16 ChildListObject
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, ePropertyID.GraphChart_ChildListObject, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.GraphChart_ChildListObject, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public byte BackgroundR
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GraphChart_BackgroundR, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GraphChart_BackgroundR, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public byte BackgroundG
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GraphChart_BackgroundG, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GraphChart_BackgroundG, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public byte BackgroundB
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GraphChart_BackgroundB, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GraphChart_BackgroundB, value);
                 }
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public UInt16 BackgroundBitmap
             {
                 set
                 {
-                     _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, ePropertyID.GraphChart_BackgroundBitmap, value);
+                     _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.GraphChart_BackgroundBitmap, value);
                 }
             }
 
@@ -308,8 +308,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 7" });
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             ret.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -318,8 +318,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
                             ret.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                      case ePropertyID.GraphChart_BackgroundR:
@@ -328,8 +328,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             ret.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -338,8 +338,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
                             ret.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                      case ePropertyID.GraphChart_BackgroundG:
@@ -348,8 +348,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             ret.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -358,8 +358,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
                             ret.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                      case ePropertyID.GraphChart_BackgroundB:
@@ -368,8 +368,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             ret.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -378,8 +378,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
                             ret.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                      case ePropertyID.GraphChart_BackgroundBitmap:
@@ -388,8 +388,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 7" });
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             ret.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -398,8 +398,8 @@ namespace RALVAVEL.Script
                             ret.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objID });
                             ret.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propertyID });
                             ret.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            ret.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            ret.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                 }
@@ -407,7 +407,7 @@ namespace RALVAVEL.Script
                 return ret;
             }
 
-            public static Documentation GetMethodDocs(eRalvavel25Command cmd, ushort _ObjID)
+            public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
             {
                 Documentation ret = new Documentation();
                 string objID = string.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());

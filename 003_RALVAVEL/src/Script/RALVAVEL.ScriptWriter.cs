@@ -195,7 +195,7 @@ namespace RALVAVEL.Script
       /// </param>
       /// <param name="Value">
       /// </param>
-      public void SetPropertyNumber(ePropertyID PropertyID, ScriptWriter.Number Value)
+      public void SetPropertyNumber(ePropertyID PropertyID, Number Value)
       {
         this._Driver.gtt25.GTT25BaseObject_SetPropertyNumber(this._ObjID, PropertyID, Value);
       }
@@ -927,7 +927,7 @@ namespace RALVAVEL.Script
       /// </param>
       /// <param name="Value">
       /// </param>
-      public void SetPropertyNumber(ePropertyID PropertyID, ScriptWriter.Number Value)
+      public void SetPropertyNumber(ePropertyID PropertyID, Number Value)
       {
         this._Driver.gtt25.GTT25BaseObject_SetPropertyNumber(this._ObjID, PropertyID, Value);
       }

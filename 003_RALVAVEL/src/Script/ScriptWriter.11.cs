@@ -9,7 +9,7 @@ namespace RALVAVEL.Script
     {
         public partial class ButtonImpl
         {
-            public static Documentation GetMethodDocs(eRalvavel25Command cmd, UInt16 _ObjID)
+            public static Documentation GetMethodDocs(eGtt25Command cmd, UInt16 _ObjID)
             {
                 Documentation doc = new Documentation();
                 // BitConverter returns the host's byte order, which is little-endian on x86
@@ -21,10 +21,10 @@ namespace RALVAVEL.Script
             }
         }
         /// <summary>
-        /// Each wrapper forwards to the parent's ralvavel25 with the stored object ID. Module-level
+        /// Each wrapper forwards to the parent's gtt25 with the stored object ID. Module-level
         /// commands such as Reset pass no ID at all.
         /// </summary>
-        public class RALVAVELModuleImpl
+        public class GTTModuleImpl
         {
             private ScriptWriter _Driver;
             private UInt16 _ObjID;
@@ -34,13 +34,13 @@ namespace RALVAVEL.Script
             /// Pass false to wrap an object that already exists on the module without creating it
             /// again.
             /// </summary>
-            public RALVAVELModuleImpl(ScriptWriter Parent, UInt16 ObjectID, bool Create = true)
+            public GTTModuleImpl(ScriptWriter Parent, UInt16 ObjectID, bool Create = true)
             {
                 _Driver = Parent;
                 _ObjID = ObjectID;
                 if (Create)
                 {
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_Create(eObjectType.RALVAVELModule, _ObjID);
+                    _Driver.gtt25.GTT25BaseObject_Create(eObjectType.GTTModule, _ObjID);
                 }
             }
 
@@ -48,10 +48,10 @@ namespace RALVAVEL.Script
             /// The implicit conversion lets the wrapper be passed anywhere a raw object ID is
             /// expected, for example as TargetObjectID in Link.
             /// </summary>
-            public static implicit operator UInt16(ScriptWriter.RALVAVELModuleImpl d) { return d._ObjID; }
+            public static implicit operator UInt16(ScriptWriter.GTTModuleImpl d) { return d._ObjID; }
             public void Destroy()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_Destroy(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_Destroy(_ObjID);
             }
             /// <summary>
             /// BeginUpdate and EndUpdate take this object's ID, so each pair brackets the changes
@@ -59,15 +59,15 @@ namespace RALVAVEL.Script
             /// </summary>
             public void BeginUpdate()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_BeginUpdate(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_BeginUpdate(_ObjID);
             }
             public void EndUpdate()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_EndUpdate(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_EndUpdate(_ObjID);
             }
             public void SetPropertyU8(ePropertyID PropertyID, Byte Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value);
             }
             /// <summary>
             /// The getters return void. They only emit the read command, and any value comes back
@@ -75,35 +75,35 @@ namespace RALVAVEL.Script
             /// </summary>
             public void GetPropertyU8(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU8(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, PropertyID);
             }
             public void SetPropertyU16(ePropertyID PropertyID, UInt16 Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value);
             }
             public void GetPropertyU16(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU16(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, PropertyID);
             }
             public void SetPropertyS16(ePropertyID PropertyID, Int16 Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value);
             }
             public void GetPropertyS16(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyS16(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, PropertyID);
             }
             public void SetPropertyText(ePropertyID PropertyID, String Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyText(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, PropertyID, Value);
             }
             public void GetPropertyText(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyText(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyText(_ObjID, PropertyID);
             }
             public void SetPropertyEval(ePropertyID PropertyID, String Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value);
             }
             /// <summary>
             /// DestroyAll and ProcessChanges take no object ID, so calling them through any one
@@ -111,43 +111,43 @@ namespace RALVAVEL.Script
             /// </summary>
             public void DestroyAll()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_DestroyAll();
+                _Driver.gtt25.GTT25BaseObject_DestroyAll();
             }
             public void GetObjectType()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetObjectType(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_GetObjectType(_ObjID);
             }
             public void AppendPropertyText(ePropertyID PropertyID, String Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value);
             }
             public void SetEventHandler(eEventID EventID, UInt16 EventGraphObjectID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID);
+                _Driver.gtt25.GTT25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID);
             }
             public void SetPropertyFloat(ePropertyID PropertyID, float Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value);
             }
             public void GetPropertyFloat(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyFloat(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyFloat(_ObjID, PropertyID);
             }
             public void SetPropertyNumber(ePropertyID PropertyID, Number Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value);
             }
             public void GetPropertyNumber(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyNumber(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyNumber(_ObjID, PropertyID);
             }
             public void ProcessChanges()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_ProcessChanges();
+                _Driver.gtt25.GTT25BaseObject_ProcessChanges();
             }
             public void Link(ePropertyID PropertyID, UInt16 TargetObjectID, UInt16 TargetPropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID);
+                _Driver.gtt25.GTT25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID);
             }
             /// <summary>
             /// The rectangle and pixel format are forwarded as given. Nothing here checks W or H
@@ -155,19 +155,19 @@ namespace RALVAVEL.Script
             /// </summary>
             public void SetupUSBDirectWrite(UInt16 X, UInt16 Y, UInt16 W, UInt16 H, eDirectWritePixelFormat PixelFormat, eOnOff Buffered)
             {
-                _Driver.ralvavel25.RALVAVELModule_SetupUSBDirectWrite(X, Y, W, H, PixelFormat, Buffered);
+                _Driver.gtt25.GTTModule_SetupUSBDirectWrite(X, Y, W, H, PixelFormat, Buffered);
             }
             public void SetupUSBDirectWritePalette(Byte[] X)
             {
-                _Driver.ralvavel25.RALVAVELModule_SetupUSBDirectWritePalette(X);
+                _Driver.gtt25.GTTModule_SetupUSBDirectWritePalette(X);
             }
             public void GetLastStartupFlag()
             {
-                _Driver.ralvavel25.RALVAVELModule_GetLastStartupFlag();
+                _Driver.gtt25.GTTModule_GetLastStartupFlag();
             }
             public void Reset()
             {
-                _Driver.ralvavel25.RALVAVELModule_Reset();
+                _Driver.gtt25.GTTModule_Reset();
             }
             /// <summary>
             /// MACAddress is forwarded as an array. Its length travels in the ByteArrayL16 prefix,
@@ -175,59 +175,59 @@ namespace RALVAVEL.Script
             /// </summary>
             public void SetMACAddressMethod(UInt32 Magic, Byte[] MACAddress)
             {
-                _Driver.ralvavel25.RALVAVELModule_SetMACAddressMethod(Magic, MACAddress);
+                _Driver.gtt25.GTTModule_SetMACAddressMethod(Magic, MACAddress);
             }
             public void GetMACAddressMethod()
             {
-                _Driver.ralvavel25.RALVAVELModule_GetMACAddressMethod();
+                _Driver.gtt25.GTTModule_GetMACAddressMethod();
             }
             public void ScreenShot(String FileName)
             {
-                _Driver.ralvavel25.RALVAVELModule_ScreenShot(FileName);
+                _Driver.gtt25.GTTModule_ScreenShot(FileName);
             }
             public void StartCommsLog()
             {
-                _Driver.ralvavel25.RALVAVELModule_StartCommsLog();
+                _Driver.gtt25.GTTModule_StartCommsLog();
             }
             public void StopCommsLog()
             {
-                _Driver.ralvavel25.RALVAVELModule_StopCommsLog();
+                _Driver.gtt25.GTTModule_StopCommsLog();
             }
             public void GetEthernetStatus()
             {
-                _Driver.ralvavel25.RALVAVELModule_GetEthernetStatus();
+                _Driver.gtt25.GTTModule_GetEthernetStatus();
             }
             /// <summary>
-            /// Properties marked RALVAVEL25Property are write-only. Setting one sends a set command
+            /// Properties marked GTT25Property are write-only. Setting one sends a set command
             /// at once, and there is no getter to read a cached value.
             /// </summary>
-            [RALVAVEL25Property]
+            [GTT25Property]
             public byte Protected
             {
                 set
                 {
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25BaseObject_Protected, value);
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected, value);
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public byte Backlight
             {
                 set
                 {
                     // Backlight goes as a single byte, so values run from 0 to 255.
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVELModule_Backlight, value);
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTTModule_Backlight, value);
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public string CurrentScreen
             {
                 set
                 {
                     // The screen name is passed through ArrayHelpers.EscapeString before it is
                     // sent. This differs from SetPropertyText, which sends Value unescaped.
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyText(_ObjID, ePropertyID.RALVAVELModule_CurrentScreen, ArrayHelpers.EscapeString(value));
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, ePropertyID.GTTModule_CurrentScreen, ArrayHelpers.EscapeString(value));
                 }
             }
             public static Documentation GetPropertyDocs(ePropertyID propID, bool get, UInt16 _ObjID)
@@ -242,8 +242,8 @@ namespace RALVAVEL.Script
                 switch (propID)
                 {
                     // A U8 property uses the "1 4" command to set and "1 5" to get. The reply
-                    // echoes those two bytes back as Ralvavel25CommandID.
-                    case ePropertyID.RALVAVELModule_Backlight:
+                    // echoes those two bytes back as Gtt25CommandID.
+                    case ePropertyID.GTTModule_Backlight:
                         // get picks the read layout, which adds Value to Returns. The write layout
                         // puts Value in Parameters instead.
                         if (get)
@@ -251,8 +251,8 @@ namespace RALVAVEL.Script
                             doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                             doc.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objectIdString });
                             doc.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIdString });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             doc.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -261,21 +261,21 @@ namespace RALVAVEL.Script
                             doc.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objectIdString });
                             doc.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIdString });
                             doc.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                     // A text property uses the "1 10" command to set and "1 11" to get. Either way
                     // the string goes as an encoding byte, a U16 byte length and the raw bytes, in
                     // that order.
-                    case ePropertyID.RALVAVELModule_CurrentScreen:
+                    case ePropertyID.GTTModule_CurrentScreen:
                         if (get)
                         {
                             doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 11" });
                             doc.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objectIdString });
                             doc.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIdString });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 11" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 11" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             doc.Returns.Add(new DocLine() { Name = "Value_StringType", DataType = "U8", Description = "eTextEncoding" });
                             doc.Returns.Add(new DocLine() { Name = "Value_ByteLength", DataType = "U16", Description = "String Byte Length" });
                             doc.Returns.Add(new DocLine() { Name = "Value", DataType = "U8[]", Description = "Value String" });
@@ -290,8 +290,8 @@ namespace RALVAVEL.Script
                             // encoding the count can be larger than the string's Length.
                             doc.Parameters.Add(new DocLine() { Name = "Value_ByteLength", DataType = "U16", Description = "String Byte Length" });
                             doc.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8[]", Description = "Value String" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 10" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 10" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                 }
@@ -299,7 +299,7 @@ namespace RALVAVEL.Script
                 return doc;
             }
             
-            public static Documentation GetMethodDocs(eRalvavel25Command cmd, UInt16 _ObjID)
+            public static Documentation GetMethodDocs(eGtt25Command cmd, UInt16 _ObjID)
             {
                 Documentation doc = new Documentation();
                 // objectIdString is built but never used in this method. None of the module-level
@@ -309,7 +309,7 @@ namespace RALVAVEL.Script
                 {
                     // Every module command shares the "254 250 24" prefix and differs only in the
                     // last byte, 0 through 9. The reply's command ID repeats those last two bytes.
-                    case eRalvavel25Command.RALVAVELModule_SetupUSBDirectWrite:
+                    case eGtt25Command.GTTModule_SetupUSBDirectWrite:
                         doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 24 0" });
                         // X, Y, W and H are each U16, so all four fields together take eight bytes
                         // after the prefix.
@@ -319,68 +319,68 @@ namespace RALVAVEL.Script
                         doc.Parameters.Add(new DocLine() { Name = "H", DataType = "U16", Description = "" });
                         doc.Parameters.Add(new DocLine() { Name = "PixelFormat", DataType = "U8", Description = "" });
                         doc.Parameters.Add(new DocLine() { Name = "Buffered", DataType = "U8", Description = "" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "24 0" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "24 0" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         break;
-                    case eRalvavel25Command.RALVAVELModule_SetupUSBDirectWritePalette:
+                    case eGtt25Command.GTTModule_SetupUSBDirectWritePalette:
                         doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 24 1" });
                         // ByteArrayL16 is described here as a single field. The L16 in its name
                         // marks a U16 length that comes before the array bytes.
                         doc.Parameters.Add(new DocLine() { Name = "X", DataType = "ByteArrayL16", Description = "" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "24 1" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "24 1" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         break;
-                    case eRalvavel25Command.RALVAVELModule_GetLastStartupFlag:
+                    case eGtt25Command.GTTModule_GetLastStartupFlag:
                         doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 24 2" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "24 2" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "24 2" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         // Mode is the only value that comes back after the status byte.
                         doc.Returns.Add(new DocLine() { Name = "Mode", DataType = "U8", Description = "" });
                         break;
-                    case eRalvavel25Command.RALVAVELModule_Reset:
+                    case eGtt25Command.GTTModule_Reset:
                         doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 24 3" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "24 3" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "24 3" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         break;
-                    case eRalvavel25Command.RALVAVELModule_SetMACAddressMethod:
+                    case eGtt25Command.GTTModule_SetMACAddressMethod:
                         doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 24 4" });
                         doc.Parameters.Add(new DocLine() { Name = "Magic", DataType = "U32", Description = "" });
                         // Magic is a U32 that comes before the address array. Both fields have to
                         // stay in this order to match SetMACAddressMethod(Magic, MACAddress).
                         doc.Parameters.Add(new DocLine() { Name = "MACAddress", DataType = "ByteArrayL16", Description = "" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "24 4" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "24 4" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         break;
-                    case eRalvavel25Command.RALVAVELModule_GetMACAddressMethod:
+                    case eGtt25Command.GTTModule_GetMACAddressMethod:
                         doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 24 5" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "24 5" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "24 5" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         doc.Returns.Add(new DocLine() { Name = "MACAddress", DataType = "ByteArrayL16", Description = "" });
                         break;
-                    case eRalvavel25Command.RALVAVELModule_ScreenShot:
+                    case eGtt25Command.GTTModule_ScreenShot:
                         doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 24 6" });
                         // The file name uses the same three-part text layout as the string
                         // properties: an encoding byte, a U16 byte length, then the bytes.
                         doc.Parameters.Add(new DocLine() { Name = "FileName_StringType", DataType = "U8", Description = "eTextEncoding" });
                         doc.Parameters.Add(new DocLine() { Name = "FileName_ByteLength", DataType = "U16", Description = "String Byte Length" });
                         doc.Parameters.Add(new DocLine() { Name = "FileName", DataType = "U8[]", Description = "FileName String" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "24 6" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "24 6" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         break;
-                    case eRalvavel25Command.RALVAVELModule_StartCommsLog:
+                    case eGtt25Command.GTTModule_StartCommsLog:
                         doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 24 7" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "24 7" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "24 7" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         break;
-                    case eRalvavel25Command.RALVAVELModule_StopCommsLog:
+                    case eGtt25Command.GTTModule_StopCommsLog:
                         doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 24 8" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "24 8" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "24 8" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         break;
-                    case eRalvavel25Command.RALVAVELModule_GetEthernetStatus:
+                    case eGtt25Command.GTTModule_GetEthernetStatus:
                         doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 24 9" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "24 9" });
-                        doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "24 9" });
+                        doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         // The reply fields follow each other with no gaps. Two U8s, then three
                         // U32s, then a U8 make 15 bytes after the status byte.
                         doc.Returns.Add(new DocLine() { Name = "LinkStatus", DataType = "U8", Description = "" });
@@ -410,102 +410,102 @@ namespace RALVAVEL.Script
                 _ObjID = ObjectID;
                 if (Create)
                 {
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_Create(eObjectType.DataSet, _ObjID);
+                    _Driver.gtt25.GTT25BaseObject_Create(eObjectType.DataSet, _ObjID);
                 }
             }
 
             public static implicit operator UInt16(ScriptWriter.DataSetImpl d) { return d._ObjID; }
             public void Destroy()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_Destroy(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_Destroy(_ObjID);
             }
             public void BeginUpdate()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_BeginUpdate(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_BeginUpdate(_ObjID);
             }
             public void EndUpdate()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_EndUpdate(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_EndUpdate(_ObjID);
             }
             public void SetPropertyU8(ePropertyID PropertyID, Byte Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value);
             }
             public void GetPropertyU8(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU8(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, PropertyID);
             }
             public void SetPropertyU16(ePropertyID PropertyID, UInt16 Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value);
             }
             public void GetPropertyU16(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU16(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, PropertyID);
             }
             public void SetPropertyS16(ePropertyID PropertyID, Int16 Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value);
             }
             public void GetPropertyS16(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyS16(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, PropertyID);
             }
             public void SetPropertyText(ePropertyID PropertyID, String Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyText(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, PropertyID, Value);
             }
             public void GetPropertyText(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyText(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyText(_ObjID, PropertyID);
             }
             public void SetPropertyEval(ePropertyID PropertyID, String Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value);
             }
             public void DestroyAll()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_DestroyAll();
+                _Driver.gtt25.GTT25BaseObject_DestroyAll();
             }
             public void GetObjectType()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetObjectType(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_GetObjectType(_ObjID);
             }
             public void AppendPropertyText(ePropertyID PropertyID, String Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value);
             }
             public void SetEventHandler(eEventID EventID, UInt16 EventGraphObjectID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID);
+                _Driver.gtt25.GTT25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID);
             }
             public void SetPropertyFloat(ePropertyID PropertyID, float Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value);
             }
             public void GetPropertyFloat(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyFloat(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyFloat(_ObjID, PropertyID);
             }
             public void SetPropertyNumber(ePropertyID PropertyID, Number Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value);
             }
             public void GetPropertyNumber(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyNumber(_ObjID, PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyNumber(_ObjID, PropertyID);
             }
             public void ProcessChanges()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_ProcessChanges();
+                _Driver.gtt25.GTT25BaseObject_ProcessChanges();
             }
             public void Link(ePropertyID PropertyID, UInt16 TargetObjectID, UInt16 TargetPropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID);
+                _Driver.gtt25.GTT25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID);
             }
             public void Initialize()
             {
-                _Driver.ralvavel25.DataSet_Initialize(_ObjID);
+                _Driver.gtt25.DataSet_Initialize(_ObjID);
             }
             /// <summary>
             /// Index is a U16, which limits addressable slots to 0 through 65535. Nothing here
@@ -513,7 +513,7 @@ namespace RALVAVEL.Script
             /// </summary>
             public void SetData(UInt16 Index, Number Value)
             {
-                _Driver.ralvavel25.DataSet_SetData(_ObjID, Index, Value);
+                _Driver.gtt25.DataSet_SetData(_ObjID, Index, Value);
             }
             /// <summary>
             /// PushData takes no index. Where the value goes is up to the module and the Mode
@@ -521,66 +521,66 @@ namespace RALVAVEL.Script
             /// </summary>
             public void PushData(Number Value)
             {
-                _Driver.ralvavel25.DataSet_PushData(_ObjID, Value);
+                _Driver.gtt25.DataSet_PushData(_ObjID, Value);
             }
             /// <summary>
             /// The file name is forwarded unescaped, unlike CurrentScreen, which is escaped.
             /// </summary>
             public void Save(String FileName)
             {
-                _Driver.ralvavel25.DataSet_Save(_ObjID, FileName);
+                _Driver.gtt25.DataSet_Save(_ObjID, FileName);
             }
             public void Load(String FileName)
             {
-                _Driver.ralvavel25.DataSet_Load(_ObjID, FileName);
+                _Driver.gtt25.DataSet_Load(_ObjID, FileName);
             }
-            [RALVAVEL25Property]
+            [GTT25Property]
             public byte Protected
             {
                 set
                 {
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25BaseObject_Protected, value);
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected, value);
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public eDataSetMode Mode
             {
                 set
                 {
                     // The enum is narrowed to a byte, so only its low eight bits are sent.
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.DataSet_Mode, (byte)value);
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.DataSet_Mode, (byte)value);
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public UInt16 Length
             {
                 set
                 {
                     // Length and DataCount are both sent as U16 through the same setter and differ
                     // only in property ID.
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, ePropertyID.DataSet_Length, value);
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.DataSet_Length, value);
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Number DefaultValue
             {
                 set
                 {
                     // DefaultValue goes through the Number setter, so its type byte travels
                     // together with the value.
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyNumber(_ObjID, ePropertyID.DataSet_DefaultValue, value);
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyNumber(_ObjID, ePropertyID.DataSet_DefaultValue, value);
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public UInt16 DataCount
             {
                 set
                 {
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, ePropertyID.DataSet_DataCount, value);
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.DataSet_DataCount, value);
                 }
             }
             
@@ -599,8 +599,8 @@ namespace RALVAVEL.Script
                             doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                             doc.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objectIdString });
                             doc.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIdString });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             doc.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -609,8 +609,8 @@ namespace RALVAVEL.Script
                             doc.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objectIdString });
                             doc.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIdString });
                             doc.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                     // U16 properties use "1 6" to set and "1 7" to get.
@@ -620,8 +620,8 @@ namespace RALVAVEL.Script
                             doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 7" });
                             doc.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objectIdString });
                             doc.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIdString });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             doc.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -630,8 +630,8 @@ namespace RALVAVEL.Script
                             doc.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objectIdString });
                             doc.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIdString });
                             doc.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                     // Number properties use "1 27" to set and "1 28" to get. A type byte comes
@@ -642,8 +642,8 @@ namespace RALVAVEL.Script
                             doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 28" });
                             doc.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objectIdString });
                             doc.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIdString });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 28" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 28" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             doc.Returns.Add(new DocLine() { Name = "Value_NumberType", DataType = "U8", Description = "ePropertyType" });
                             // The width of this field depends on Value_NumberType, so a reader has
                             // to look at the type byte before it can find where the reply ends.
@@ -656,8 +656,8 @@ namespace RALVAVEL.Script
                             doc.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIdString });
                             doc.Parameters.Add(new DocLine() { Name = "Value_NumberType", DataType = "U8", Description = "ePropertyType" });
                             doc.Parameters.Add(new DocLine() { Name = "Value_Value", DataType = "NumberType", Description = "Value" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 27" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 27" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                     // DataCount shares Length's U16 layout. Only the PropertyID bytes tell the two
@@ -668,8 +668,8 @@ namespace RALVAVEL.Script
                             doc.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 7" });
                             doc.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objectIdString });
                             doc.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIdString });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             doc.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -678,8 +678,8 @@ namespace RALVAVEL.Script
                             doc.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objectIdString });
                             doc.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIdString });
                             doc.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            doc.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            doc.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
                 }

@@ -14,9 +14,9 @@ namespace RALVAVEL.Script
             /// otherwise it describes the write command. A propID with no case below adds no lines.
             /// The caller then gets back only what the Documentation constructor set up.
             /// </summary>
-            public static DTO.Documentation GetPropertyDocs(ePropertyID propID, bool get, ushort _ObjID)
+            public static Documentation GetPropertyDocs(ePropertyID propID, bool get, ushort _ObjID)
             {
-                DTO.Documentation docs = new DTO.Documentation();
+                Documentation docs = new Documentation();
 
                 // BitConverter gives the bytes in machine order, which is low byte first on
                 // little-endian Windows hosts. Reversing puts the high byte first. For _ObjID 258
@@ -42,25 +42,25 @@ namespace RALVAVEL.Script
                   case ePropertyID.Axis_Mode:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
                       // The reply repeats the last two prefix numbers, so changing the prefix of a
                       // case means changing this line to match.
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   // This is the typed-number layout. Value travels as two fields: a U8 type code
@@ -69,29 +69,29 @@ namespace RALVAVEL.Script
                   case ePropertyID.Axis_MinValue:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 28" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 28" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 28" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 28" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
                       // "NumberType" is not a fixed width. It refers to the type given by
                       // Value_NumberType just above.
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
+                      docs.Returns.Add(new DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 27" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 27" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
                       // The write sends the type code before the number, the same order the read
                       // returns them in.
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 27" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 27" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   // This shares the 27/28 pair with Axis_MinValue. The two are told apart only by
@@ -99,25 +99,25 @@ namespace RALVAVEL.Script
                   case ePropertyID.Axis_MaxValue:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 28" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 28" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 28" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 28" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
+                      docs.Returns.Add(new DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 27" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 27" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 27" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 27" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   // This is the U16 layout. It matches the U8 cases except for the two-byte Value
@@ -125,23 +125,23 @@ namespace RALVAVEL.Script
                   case ePropertyID.Axis_Size:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   // This uses the same U8 command pair as Axis_Mode. Only the PropertyID field
@@ -149,23 +149,23 @@ namespace RALVAVEL.Script
                   case ePropertyID.Axis_Dock:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   // This uses the U16 pair. The Value here is documented only as a U16 with no
@@ -173,133 +173,133 @@ namespace RALVAVEL.Script
                   case ePropertyID.Axis_FontObject:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   case ePropertyID.Axis_FontSize:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   case ePropertyID.Axis_LabelDataset:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   case ePropertyID.Axis_Orientation:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   case ePropertyID.Axis_FillType:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   case ePropertyID.Axis_BarPadding:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   // The three colour channels are single-byte values. Unlike the other U8 cases,
@@ -307,135 +307,135 @@ namespace RALVAVEL.Script
                   case ePropertyID.Axis_ForegroundR:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundRed" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundRed" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundRed" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundRed" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   case ePropertyID.Axis_ForegroundG:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundGreen" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundGreen" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundGreen" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundGreen" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   case ePropertyID.Axis_ForegroundB:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundBlue" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundBlue" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundBlue" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"AxisForegroundBlue" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   // This is the U16 layout, with the same 6/7 pair as Axis_Size.
                   case ePropertyID.Axis_LabelFrequency:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   case ePropertyID.Axis_TickLength:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 7" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 7" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U16", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 6" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 6" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   // This is the U8 layout, with the same 4/5 pair as Axis_Mode.
                   case ePropertyID.Axis_DecimalPlaces:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 5" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 5" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value", DataType = "U8", Description = $"" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 4" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = $"" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 4" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                   // This is the typed-number layout, the same as Axis_MinValue and Axis_MaxValue.
@@ -443,25 +443,25 @@ namespace RALVAVEL.Script
                   case ePropertyID.Axis_LabelIncrement:
                     if (get)
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 28" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 28" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 28" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 28" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
+                      docs.Returns.Add(new DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
                     }
                     else
                     {
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 27" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
-                      docs.Parameters.Add(new DTO.DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
+                      docs.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = $"254 250 1 27" });
+                      docs.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = $"{_ObjIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = $"{_propIDdesc}" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value_NumberType", DataType = "U8", Description = $"ePropertyType" });
+                      docs.Parameters.Add(new DocLine() { Name = "Value_Value", DataType = "NumberType", Description = $"Value" });
 
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 27" });
-                      docs.Returns.Add(new DTO.DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = $"1 27" });
+                      docs.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = $"eStatusCode" });
                     }
                     break;
                 }
@@ -473,9 +473,9 @@ namespace RALVAVEL.Script
             /// This documents Axis method commands. No lines are added for any cmd, so the result
             /// holds only what the Documentation constructor set up.
             /// </summary>
-            public static DTO.Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
+            public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
             {
-                DTO.Documentation docs = new DTO.Documentation();
+                Documentation docs = new Documentation();
 
                 var objbs = System.BitConverter.GetBytes(_ObjID).Reverse();
                 string _ObjIDdesc = string.Join(" ", objbs);

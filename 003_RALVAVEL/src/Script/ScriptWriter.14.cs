@@ -13,19 +13,19 @@ namespace RALVAVEL.Script
 			/// no getter, so the value is never cached here and reading it back needs a separate
 			/// get command.
 			/// </summary>
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public byte CanFocus
 			{
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_CanFocus, value); }
 			}
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public byte HasFocus
 			{
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_HasFocus, value); }
 			}
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public eOnOff Enabled
 			{
 				// The enum is cast to byte because the property goes out as U8; an enum value
@@ -33,13 +33,13 @@ namespace RALVAVEL.Script
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_Enabled, (byte)value); }
 			}
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public ushort Source
 			{
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.VisualBitmap_Source, value); }
 			}
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public ushort SourceIndex
 			{
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.VisualBitmap_SourceIndex, value); }
@@ -219,7 +219,7 @@ namespace RALVAVEL.Script
 			public void Start() { _Driver.gtt25.Animation_Start(_ObjID); }
 			public void Stop() { _Driver.gtt25.Animation_Stop(_ObjID); }
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public byte Protected
 			{
 				// Protected is a base-object property, so its ID is shared by all object types and
@@ -227,13 +227,13 @@ namespace RALVAVEL.Script
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected, value); }
 			}
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public ushort Master
 			{
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.Animation_Master, value); }
 			}
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public eAnimationMaterMode MasterMode
 			{
 				// MasterMode is the only one-byte property in this class; its docs use commands "1
@@ -241,13 +241,13 @@ namespace RALVAVEL.Script
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Animation_MasterMode, (byte)value); }
 			}
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public ushort CurrentBitmap
 			{
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.Animation_CurrentBitmap, value); }
 			}
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public ushort Loops
 			{
 				// Loops of 0 means forever, as the docs below say, so there is no value for "play
@@ -451,13 +451,13 @@ namespace RALVAVEL.Script
 			public void SetData(ushort Index, string Value) { _Driver.gtt25.TextDataSet_SetData(_ObjID, Index, Value); }
 			public void PushData(string Value) { _Driver.gtt25.TextDataSet_PushData(_ObjID, Value); }
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public byte Protected
 			{
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected, value); }
 			}
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public eDataSetMode Mode
 			{
 				// The enum is cut down to one byte, matching the U8 command pair "1 5" / "1 4" in
@@ -465,19 +465,19 @@ namespace RALVAVEL.Script
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.TextDataSet_Mode, (byte)value); }
 			}
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public ushort Length
 			{
 				set { _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.TextDataSet_Length, value); }
 			}
 
-			[RALVAVEL.Data.GTT25Property]
+			[GTT25Property]
 			public string DefaultValue
 			{
 				// The text is escaped before it is sent, unlike SetPropertyText above, which
 				// passes Value through raw; code that calls SetPropertyText directly for this
 				// property skips the escaping.
-				set { _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, ePropertyID.TextDataSet_DefaultValue, RALVAVEL.Data.ArrayHelpers.EscapeString(value)); }
+				set { _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, ePropertyID.TextDataSet_DefaultValue, ArrayHelpers.EscapeString(value)); }
 			}
 			
 			/// <summary>

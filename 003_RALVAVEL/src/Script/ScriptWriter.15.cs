@@ -31,7 +31,7 @@ namespace RALVAVEL.Script
 			public void SetPanelOrientation(ePanelOrientation Orientation)
 			{ lock(this) { _Parent.sw.WriteLine("SetPanelOrientation({0});", Orientation.ToString().Replace(",", "|")); } }
 			public void SetCustomerData(byte[] Data)
-			{ lock(this) { _Parent.sw.WriteLine("SetCustomerData({0});", Data); } }
+			{ lock(this) { _Parent.sw.WriteLine("SetCustomerData({0});", string.Join(" ", Data)); } }
 			public void GetCustomerData()
 			{ lock(this) { _Parent.sw.WriteLine("GetCustomerData();"); } }
 			public void GetModuleVersion()
@@ -50,7 +50,7 @@ namespace RALVAVEL.Script
 			public void GetBacklight()
 			{ lock(this) { _Parent.sw.WriteLine("GetBacklight();"); } }
 			public void WriteScratchPad(UInt16 Index, byte[] Data)
-			{ lock(this) { _Parent.sw.WriteLine("WriteScratchPad({0},{1});", Index, Data); } }
+			{ lock(this) { _Parent.sw.WriteLine("WriteScratchPad({0},{1});", Index, string.Join(" ", Data)); } }
 			public void ReadScratchPad(UInt16 Index, UInt16 Size)
 			{ lock(this) { _Parent.sw.WriteLine("ReadScratchPad({0},{1});", Index, Size); } }
 			public void ReadSVNString(byte Send)
@@ -97,7 +97,7 @@ namespace RALVAVEL.Script
 			{ lock(this) { _Parent.sw.WriteLine("SetI2CAddress({0});", I2Caddress); } }
 
 			public void RawEcho(Byte[] Data)
-			{ lock(this) { _Parent.sw.WriteLine("RawEcho({0});", Data); } }
+			{ lock(this) { _Parent.sw.WriteLine("RawEcho({0});", string.Join(" ", Data)); } }
 			/// <summary>
 			/// Message is put between quotes exactly as given. A quote or line break inside it is
 			/// written through unchanged.

@@ -136,9 +136,9 @@ namespace RALVAVEL.Script
                 try
                 {
                     Monitor.Enter(this);
-                    // FileData is passed to WriteLine as one argument and formatted through
-                    // ToString, the same as the palette array.
-                    this._Parent.sw.WriteLine("FileSystem_FileWrite(\"{0}\",{1},{2});", Path, Index, FileData);
+                    // FileData is written as its bytes in decimal, separated by spaces, the same as
+                    // the palette array.
+                    this._Parent.sw.WriteLine("FileSystem_FileWrite(\"{0}\",{1},{2});", Path, Index, string.Join(" ", FileData));
                 }
                 finally
                 {
@@ -644,9 +644,8 @@ namespace RALVAVEL.Script
                 try
                 {
                     Monitor.Enter(this);
-                    // The array is passed as a single format argument, so what appears is whatever
-                    // its ToString yields rather than the bytes.
-                    this._Parent.sw.WriteLine("GTTModule_SetupUSBDirectWritePalette({0});", X);
+                    // The array is written as its bytes in decimal, separated by spaces.
+                    this._Parent.sw.WriteLine("GTTModule_SetupUSBDirectWritePalette({0});", string.Join(" ", X));
                 }
                 finally
                 {
@@ -687,8 +686,8 @@ namespace RALVAVEL.Script
                 try
                 {
                     Monitor.Enter(this);
-                    // Magic and the array are written through ToString, in that order.
-                    this._Parent.sw.WriteLine("GTTModule_SetMACAddressMethod({0},{1});", Magic, MACAddress);
+                    // Magic, then the array as its bytes in decimal separated by spaces.
+                    this._Parent.sw.WriteLine("GTTModule_SetMACAddressMethod({0},{1});", Magic, string.Join(" ", MACAddress));
                 }
                 finally
                 {
@@ -807,7 +806,7 @@ namespace RALVAVEL.Script
                 }
             }
 
-            public void DataSet_SetData(ushort ObjectID, ushort Index, RALVAVEL.Script.Number Value)
+            public void DataSet_SetData(ushort ObjectID, ushort Index, Number Value)
             {
                 try
                 {
@@ -821,7 +820,7 @@ namespace RALVAVEL.Script
                 }
             }
 
-            public void DataSet_PushData(ushort ObjectID, RALVAVEL.Script.Number Value)
+            public void DataSet_PushData(ushort ObjectID, Number Value)
             {
                 try
                 {
@@ -889,7 +888,7 @@ namespace RALVAVEL.Script
                 }
             }
 
-            public void DataSet_setDefaultValue(ushort ObjectID, RALVAVEL.Script.Number Value)
+            public void DataSet_setDefaultValue(ushort ObjectID, Number Value)
             {
                 try
                 {

@@ -5,10 +5,8 @@ namespace RALVAVEL.Script
     using System.Text;
 
     using RALVAVEL;
-    using GTT.Shared;
     using RALVAVEL.ModuleCommands;
     using RALVAVEL.USB;
-    using GTT.MassStorageCommands;
     
 	public partial class ScriptWriter
 	{

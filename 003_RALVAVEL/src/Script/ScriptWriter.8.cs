@@ -42,8 +42,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         // The reply echoes the last two prefix bytes as the command ID, so this
                         // must stay in step with the prefix above whenever either one is changed.
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelBackgroundRed" });
                     }
                     else
@@ -54,8 +54,8 @@ namespace RALVAVEL.Script
                         // On a write the value follows the object and property IDs, while on a
                         // read it appears only in the reply, after the status byte.
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelBackgroundRed" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_BackgroundG:
@@ -64,8 +64,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelBackgroundGreen" });
                     }
                     else
@@ -74,8 +74,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelBackgroundGreen" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_BackgroundB:
@@ -84,8 +84,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelBackgroundBlue" });
                     }
                     else
@@ -94,8 +94,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelBackgroundBlue" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_ForegroundR:
@@ -104,8 +104,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelForegroundRed" });
                     }
                     else
@@ -114,8 +114,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelForegroundRed" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_ForegroundG:
@@ -124,8 +124,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelForegroundGreen" });
                     }
                     else
@@ -134,8 +134,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelForegroundGreen" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_ForegroundB:
@@ -144,8 +144,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelForegroundBlue" });
                     }
                     else
@@ -154,8 +154,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "LabelForegroundBlue" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_Text:
@@ -166,8 +166,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 11" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 11" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 11" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         // The text reply carries an encoding byte and then a U16 byte count ahead
                         // of the raw bytes. The count is in bytes, not characters, so multi-byte
                         // encodings differ from the string length.
@@ -185,8 +185,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "Value_StringType", DataType = "U8", Description = "eTextEncoding" });
                         d.Parameters.Add(new DocLine { Name = "Value_ByteLength", DataType = "U16", Description = "String Byte Length" });
                         d.Parameters.Add(new DocLine { Name = "Value" , DataType = "U8[]", Description = "Value String" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 10" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 10" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_FontObject:
@@ -197,8 +197,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 7" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                     }
                     else
@@ -207,8 +207,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_HAlign:
@@ -219,8 +219,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eLabelHorizontalAlignment" });
                     }
                     else
@@ -229,8 +229,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eLabelHorizontalAlignment" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_VAlign:
@@ -239,8 +239,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eLabelVerticalAlignment" });
                     }
                     else
@@ -249,8 +249,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eLabelVerticalAlignment" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_FontSize:
@@ -259,8 +259,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 7" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                     }
                     else
@@ -269,8 +269,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_ObjID_Background:
@@ -281,8 +281,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 7" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                     }
                     else
@@ -291,8 +291,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
                 case ePropertyID.Label_Grayscale:
@@ -302,8 +302,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         d.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eOnOff" });
                     }
                     else
@@ -312,8 +312,8 @@ namespace RALVAVEL.Script
                         d.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = oid });                    
                         d.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = pid });                    
                         d.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eOnOff" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                        d.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                        d.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                     }
                     break;
             }
@@ -325,7 +325,7 @@ namespace RALVAVEL.Script
         /// For now this returns an empty Documentation for every command, and the object ID string
         /// it builds is never used.
         /// </summary>
-        public static Documentation GetMethodDocs(eRalvavel25Command cmd, ushort _ObjID)
+        public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
         {
             Documentation d = new Documentation();
             String oid = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
@@ -352,7 +352,7 @@ namespace RALVAVEL.Script
 
                 if (Create == true)
                 {
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_Create(eObjectType.Slider, _ObjID);
+                    _Driver.gtt25.GTT25BaseObject_Create(eObjectType.Slider, _ObjID);
                 }
             }
 
@@ -367,7 +367,7 @@ namespace RALVAVEL.Script
 
             public void Destroy()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_Destroy(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_Destroy(_ObjID);
             }
 
             /// <summary>
@@ -376,57 +376,57 @@ namespace RALVAVEL.Script
             /// </summary>
             public void BeginUpdate()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_BeginUpdate(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_BeginUpdate(_ObjID);
             }
 
             public void EndUpdate()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_EndUpdate(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_EndUpdate(_ObjID);
             }
 
             public void SetPropertyU8(ePropertyID PropertyID, Byte Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID,  PropertyID,  Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID,  PropertyID,  Value);
             }
 
             public void GetPropertyU8(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU8(_ObjID,  PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID,  PropertyID);
             }
 
             public void SetPropertyU16(ePropertyID PropertyID, UInt16 Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID,  PropertyID,  Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID,  PropertyID,  Value);
             }
 
             public void GetPropertyU16(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU16(_ObjID,  PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID,  PropertyID);
             }
 
             public void SetPropertyS16(ePropertyID PropertyID, Int16 Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID,  PropertyID,  Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID,  PropertyID,  Value);
             }
 
             public void GetPropertyS16(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyS16(_ObjID,  PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID,  PropertyID);
             }
 
             public void SetPropertyText(ePropertyID PropertyID, String Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyText(_ObjID,  PropertyID,  Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID,  PropertyID,  Value);
             }
 
             public void GetPropertyText(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyText(_ObjID,  PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyText(_ObjID,  PropertyID);
             }
 
             public void SetPropertyEval(ePropertyID PropertyID, String Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyEval(_ObjID,  PropertyID,  Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyEval(_ObjID,  PropertyID,  Value);
             }
 
             /// <summary>
@@ -435,42 +435,42 @@ namespace RALVAVEL.Script
             /// </summary>
             public void DestroyAll()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_DestroyAll();
+                _Driver.gtt25.GTT25BaseObject_DestroyAll();
             }
 
             public void GetObjectType()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetObjectType(_ObjID);
+                _Driver.gtt25.GTT25BaseObject_GetObjectType(_ObjID);
             }
 
             public void AppendPropertyText(ePropertyID PropertyID, String Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_AppendPropertyText(_ObjID,  PropertyID,  Value);
+                _Driver.gtt25.GTT25BaseObject_AppendPropertyText(_ObjID,  PropertyID,  Value);
             }
 
             public void SetEventHandler(eEventID EventID, UInt16 EventGraphObjectID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetEventHandler(_ObjID,  EventID,  EventGraphObjectID);
+                _Driver.gtt25.GTT25BaseObject_SetEventHandler(_ObjID,  EventID,  EventGraphObjectID);
             }
 
             public void SetPropertyFloat(ePropertyID PropertyID, float Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyFloat(_ObjID,  PropertyID,  Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyFloat(_ObjID,  PropertyID,  Value);
             }
 
             public void GetPropertyFloat(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyFloat(_ObjID,  PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyFloat(_ObjID,  PropertyID);
             }
 
             public void SetPropertyNumber(ePropertyID PropertyID, Number Value)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyNumber(_ObjID,  PropertyID,  Value);
+                _Driver.gtt25.GTT25BaseObject_SetPropertyNumber(_ObjID,  PropertyID,  Value);
             }
 
             public void GetPropertyNumber(ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyNumber(_ObjID,  PropertyID);
+                _Driver.gtt25.GTT25BaseObject_GetPropertyNumber(_ObjID,  PropertyID);
             }
 
             /// <summary>
@@ -478,37 +478,37 @@ namespace RALVAVEL.Script
             /// </summary>
             public void ProcessChanges()
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_ProcessChanges();
+                _Driver.gtt25.GTT25BaseObject_ProcessChanges();
             }
 
             public void Link(ePropertyID PropertyID, UInt16 TargetObjectID, UInt16 TargetPropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25BaseObject_Link(_ObjID,  PropertyID,  TargetObjectID,  TargetPropertyID);
+                _Driver.gtt25.GTT25BaseObject_Link(_ObjID,  PropertyID,  TargetObjectID,  TargetPropertyID);
             }
 
             public void Invalidate()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_Invalidate(_ObjID);
+                _Driver.gtt25.GTT25VisualObject_Invalidate(_ObjID);
             }
 
             public void AddDependency(UInt16 TargetObjectID, ePropertyID PropertyID)
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_AddDependency(_ObjID,  TargetObjectID,  PropertyID);
+                _Driver.gtt25.GTT25VisualObject_AddDependency(_ObjID,  TargetObjectID,  PropertyID);
             }
 
             public void SetFocus()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_SetFocus(_ObjID);
+                _Driver.gtt25.GTT25VisualObject_SetFocus(_ObjID);
             }
 
             public void NextFocus()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_NextFocus(_ObjID);
+                _Driver.gtt25.GTT25VisualObject_NextFocus(_ObjID);
             }
 
             public void PrevFocus()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_PrevFocus(_ObjID);
+                _Driver.gtt25.GTT25VisualObject_PrevFocus(_ObjID);
             }
 
             /// <summary>
@@ -516,29 +516,29 @@ namespace RALVAVEL.Script
             /// </summary>
             public void GlobalNextFocus()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_GlobalNextFocus();
+                _Driver.gtt25.GTT25VisualObject_GlobalNextFocus();
             }
 
             public void GlobalPrevFocus()
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_GlobalPrevFocus();
+                _Driver.gtt25.GTT25VisualObject_GlobalPrevFocus();
             }
 
             public void AddObjectDependency(UInt16 TargetObjectID)
             {
-                _Driver.ralvavel25.RALVAVEL25VisualObject_AddObjectDependency(_ObjID,  TargetObjectID);
+                _Driver.gtt25.GTT25VisualObject_AddObjectDependency(_ObjID,  TargetObjectID);
             }
 
             /// <summary>
             /// The properties below only have setters. Each assignment emits a set command right
             /// away, and nothing is cached, so reading a value back needs one of the Get methods.
             /// </summary>
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte Protected
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25BaseObject_Protected, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected, value); 
                 }
             }
 
@@ -546,131 +546,131 @@ namespace RALVAVEL.Script
             /// Left and Top are signed, so an object can sit partly off-screen, while Width and
             /// Height are unsigned.
             /// </summary>
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte Invalidated
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25VisualObject_Invalidated, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_Invalidated, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Int16 Left
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, ePropertyID.RALVAVEL25VisualObject_Left, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, ePropertyID.GTT25VisualObject_Left, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Int16 Top
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, ePropertyID.RALVAVEL25VisualObject_Top, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, ePropertyID.GTT25VisualObject_Top, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public UInt16 Width
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, ePropertyID.RALVAVEL25VisualObject_Width, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.GTT25VisualObject_Width, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public UInt16 Height
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, ePropertyID.RALVAVEL25VisualObject_Height, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.GTT25VisualObject_Height, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte CanFocus
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25VisualObject_CanFocus, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_CanFocus, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte HasFocus
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25VisualObject_HasFocus, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_HasFocus, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public eOnOff Enabled
             {
                 set 
                 { 
                     // The enum is narrowed to a byte, so only values that fit in a U8 reach the
                     // device as intended.
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25VisualObject_Enabled, (Byte)value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_Enabled, (Byte)value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte BackgroundR
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_BackgroundR, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_BackgroundR, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte BackgroundG
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_BackgroundG, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_BackgroundG, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte BackgroundB
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_BackgroundB, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_BackgroundB, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte ForegroundR
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_ForegroundR, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_ForegroundR, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte ForegroundG
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_ForegroundG, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_ForegroundG, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte ForegroundB
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_ForegroundB, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_ForegroundB, value); 
                 }
             }
 
@@ -678,88 +678,88 @@ namespace RALVAVEL.Script
             /// Minimum, Maximum and Value are each sent on their own, in whatever order they are
             /// assigned. Nothing here checks that Value lies between Minimum and Maximum.
             /// </summary>
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Int16 Minimum
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, ePropertyID.Slider_Minimum, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, ePropertyID.Slider_Minimum, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Int16 Maximum
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, ePropertyID.Slider_Maximum, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, ePropertyID.Slider_Maximum, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Int16 Value
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, ePropertyID.Slider_Value, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, ePropertyID.Slider_Value, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public String LabelText
             {
                 set 
                 { 
                     // The label text is escaped before it is written into the script, so any
                     // characters that are special to the script syntax do not break the command.
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyText(_ObjID, ePropertyID.Slider_LabelText, ArrayHelpers.EscapeString(value)); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, ePropertyID.Slider_LabelText, ArrayHelpers.EscapeString(value)); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public UInt16 LabelFontObject
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, ePropertyID.Slider_LabelFontObject, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.Slider_LabelFontObject, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte LabelR
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_LabelR, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_LabelR, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte LabelG
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_LabelG, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_LabelG, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public Byte LabelB
             {
                 set 
                 { 
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_LabelB, value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_LabelB, value); 
                 }
             }
 
-            [RALVAVEL25Property]
+            [GTT25Property]
             public eSliderStyle Style
             {
                 set 
                 { 
                     // The style is sent as a U8 holding the enum value, through the same U8 path
                     // as the colour channels.
-                    _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_Style, (Byte)value); 
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Slider_Style, (Byte)value); 
                 }
             }
 

@@ -2,11 +2,6 @@ using System;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using RALVAVEL.DataModel;
-using RALVAVEL.UserInterface;
-using RALVAVEL.InternalModel;
-using RALVAVEL.UserInterface.Runtime;
-using RALVAVEL.Widgets;
 namespace RALVAVEL.Script
 {
    public partial class ScriptWriter
@@ -20,7 +15,7 @@ namespace RALVAVEL.Script
          /// command ID. A command with no case here returns an empty Documentation rather than
          /// throwing.
          /// </summary>
-         public static Documentation GetMethodDocs(eRalvavel25Command cmd, ushort _ObjID)
+         public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
          {
             var r = new Documentation();
             // The object ID is shown most significant byte first: BitConverter gives the bytes in
@@ -33,16 +28,16 @@ namespace RALVAVEL.Script
             {
                // Initialize only sends the object ID. The reply holds just the echoed command ID
                // and a status byte.
-               case eRalvavel25Command.TextDataSet_Initialize:
+               case eGtt25Command.TextDataSet_Initialize:
                r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 34 0" });
                r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
-               r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "34 0" });
-               r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+               r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "34 0" });
+               r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                 break;
                // SetData sends an index before the text. The text is written as an encoding byte,
                // a 16-bit byte count and then the raw bytes, so the count is the length in bytes,
                // not in characters.
-               case eRalvavel25Command.TextDataSet_SetData:
+               case eGtt25Command.TextDataSet_SetData:
                r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 34 1" });
                r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
                // The index has no fixed text, because the caller supplies it at run time.
@@ -50,19 +45,19 @@ namespace RALVAVEL.Script
                r.Parameters.Add(new DocLine() { Name = "Value_StringType", DataType = "U8", Description = "eTextEncoding" });
                r.Parameters.Add(new DocLine() { Name = "Value_ByteLength", DataType = "U16", Description = "String Byte Length" });
                r.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8[]", Description = "Value String" });
-               r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "34 1" });
-               r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+               r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "34 1" });
+               r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                 break;
                // PushData has the same layout as SetData minus the index, so the module decides
                // where the value goes.
-               case eRalvavel25Command.TextDataSet_PushData:
+               case eGtt25Command.TextDataSet_PushData:
                r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 34 2" });
                r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
                r.Parameters.Add(new DocLine() { Name = "Value_StringType", DataType = "U8", Description = "eTextEncoding" });
                r.Parameters.Add(new DocLine() { Name = "Value_ByteLength", DataType = "U16", Description = "String Byte Length" });
                r.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8[]", Description = "Value String" });
-               r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "34 2" });
-               r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+               r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "34 2" });
+               r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                 break;
             }
 
@@ -93,7 +88,7 @@ namespace RALVAVEL.Script
             _ObjID = ObjectID;
             if (Create)
             {
-               _Driver.ralvavel25.RALVAVEL25BaseObject_Create(eObjectType.StringValue, _ObjID);
+               _Driver.gtt25.GTT25BaseObject_Create(eObjectType.StringValue, _ObjID);
             }
          }
          #endregion
@@ -106,47 +101,47 @@ namespace RALVAVEL.Script
          public static implicit operator ushort (ScriptWriter.StringValueImpl d) { return d._ObjID; }
          #endregion
          #region Methods
-         public void Destroy() { _Driver.ralvavel25.RALVAVEL25BaseObject_Destroy(_ObjID); }
-         public void BeginUpdate() { _Driver.ralvavel25.RALVAVEL25BaseObject_BeginUpdate(_ObjID); }
-         public void EndUpdate() { _Driver.ralvavel25.RALVAVEL25BaseObject_EndUpdate(_ObjID); }
-         public void SetPropertyU8(ePropertyID PropertyID, byte Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value); }
-         public void GetPropertyU8(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU8(_ObjID, PropertyID); }
-         public void SetPropertyU16(ePropertyID PropertyID, ushort Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value); }
-         public void GetPropertyU16(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU16(_ObjID, PropertyID); }
-         public void SetPropertyS16(ePropertyID PropertyID, short Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value); }
-         public void GetPropertyS16(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyS16(_ObjID, PropertyID); }
-         public void SetPropertyText(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyText(_ObjID, PropertyID, Value); }
-         public void GetPropertyText(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyText(_ObjID, PropertyID); }
-         public void SetPropertyEval(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value); }
+         public void Destroy() { _Driver.gtt25.GTT25BaseObject_Destroy(_ObjID); }
+         public void BeginUpdate() { _Driver.gtt25.GTT25BaseObject_BeginUpdate(_ObjID); }
+         public void EndUpdate() { _Driver.gtt25.GTT25BaseObject_EndUpdate(_ObjID); }
+         public void SetPropertyU8(ePropertyID PropertyID, byte Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value); }
+         public void GetPropertyU8(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, PropertyID); }
+         public void SetPropertyU16(ePropertyID PropertyID, ushort Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value); }
+         public void GetPropertyU16(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, PropertyID); }
+         public void SetPropertyS16(ePropertyID PropertyID, short Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value); }
+         public void GetPropertyS16(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, PropertyID); }
+         public void SetPropertyText(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, PropertyID, Value); }
+         public void GetPropertyText(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyText(_ObjID, PropertyID); }
+         public void SetPropertyEval(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value); }
          /// <summary>
          /// This is not tied to this object: the command carries no object ID, so it affects every
          /// object on the module.
          /// </summary>
-         public void DestroyAll() { _Driver.ralvavel25.RALVAVEL25BaseObject_DestroyAll(); }
-         public void GetObjectType() { _Driver.ralvavel25.RALVAVEL25BaseObject_GetObjectType(_ObjID); }
-         public void AppendPropertyText(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value); }
-         public void SetEventHandler(eEventID EventID, ushort EventGraphObjectID) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID); }
-         public void SetPropertyFloat(ePropertyID PropertyID, float Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value); }
-         public void GetPropertyFloat(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyFloat(_ObjID, PropertyID); }
-         public void SetPropertyNumber(ePropertyID PropertyID, Number Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value); }
-         public void GetPropertyNumber(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyNumber(_ObjID, PropertyID); }
+         public void DestroyAll() { _Driver.gtt25.GTT25BaseObject_DestroyAll(); }
+         public void GetObjectType() { _Driver.gtt25.GTT25BaseObject_GetObjectType(_ObjID); }
+         public void AppendPropertyText(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value); }
+         public void SetEventHandler(eEventID EventID, ushort EventGraphObjectID) { _Driver.gtt25.GTT25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID); }
+         public void SetPropertyFloat(ePropertyID PropertyID, float Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value); }
+         public void GetPropertyFloat(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyFloat(_ObjID, PropertyID); }
+         public void SetPropertyNumber(ePropertyID PropertyID, Number Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value); }
+         public void GetPropertyNumber(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyNumber(_ObjID, PropertyID); }
          /// <summary>
          /// Like DestroyAll, this command carries no object ID, so it applies to the module as a
          /// whole.
          /// </summary>
-         public void ProcessChanges() { _Driver.ralvavel25.RALVAVEL25BaseObject_ProcessChanges(); }
-         public void Link(ePropertyID PropertyID, ushort TargetObjectID, ushort TargetPropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID); }
+         public void ProcessChanges() { _Driver.gtt25.GTT25BaseObject_ProcessChanges(); }
+         public void Link(ePropertyID PropertyID, ushort TargetObjectID, ushort TargetPropertyID) { _Driver.gtt25.GTT25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID); }
          #endregion
          #region Script Properties
-         [RALVAVEL25Property]
-         public byte Protected { set { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25BaseObject_Protected, value); } }
+         [GTT25Property]
+         public byte Protected { set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected, value); } }
          /// <summary>
          /// The text is escaped before it is sent. Changing this to the plain SetPropertyText path
          /// would send the raw string. Both setters are write-only, so scripts cannot read a value
          /// back through these properties.
          /// </summary>
-         [RALVAVEL25Property]
-         public string Value { set { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyText(_ObjID, ePropertyID.StringValue_Value, ArrayHelpers.EscapeString(value)); } }
+         [GTT25Property]
+         public string Value { set { _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, ePropertyID.StringValue_Value, ArrayHelpers.EscapeString(value)); } }
          #endregion
          #region Property Documentation
          /// <summary>
@@ -174,8 +169,8 @@ namespace RALVAVEL.Script
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 11" });
                      r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 11" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 11" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                      r.Returns.Add(new DocLine() { Name = "Value_StringType", DataType = "U8", Description = "eTextEncoding" });
                      r.Returns.Add(new DocLine() { Name = "Value_ByteLength", DataType = "U16", Description = "String Byte Length" });
                      r.Returns.Add(new DocLine() { Name = "Value", DataType = "U8[]", Description = "Value String" });
@@ -188,8 +183,8 @@ namespace RALVAVEL.Script
                      r.Parameters.Add(new DocLine() { Name = "Value_StringType", DataType = "U8", Description = "eTextEncoding" });
                      r.Parameters.Add(new DocLine() { Name = "Value_ByteLength", DataType = "U16", Description = "String Byte Length" });
                      r.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8[]", Description = "Value String" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 10" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 10" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                   }
                   break;
             }
@@ -197,12 +192,12 @@ namespace RALVAVEL.Script
             return r;
          }
          #endregion
-         #region RALVAVEL25 Method Documentation
+         #region GTT25 Method Documentation
          /// <summary>
          /// This type has no commands of its own, so the switch is empty and the result is always
          /// empty documentation. The ID string is built but not used.
          /// </summary>
-         public static Documentation GetMethodDocs(eRalvavel25Command cmd, ushort _ObjID)
+         public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
          {
             var r = new Documentation();
             var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
@@ -234,7 +229,7 @@ namespace RALVAVEL.Script
             {
                // The object type sent here must match the value setter below, or the module
                // receives a U8 write for an object of another type.
-               _Driver.ralvavel25.RALVAVEL25BaseObject_Create(eObjectType.U8Value, _ObjID);
+               _Driver.gtt25.GTT25BaseObject_Create(eObjectType.U8Value, _ObjID);
             }
          }
          #endregion
@@ -242,37 +237,37 @@ namespace RALVAVEL.Script
          public static implicit operator ushort (ScriptWriter.U8ValueImpl d) { return d._ObjID; }
          #endregion
          #region Methods
-         public void Destroy() { _Driver.ralvavel25.RALVAVEL25BaseObject_Destroy(_ObjID); }
-         public void BeginUpdate() { _Driver.ralvavel25.RALVAVEL25BaseObject_BeginUpdate(_ObjID); }
-         public void EndUpdate() { _Driver.ralvavel25.RALVAVEL25BaseObject_EndUpdate(_ObjID); }
-         public void SetPropertyU8(ePropertyID PropertyID, byte Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value); }
-         public void GetPropertyU8(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU8(_ObjID, PropertyID); }
-         public void SetPropertyU16(ePropertyID PropertyID, ushort Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value); }
-         public void GetPropertyU16(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU16(_ObjID, PropertyID); }
-         public void SetPropertyS16(ePropertyID PropertyID, short Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value); }
-         public void GetPropertyS16(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyS16(_ObjID, PropertyID); }
-         public void SetPropertyText(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyText(_ObjID, PropertyID, Value); }
-         public void GetPropertyText(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyText(_ObjID, PropertyID); }
-         public void SetPropertyEval(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value); }
-         public void DestroyAll() { _Driver.ralvavel25.RALVAVEL25BaseObject_DestroyAll(); }
-         public void GetObjectType() { _Driver.ralvavel25.RALVAVEL25BaseObject_GetObjectType(_ObjID); }
-         public void AppendPropertyText(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value); }
-         public void SetEventHandler(eEventID EventID, ushort EventGraphObjectID) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID); }
-         public void SetPropertyFloat(ePropertyID PropertyID, float Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value); }
-         public void GetPropertyFloat(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyFloat(_ObjID, PropertyID); }
-         public void SetPropertyNumber(ePropertyID PropertyID, Number Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value); }
-         public void GetPropertyNumber(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyNumber(_ObjID, PropertyID); }
-         public void ProcessChanges() { _Driver.ralvavel25.RALVAVEL25BaseObject_ProcessChanges(); }
-         public void Link(ePropertyID PropertyID, ushort TargetObjectID, ushort TargetPropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID); }
+         public void Destroy() { _Driver.gtt25.GTT25BaseObject_Destroy(_ObjID); }
+         public void BeginUpdate() { _Driver.gtt25.GTT25BaseObject_BeginUpdate(_ObjID); }
+         public void EndUpdate() { _Driver.gtt25.GTT25BaseObject_EndUpdate(_ObjID); }
+         public void SetPropertyU8(ePropertyID PropertyID, byte Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value); }
+         public void GetPropertyU8(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, PropertyID); }
+         public void SetPropertyU16(ePropertyID PropertyID, ushort Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value); }
+         public void GetPropertyU16(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, PropertyID); }
+         public void SetPropertyS16(ePropertyID PropertyID, short Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value); }
+         public void GetPropertyS16(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, PropertyID); }
+         public void SetPropertyText(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, PropertyID, Value); }
+         public void GetPropertyText(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyText(_ObjID, PropertyID); }
+         public void SetPropertyEval(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value); }
+         public void DestroyAll() { _Driver.gtt25.GTT25BaseObject_DestroyAll(); }
+         public void GetObjectType() { _Driver.gtt25.GTT25BaseObject_GetObjectType(_ObjID); }
+         public void AppendPropertyText(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value); }
+         public void SetEventHandler(eEventID EventID, ushort EventGraphObjectID) { _Driver.gtt25.GTT25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID); }
+         public void SetPropertyFloat(ePropertyID PropertyID, float Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value); }
+         public void GetPropertyFloat(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyFloat(_ObjID, PropertyID); }
+         public void SetPropertyNumber(ePropertyID PropertyID, Number Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value); }
+         public void GetPropertyNumber(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyNumber(_ObjID, PropertyID); }
+         public void ProcessChanges() { _Driver.gtt25.GTT25BaseObject_ProcessChanges(); }
+         public void Link(ePropertyID PropertyID, ushort TargetObjectID, ushort TargetPropertyID) { _Driver.gtt25.GTT25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID); }
          #endregion
          #region Script Properties
-         [RALVAVEL25Property]
-         public byte Protected { set { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25BaseObject_Protected, value); } }
+         [GTT25Property]
+         public byte Protected { set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected, value); } }
          /// <summary>
          /// Sent as a U8 property write, with no escaping because the value is a single byte.
          /// </summary>
-         [RALVAVEL25Property]
-         public byte Value { set { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.U8Value_Value, value); } }
+         [GTT25Property]
+         public byte Value { set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.U8Value_Value, value); } }
          #endregion
          #region Property Documentation
          /// <summary>
@@ -293,8 +288,8 @@ namespace RALVAVEL.Script
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
                      r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                      r.Returns.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "Value" });
                   }
                   else
@@ -303,8 +298,8 @@ namespace RALVAVEL.Script
                      r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
                      r.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "Value" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                   }
                   break;
             }
@@ -312,11 +307,11 @@ namespace RALVAVEL.Script
             return r;
          }
          #endregion
-         #region RALVAVEL25 Method Documentation
+         #region GTT25 Method Documentation
          /// <summary>
          /// Always returns empty documentation, because this type has no commands of its own.
          /// </summary>
-         public static Documentation GetMethodDocs(eRalvavel25Command cmd, ushort _ObjID)
+         public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
          {
             var r = new Documentation();
             var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
@@ -346,7 +341,7 @@ namespace RALVAVEL.Script
             _ObjID = ObjectID;
             if (Create)
             {
-               _Driver.ralvavel25.RALVAVEL25BaseObject_Create(eObjectType.U16Value, _ObjID);
+               _Driver.gtt25.GTT25BaseObject_Create(eObjectType.U16Value, _ObjID);
             }
          }
          #endregion
@@ -354,37 +349,37 @@ namespace RALVAVEL.Script
          public static implicit operator ushort (ScriptWriter.U16ValueImpl d) { return d._ObjID; }
          #endregion
          #region Methods
-         public void Destroy() { _Driver.ralvavel25.RALVAVEL25BaseObject_Destroy(_ObjID); }
-         public void BeginUpdate() { _Driver.ralvavel25.RALVAVEL25BaseObject_BeginUpdate(_ObjID); }
-         public void EndUpdate() { _Driver.ralvavel25.RALVAVEL25BaseObject_EndUpdate(_ObjID); }
-         public void SetPropertyU8(ePropertyID PropertyID, byte Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value); }
-         public void GetPropertyU8(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU8(_ObjID, PropertyID); }
-         public void SetPropertyU16(ePropertyID PropertyID, ushort Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value); }
-         public void GetPropertyU16(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU16(_ObjID, PropertyID); }
-         public void SetPropertyS16(ePropertyID PropertyID, short Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value); }
-         public void GetPropertyS16(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyS16(_ObjID, PropertyID); }
-         public void SetPropertyText(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyText(_ObjID, PropertyID, Value); }
-         public void GetPropertyText(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyText(_ObjID, PropertyID); }
-         public void SetPropertyEval(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value); }
-         public void DestroyAll() { _Driver.ralvavel25.RALVAVEL25BaseObject_DestroyAll(); }
-         public void GetObjectType() { _Driver.ralvavel25.RALVAVEL25BaseObject_GetObjectType(_ObjID); }
-         public void AppendPropertyText(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value); }
-         public void SetEventHandler(eEventID EventID, ushort EventGraphObjectID) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID); }
-         public void SetPropertyFloat(ePropertyID PropertyID, float Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value); }
-         public void GetPropertyFloat(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyFloat(_ObjID, PropertyID); }
-         public void SetPropertyNumber(ePropertyID PropertyID, Number Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value); }
-         public void GetPropertyNumber(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyNumber(_ObjID, PropertyID); }
-         public void ProcessChanges() { _Driver.ralvavel25.RALVAVEL25BaseObject_ProcessChanges(); }
-         public void Link(ePropertyID PropertyID, ushort TargetObjectID, ushort TargetPropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID); }
+         public void Destroy() { _Driver.gtt25.GTT25BaseObject_Destroy(_ObjID); }
+         public void BeginUpdate() { _Driver.gtt25.GTT25BaseObject_BeginUpdate(_ObjID); }
+         public void EndUpdate() { _Driver.gtt25.GTT25BaseObject_EndUpdate(_ObjID); }
+         public void SetPropertyU8(ePropertyID PropertyID, byte Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value); }
+         public void GetPropertyU8(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, PropertyID); }
+         public void SetPropertyU16(ePropertyID PropertyID, ushort Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value); }
+         public void GetPropertyU16(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, PropertyID); }
+         public void SetPropertyS16(ePropertyID PropertyID, short Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value); }
+         public void GetPropertyS16(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, PropertyID); }
+         public void SetPropertyText(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, PropertyID, Value); }
+         public void GetPropertyText(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyText(_ObjID, PropertyID); }
+         public void SetPropertyEval(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value); }
+         public void DestroyAll() { _Driver.gtt25.GTT25BaseObject_DestroyAll(); }
+         public void GetObjectType() { _Driver.gtt25.GTT25BaseObject_GetObjectType(_ObjID); }
+         public void AppendPropertyText(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value); }
+         public void SetEventHandler(eEventID EventID, ushort EventGraphObjectID) { _Driver.gtt25.GTT25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID); }
+         public void SetPropertyFloat(ePropertyID PropertyID, float Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value); }
+         public void GetPropertyFloat(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyFloat(_ObjID, PropertyID); }
+         public void SetPropertyNumber(ePropertyID PropertyID, Number Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value); }
+         public void GetPropertyNumber(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyNumber(_ObjID, PropertyID); }
+         public void ProcessChanges() { _Driver.gtt25.GTT25BaseObject_ProcessChanges(); }
+         public void Link(ePropertyID PropertyID, ushort TargetObjectID, ushort TargetPropertyID) { _Driver.gtt25.GTT25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID); }
          #endregion
          #region Script Properties
-         [RALVAVEL25Property]
-         public byte Protected { set { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25BaseObject_Protected, value); } }
+         [GTT25Property]
+         public byte Protected { set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected, value); } }
          /// <summary>
          /// The whole ushort range, 0 to 65535, is passed through unchanged.
          /// </summary>
-         [RALVAVEL25Property]
-         public ushort Value { set { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, ePropertyID.U16Value_Value, value); } }
+         [GTT25Property]
+         public ushort Value { set { _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, ePropertyID.U16Value_Value, value); } }
          #endregion
          #region Property Documentation
          /// <summary>
@@ -405,8 +400,8 @@ namespace RALVAVEL.Script
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 7" });
                      r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                      r.Returns.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "Value" });
                   }
                   else
@@ -415,8 +410,8 @@ namespace RALVAVEL.Script
                      r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
                      r.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "Value" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                   }
                   break;
             }
@@ -424,11 +419,11 @@ namespace RALVAVEL.Script
             return r;
          }
          #endregion
-         #region RALVAVEL25 Method Documentation
+         #region GTT25 Method Documentation
          /// <summary>
          /// Always returns empty documentation, because this type has no commands of its own.
          /// </summary>
-         public static Documentation GetMethodDocs(eRalvavel25Command cmd, ushort _ObjID)
+         public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
          {
             var r = new Documentation();
             var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
@@ -458,7 +453,7 @@ namespace RALVAVEL.Script
             _ObjID = ObjectID;
             if (Create)
             {
-               _Driver.ralvavel25.RALVAVEL25BaseObject_Create(eObjectType.S16Value, _ObjID);
+               _Driver.gtt25.GTT25BaseObject_Create(eObjectType.S16Value, _ObjID);
             }
          }
          #endregion
@@ -466,38 +461,38 @@ namespace RALVAVEL.Script
          public static implicit operator ushort (ScriptWriter.S16ValueImpl d) { return d._ObjID; }
          #endregion
          #region Methods
-         public void Destroy() { _Driver.ralvavel25.RALVAVEL25BaseObject_Destroy(_ObjID); }
-         public void BeginUpdate() { _Driver.ralvavel25.RALVAVEL25BaseObject_BeginUpdate(_ObjID); }
-         public void EndUpdate() { _Driver.ralvavel25.RALVAVEL25BaseObject_EndUpdate(_ObjID); }
-         public void SetPropertyU8(ePropertyID PropertyID, byte Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value); }
-         public void GetPropertyU8(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU8(_ObjID, PropertyID); }
-         public void SetPropertyU16(ePropertyID PropertyID, ushort Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value); }
-         public void GetPropertyU16(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyU16(_ObjID, PropertyID); }
-         public void SetPropertyS16(ePropertyID PropertyID, short Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value); }
-         public void GetPropertyS16(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyS16(_ObjID, PropertyID); }
-         public void SetPropertyText(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyText(_ObjID, PropertyID, Value); }
-         public void GetPropertyText(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyText(_ObjID, PropertyID); }
-         public void SetPropertyEval(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value); }
-         public void DestroyAll() { _Driver.ralvavel25.RALVAVEL25BaseObject_DestroyAll(); }
-         public void GetObjectType() { _Driver.ralvavel25.RALVAVEL25BaseObject_GetObjectType(_ObjID); }
-         public void AppendPropertyText(ePropertyID PropertyID, string Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value); }
-         public void SetEventHandler(eEventID EventID, ushort EventGraphObjectID) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID); }
-         public void SetPropertyFloat(ePropertyID PropertyID, float Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value); }
-         public void GetPropertyFloat(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyFloat(_ObjID, PropertyID); }
-         public void SetPropertyNumber(ePropertyID PropertyID, Number Value) { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value); }
-         public void GetPropertyNumber(ePropertyID PropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_GetPropertyNumber(_ObjID, PropertyID); }
-         public void ProcessChanges() { _Driver.ralvavel25.RALVAVEL25BaseObject_ProcessChanges(); }
-         public void Link(ePropertyID PropertyID, ushort TargetObjectID, ushort TargetPropertyID) { _Driver.ralvavel25.RALVAVEL25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID); }
+         public void Destroy() { _Driver.gtt25.GTT25BaseObject_Destroy(_ObjID); }
+         public void BeginUpdate() { _Driver.gtt25.GTT25BaseObject_BeginUpdate(_ObjID); }
+         public void EndUpdate() { _Driver.gtt25.GTT25BaseObject_EndUpdate(_ObjID); }
+         public void SetPropertyU8(ePropertyID PropertyID, byte Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, PropertyID, Value); }
+         public void GetPropertyU8(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, PropertyID); }
+         public void SetPropertyU16(ePropertyID PropertyID, ushort Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyU16(_ObjID, PropertyID, Value); }
+         public void GetPropertyU16(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, PropertyID); }
+         public void SetPropertyS16(ePropertyID PropertyID, short Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, PropertyID, Value); }
+         public void GetPropertyS16(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, PropertyID); }
+         public void SetPropertyText(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyText(_ObjID, PropertyID, Value); }
+         public void GetPropertyText(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyText(_ObjID, PropertyID); }
+         public void SetPropertyEval(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyEval(_ObjID, PropertyID, Value); }
+         public void DestroyAll() { _Driver.gtt25.GTT25BaseObject_DestroyAll(); }
+         public void GetObjectType() { _Driver.gtt25.GTT25BaseObject_GetObjectType(_ObjID); }
+         public void AppendPropertyText(ePropertyID PropertyID, string Value) { _Driver.gtt25.GTT25BaseObject_AppendPropertyText(_ObjID, PropertyID, Value); }
+         public void SetEventHandler(eEventID EventID, ushort EventGraphObjectID) { _Driver.gtt25.GTT25BaseObject_SetEventHandler(_ObjID, EventID, EventGraphObjectID); }
+         public void SetPropertyFloat(ePropertyID PropertyID, float Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyFloat(_ObjID, PropertyID, Value); }
+         public void GetPropertyFloat(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyFloat(_ObjID, PropertyID); }
+         public void SetPropertyNumber(ePropertyID PropertyID, Number Value) { _Driver.gtt25.GTT25BaseObject_SetPropertyNumber(_ObjID, PropertyID, Value); }
+         public void GetPropertyNumber(ePropertyID PropertyID) { _Driver.gtt25.GTT25BaseObject_GetPropertyNumber(_ObjID, PropertyID); }
+         public void ProcessChanges() { _Driver.gtt25.GTT25BaseObject_ProcessChanges(); }
+         public void Link(ePropertyID PropertyID, ushort TargetObjectID, ushort TargetPropertyID) { _Driver.gtt25.GTT25BaseObject_Link(_ObjID, PropertyID, TargetObjectID, TargetPropertyID); }
          #endregion
          #region Script Properties
-         [RALVAVEL25Property]
-         public byte Protected { set { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyU8(_ObjID, ePropertyID.RALVAVEL25BaseObject_Protected, value); } }
+         [GTT25Property]
+         public byte Protected { set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected, value); } }
          /// <summary>
          /// Negative values go through the signed property call. Sending them through the U16
          /// setter instead would change how the module reads them.
          /// </summary>
-         [RALVAVEL25Property]
-         public short Value { set { _Driver.ralvavel25.RALVAVEL25BaseObject_SetPropertyS16(_ObjID, ePropertyID.S16Value_Value, value); } }
+         [GTT25Property]
+         public short Value { set { _Driver.gtt25.GTT25BaseObject_SetPropertyS16(_ObjID, ePropertyID.S16Value_Value, value); } }
          #endregion
          #region Property Documentation
          /// <summary>
@@ -518,8 +513,8 @@ namespace RALVAVEL.Script
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 9" });
                      r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 9" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 9" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                      r.Returns.Add(new DocLine() { Name = "Value", DataType = "S16", Description = "Value" });
                   }
                   else
@@ -528,8 +523,8 @@ namespace RALVAVEL.Script
                      r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
                      r.Parameters.Add(new DocLine() { Name = "Value", DataType = "S16", Description = "Value" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 8" });
-                     r.Returns.Add(new DocLine() { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 8" });
+                     r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                   }
                   break;
             }
@@ -537,11 +532,11 @@ namespace RALVAVEL.Script
             return r;
          }
          #endregion
-         #region RALVAVEL25 Method Documentation
+         #region GTT25 Method Documentation
          /// <summary>
          /// Always returns empty documentation, because this type has no commands of its own.
          /// </summary>
-         public static Documentation GetMethodDocs(eRalvavel25Command cmd, ushort _ObjID)
+         public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
          {
             var r = new Documentation();
             var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());

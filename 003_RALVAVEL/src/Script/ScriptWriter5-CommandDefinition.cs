@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using RALVAVEL.USB;
-using RALVAVEL.DisplayCommands;
-using RALVAVEL.Utilities;
 
 namespace RALVAVEL.Script
 {
@@ -80,10 +78,10 @@ namespace RALVAVEL.Script
                             // prefix, so "1 5" here must stay in step with "254 250 1 5" above. If
                             // only one of them changes, the documented reply no longer matches the
                             // documented request.
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
                             // The status byte is returned for both reads and writes. Its values
                             // are those of eStatusCode.
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             // Only a read returns the value, and it comes after the status byte. A
                             // write returns just the command ID and the status. A colour channel
                             // is one byte, from 0 to 255.
@@ -103,8 +101,8 @@ namespace RALVAVEL.Script
 
                             // Kept equal to the last two prefix bytes of the write, as "1 5" is
                             // for the read.
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         
                         break;
@@ -121,8 +119,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderBackgroundGreen" });
                         }
                         else
@@ -132,8 +130,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderBackgroundGreen" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         
                         break;
@@ -150,8 +148,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderBackgroundBlue" });
                         }
                         else
@@ -161,8 +159,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderBackgroundBlue" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -178,8 +176,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderForegroundRed" });
                         }
                         else
@@ -189,8 +187,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderForegroundRed" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         
                         break;
@@ -206,8 +204,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderForegroundGreen" });
                         }
                         else
@@ -217,8 +215,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderForegroundGreen" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         
                         break;
@@ -235,8 +233,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderForegroundBlue" });
                         }
                         else
@@ -246,8 +244,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderForegroundBlue" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -266,8 +264,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 9" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 9" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             // The read returns the same signed width that command 8 writes, so a
                             // negative minimum comes back with its sign.
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "S16", Description = "SliderMin" });
@@ -281,8 +279,8 @@ namespace RALVAVEL.Script
                             // still produce the same two bytes, for example 65535 for -1.
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "S16", Description = "SliderMin" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 8" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 8" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -298,8 +296,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 9" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 9" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             // The read returns a signed two-byte value, from -32768 to 32767.
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "S16", Description = "SliderMax" });
                         }
@@ -310,8 +308,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "S16", Description = "SliderMax" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 8" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 8" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -326,8 +324,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 9" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 9" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             // The read returns the value as signed, so negative values keep their
                             // sign.
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "S16", Description = "SliderValue" });
@@ -339,8 +337,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "S16", Description = "SliderValue" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 8" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 8" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -357,8 +355,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 11" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 11" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             // The encoding byte comes first. Its values are those of
                             // eTextEncoding, and it sets how the following bytes are read as
                             // characters.
@@ -388,8 +386,8 @@ namespace RALVAVEL.Script
 
                             // The write reply carries only the command ID and status. The text is
                             // not echoed back.
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 10" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 10" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -407,8 +405,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -419,8 +417,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -436,8 +434,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderLabelRed" });
                         }
                         else
@@ -447,8 +445,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderLabelRed" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         
                         break;
@@ -464,8 +462,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderLabelGreen" });
                         }
                         else
@@ -475,8 +473,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderLabelGreen" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         
                         break;
@@ -492,8 +490,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderLabelBlue" });
                         }
                         else
@@ -503,8 +501,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "SliderLabelBlue" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         
                         break;
@@ -520,8 +518,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eSliderStyle" });
                         }
                         else
@@ -531,8 +529,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eSliderStyle" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         
                         break;
@@ -549,8 +547,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -560,8 +558,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -576,8 +574,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -587,8 +585,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -602,8 +600,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -613,8 +611,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -630,8 +628,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -641,8 +639,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -656,8 +654,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -667,8 +665,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -685,8 +683,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             // The read returns one byte holding an eOnOff value.
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eOnOff" });
                         }
@@ -697,8 +695,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eOnOff" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -714,8 +712,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eSliderDirection" });
                         }
                         else
@@ -725,8 +723,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eSliderDirection" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -741,8 +739,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -752,8 +750,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -768,8 +766,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -779,8 +777,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
                         break;
 
@@ -793,8 +791,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -804,8 +802,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -819,8 +817,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -830,8 +828,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -845,8 +843,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -856,8 +854,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -875,8 +873,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -886,8 +884,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "" });
  
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
 
                         }
 
@@ -904,8 +902,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -915,8 +913,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -932,8 +930,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "" });
                         }
                         else
@@ -943,8 +941,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -963,8 +961,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eOnOff" });
                         }
                         else
@@ -974,8 +972,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eOnOff" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -992,8 +990,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eOnOff" });
                         }
                         else
@@ -1003,8 +1001,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eOnOff" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -1022,8 +1020,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             // The read returns two bytes, so sizes above 255 can be described.
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
@@ -1034,8 +1032,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -1052,8 +1050,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eOnOff" });
                         }
                         else
@@ -1063,8 +1061,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eOnOff" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -1081,8 +1079,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 5" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eSliderOrigin" });
                         }
                         else
@@ -1092,8 +1090,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U8", Description = "eSliderOrigin" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 4" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -1110,8 +1108,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 9" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 9" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             // The read returns a signed two-byte value, so a negative offset keeps
                             // its sign.
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "S16", Description = "" });
@@ -1125,8 +1123,8 @@ namespace RALVAVEL.Script
                             // -1 becomes 65535.
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "S16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 8" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 8" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;
@@ -1143,8 +1141,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "ObjectID", DataType = "U16", Description = s_ObjID });
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 7" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                             documentation.Returns.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
                         }
                         else
@@ -1154,8 +1152,8 @@ namespace RALVAVEL.Script
                             documentation.Parameters.Add(new DocLine { Name = "PropertyID", DataType = "U16", Description = s_propID });
                             documentation.Parameters.Add(new DocLine { Name = "Value", DataType = "U16", Description = "" });
 
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandID", DataType = "U16", Description = "1 6" });
-                            documentation.Returns.Add(new DocLine { Name = "Ralvavel25CommandStatus", DataType = "U8", Description = "eStatusCode" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
+                            documentation.Returns.Add(new DocLine { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                         }
 
                         break;

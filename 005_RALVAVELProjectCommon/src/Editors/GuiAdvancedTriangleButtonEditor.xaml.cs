@@ -27,7 +27,7 @@ namespace RALVAVEL.Project.Common.Editors
 
         private void Border_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            AssetManager assets = (AssetManager)App.Current.FindResource("AssetManager");
+            AssetManager assets = (AssetManager)Application.Current.FindResource("AssetManager");
 
             string path = assets.OpenFile(RALVAVELFileType.Image);
 
@@ -54,7 +54,7 @@ namespace RALVAVEL.Project.Common.Editors
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            AssetManager assets = (AssetManager)App.Current.FindResource("AssetManager");
+            AssetManager assets = (AssetManager)Application.Current.FindResource("AssetManager");
 
             var path = assets.OpenFile(RALVAVELFileType.Font);
 

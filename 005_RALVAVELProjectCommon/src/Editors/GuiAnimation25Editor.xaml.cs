@@ -41,7 +41,7 @@ namespace RALVAVEL.Project.Common.Editors
 
             // Files are appended in the order the dialog returns them, each as a new frame with
             // the value 100.
-            string[] fileNames = assetmgr.OpenMultipleFiles(RALVAVELFileType.Image);
+            string[] fileNames = assetmgr.OpenMultipleFiles(GTTFileType.Image);
 
             if (fileNames != null)  // Cancelled
                 foreach (string fileName in fileNames)

@@ -31,7 +31,7 @@ namespace RALVAVEL.Project.Common.Editors
             // FindResource throws if no application resource is keyed "AssetManager".
             AssetManager manager = (AssetManager)System.Windows.Application.Current.FindResource("AssetManager");
 
-            string tmpFileName = manager.OpenFile(RALVAVELFileType.Image);
+            string tmpFileName = manager.OpenFile(GTTFileType.Image);
             // A null result clears both the stored name and the image instead of keeping the
             // previous one.
             if (tmpFileName != null)
@@ -51,7 +51,7 @@ namespace RALVAVEL.Project.Common.Editors
         {
             AssetManager manager = (AssetManager)System.Windows.Application.Current.FindResource("AssetManager");
 
-            string tmpFileName = manager.OpenFile(RALVAVELFileType.Image);
+            string tmpFileName = manager.OpenFile(GTTFileType.Image);
             // The down image follows the same rule: null clears name and image together.
             if (tmpFileName != null)
             {

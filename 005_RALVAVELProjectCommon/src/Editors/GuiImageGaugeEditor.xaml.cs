@@ -75,7 +75,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             AssetManager assetManager = (AssetManager)Application.Current.FindResource("AssetManager");
-            String filename = assetManager.OpenFile(RALVAVELFileType.Font);
+            String filename = assetManager.OpenFile(GTTFileType.Font);
             if (filename != null)
             {
                 // The font name is applied only if its local asset file exists; otherwise the
@@ -90,7 +90,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void BackgroundImage_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             AssetManager assetManager = (AssetManager)Application.Current.FindResource("AssetManager");
-            String imageFilename = assetManager.OpenFile(RALVAVELFileType.Image);
+            String imageFilename = assetManager.OpenFile(GTTFileType.Image);
 
             if (imageFilename != null)
             {

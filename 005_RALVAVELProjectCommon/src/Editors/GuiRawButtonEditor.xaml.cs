@@ -50,7 +50,7 @@ namespace RALVAVEL.Project.Common.Editors {
                             FontUri = new System.Uri(aMngr.GetLocalAssetFileName(newFileName)),
                             UnicodeString = thisButton.Text
                         };
-                        System.Windows.Documents.GlyphRun temp = glyphs.ToGlyphRun();
+                        System.Windows.Media.GlyphRun temp = glyphs.ToGlyphRun();
 						isFontValid = true;
                     } catch (Exception ex) {
                         System.Windows.MessageBox.Show("Problem Loading Font.  Please restart the Designer and try again.", "Load Font Error", MessageBoxButton.OK, MessageBoxImage.Error);

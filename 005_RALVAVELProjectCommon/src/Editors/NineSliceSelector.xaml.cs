@@ -63,7 +63,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void optLoad_Click(object sender, RoutedEventArgs e)
         {
             AssetManager a = ((AssetManager)Application.Current.FindResource("AssetManager"));
-            string f = a.OpenFile(RALVAVELFileType.Nineslice);
+            string f = a.OpenFile(GTTFileType.Nineslice);
 
             // A null result leaves the current name unchanged.
             if (f != null)
@@ -75,7 +75,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void OptNew_Click(object sender, RoutedEventArgs e)
         {
             AssetManager a = ((AssetManager)Application.Current.FindResource("AssetManager"));
-            string f = a.SaveFile(RALVAVELFileType.Nineslice, "");
+            string f = a.SaveFile(GTTFileType.Nineslice, "");
 
             if (f != null)
             {

@@ -92,7 +92,7 @@ namespace RALVAVEL.Project.Common.Editors
                 // missing, GetProperty returns null and the next call fails.
                 var projprop = type.GetProperty("Project");
 
-                var proj = (RALVAVELProject)projprop.GetValue(System.Windows.Application.Current.MainWindow, null);
+                var proj = (GTTProject)projprop.GetValue(System.Windows.Application.Current.MainWindow, null);
 
                 proj.AddProjectColour(_SelectedColour);
             }
@@ -107,7 +107,7 @@ namespace RALVAVEL.Project.Common.Editors
             var type = mw.GetType();
             var projprop = type.GetProperty("Project");
 
-            var proj = (RALVAVELProject)projprop.GetValue(System.Windows.Application.Current.MainWindow, null);
+            var proj = (GTTProject)projprop.GetValue(System.Windows.Application.Current.MainWindow, null);
 
 
             // The shared project colours are loaded into the picker each time it opens, so colours

@@ -7,7 +7,6 @@ using System.Windows.Media.TextFormatting;
 
 using Xceed.Wpf.Toolkit;
 
-using RALVAVEL.Common;
 
 namespace RALVAVEL.Project.Common.Editors
 {
@@ -40,7 +39,7 @@ namespace RALVAVEL.Project.Common.Editors
         {
             AssetManager assetMgr = (AssetManager)Application.Current.FindResource("AssetManager");
 
-            string bitmap = assetMgr.OpenFile(RALVAVELFileType.Image);
+            string bitmap = assetMgr.OpenFile(GTTFileType.Image);
 
             if (bitmap != null)
             {
@@ -62,7 +61,7 @@ namespace RALVAVEL.Project.Common.Editors
         {
             AssetManager assetMgr = (AssetManager)Application.Current.FindResource("AssetManager");
 
-            string bitmap = assetMgr.OpenFile(RALVAVELFileType.Image);
+            string bitmap = assetMgr.OpenFile(GTTFileType.Image);
 
             if (bitmap != null)
             {
@@ -84,7 +83,7 @@ namespace RALVAVEL.Project.Common.Editors
         {
             AssetManager assetMgr = (AssetManager)Application.Current.FindResource("AssetManager");
 
-            string bitmap = assetMgr.OpenFile(RALVAVELFileType.Image);
+            string bitmap = assetMgr.OpenFile(GTTFileType.Image);
 
             if (bitmap != null)
             {

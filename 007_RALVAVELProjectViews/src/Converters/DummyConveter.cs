@@ -74,7 +74,7 @@ namespace RALVAVEL.Project.Views.Converters
                     {
                         case eImageAlignment.Top: return 1;
                         case eImageAlignment.Bottom: return 0;
-                        case eImageAlignment.Middle: return 0;
+                        case eImageAlignment.Center: return 0;
                         default: return 0;
                     }
                 case ConvertorMode.TextColum:
@@ -82,7 +82,7 @@ namespace RALVAVEL.Project.Views.Converters
                     {
                         case eImageAlignment.Left: return 1;
                         case eImageAlignment.Right: return 0;
-                        case eImageAlignment.Middle: return 0;
+                        case eImageAlignment.Center: return 0;
                         default: return 0;
                     }
                 case ConvertorMode.ImageHorizontalAlignment:
@@ -90,7 +90,7 @@ namespace RALVAVEL.Project.Views.Converters
                     {
                         case eImageAlignment.Left: return HorizontalAlignment.Left;
                         case eImageAlignment.Right: return HorizontalAlignment.Right;
-                        case eImageAlignment.Middle: return HorizontalAlignment.Center;
+                        case eImageAlignment.Center: return HorizontalAlignment.Center;
                         default: return HorizontalAlignment.Center;
                     }
                 case ConvertorMode.ImageVerticalAlignment:
@@ -98,7 +98,7 @@ namespace RALVAVEL.Project.Views.Converters
                     {
                         case eImageAlignment.Top: return VerticalAlignment.Top;
                         case eImageAlignment.Bottom: return VerticalAlignment.Bottom;
-                        case eImageAlignment.Middle: return VerticalAlignment.Center;
+                        case eImageAlignment.Center: return VerticalAlignment.Center;
                         default: return VerticalAlignment.Center;
                     }
                 // Text alignment mirrors the image: image Left gives text Right, image Top gives
@@ -108,7 +108,7 @@ namespace RALVAVEL.Project.Views.Converters
                     {
                         case eImageAlignment.Left: return HorizontalAlignment.Right;
                         case eImageAlignment.Right: return HorizontalAlignment.Left;
-                        case eImageAlignment.Middle: return HorizontalAlignment.Center;
+                        case eImageAlignment.Center: return HorizontalAlignment.Center;
                         default: return HorizontalAlignment.Center;
                     }
                 case ConvertorMode.TextVerticalAlignment:
@@ -116,7 +116,7 @@ namespace RALVAVEL.Project.Views.Converters
                     {
                         case eImageAlignment.Top: return VerticalAlignment.Bottom;
                         case eImageAlignment.Bottom: return VerticalAlignment.Top;
-                        case eImageAlignment.Middle: return VerticalAlignment.Center;
+                        case eImageAlignment.Center: return VerticalAlignment.Center;
                         default: return VerticalAlignment.Center;
                     }
             }

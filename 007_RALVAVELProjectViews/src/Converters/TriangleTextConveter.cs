@@ -27,19 +27,19 @@ namespace RALVAVEL.Project.Views.Converters
                 case ConvertorMode.TextHorizontalAlignment:
                     switch (m)
                     {
-                        case TriangleRotation._0: return HorizontalAlignment.Center;
-                        case TriangleRotation._180: return HorizontalAlignment.Center;
-                        case TriangleRotation._270: return HorizontalAlignment.Right;
-                        case TriangleRotation._90: return HorizontalAlignment.Left;
+                        case TriangleRotation.Up: return HorizontalAlignment.Center;
+                        case TriangleRotation.Down: return HorizontalAlignment.Center;
+                        case TriangleRotation.Left: return HorizontalAlignment.Right;
+                        case TriangleRotation.Right: return HorizontalAlignment.Left;
                         default: return HorizontalAlignment.Center;
                     }
                 case ConvertorMode.TextVerticalAlignment:
                     switch (m)
                     {
-                        case TriangleRotation._0: return VerticalAlignment.Bottom;
-                        case TriangleRotation._180: return VerticalAlignment.Top;
-                        case TriangleRotation._270: return VerticalAlignment.Center;
-                        case TriangleRotation._90: return VerticalAlignment.Center;
+                        case TriangleRotation.Up: return VerticalAlignment.Bottom;
+                        case TriangleRotation.Down: return VerticalAlignment.Top;
+                        case TriangleRotation.Left: return VerticalAlignment.Center;
+                        case TriangleRotation.Right: return VerticalAlignment.Center;
                         default: return VerticalAlignment.Center;
                     }
             }

@@ -35,21 +35,12 @@ namespace RALVAVEL.Project.Common.CommonEditor.Controls
         {
             ColorPicker box = sender as ColorPicker;
 
-            // The data context is either a GuiElement or a GuiGraphDataPlot; a plot reaches its
-            // screen through its parent's parent.
+            // The data context is a GuiElement. (Graph data plots, which reached their element
+            // through their parent's parent, belong to another version and are not in this tree.)
             GuiElement le = this.DataContext as GuiElement;
             if (le != null)
             {
                 box.AvailableColors = le.ParentScreen.Parent.ProjectColours;
-            }
-            else
-            {
-                GuiGraphDataPlot gdd = this.DataContext as GuiGraphDataPlot;
-                le = gdd.Parent.Parent;
-                if (le != null)
-                {
-                    box.AvailableColors = le.ParentScreen.Parent.ProjectColours;
-                }
             }
 
 
@@ -64,15 +55,6 @@ namespace RALVAVEL.Project.Common.CommonEditor.Controls
                 if (le != null && le.ParentScreen != null)
                 {
                     le.ParentScreen.Parent.AddProjectColour(_SelectedColor);
-                }
-                else
-                {
-                    GuiGraphDataPlot gdd = this.DataContext as GuiGraphDataPlot;
-                    le = gdd.Parent.Parent;
-                    if (le != null)
-                    {
-                        le.ParentScreen.Parent.AddProjectColour(_SelectedColor);
-                    }
                 }
             }
         }
