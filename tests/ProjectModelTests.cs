@@ -39,7 +39,7 @@ namespace Tests
         {
             var allocator = new GTTResourceAllocator(null);
             allocator.AllocateResource(eObjectType.Slider, null, 3);
-            Assert.Equal(1, allocator.AllocateGauge(null, null, 3).ID);
+            Assert.Equal(1, allocator.AllocateResource(eObjectType.GTT25Gauge, null, 3).ID);
         }
 
         [Fact]
