@@ -5,8 +5,9 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The ID rules of the project's resource allocator (005). No WPF type is needed at run time,
-    /// so no screen or project is made: the allocator keys its bitmaps by (screen, name) only.
+    /// The ID rules of the project's resource allocator and the script lines of the actions (005).
+    /// No WPF type is needed at run time, so no screen or project is made: the allocator keys its
+    /// bitmaps by (screen, name) only.
     /// </summary>
     public class ProjectModelTests
     {
@@ -72,6 +73,21 @@ namespace Tests
             for (int i = 0; i < 253; i++)
                 allocator.AllocateRegion(null, -1);
             Assert.Null(allocator.AllocateRegion(null, -1));
+        }
+
+        [Fact]
+        public void FeedbackWritesOneLineForTheDevicesItUses()
+        {
+            // One feedback action carries both buzzer and motor (a rev 101 button's settings).
+            var both = new System.IO.StringWriter();
+            new FeedbackAction() { UseBuzzer = true, UseMotor = true, Frequency = 400, Duration = 100 }.Generate(both);
+            Assert.Equal("ActivateMotorBuzzer(400,100);", both.ToString().Trim());
+            var motor = new System.IO.StringWriter();
+            new FeedbackAction() { UseMotor = true }.Generate(motor);
+            Assert.Equal("SetMotor(500,500);", motor.ToString().Trim());
+            var none = new System.IO.StringWriter();
+            new FeedbackAction().Generate(none);
+            Assert.Equal("", none.ToString());
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
+using RALVAVEL.Script;
 using Xceed.Wpf.Toolkit;
 
 namespace RALVAVEL.Project.Common
@@ -175,6 +176,43 @@ namespace RALVAVEL.Project.Common
             }
         }
         #endregion
+
+        /// <summary>
+        /// Builds every screen: the elements draw their bitmaps (queued on the TimedRenderer), then
+        /// take their object IDs, and "Screen.txt" is written with the screen's objects and the
+        /// elements' init code. Artifacts lists the files written.
+        /// </summary>
+        public void Generate()
+        {
+            Artifacts.Clear();
+            ResourceAllocator = new GTTResourceAllocator(this);
+            foreach (Screen screen in Screens)
+            {
+                Screen s = screen;
+                foreach (GuiElement element in s.Children)
+                {
+                    element.GenerateResources(this, s);
+                }
+                TimedRenderer.Enqeue(() =>
+                {
+                    foreach (GuiElement element in s.Children)
+                    {
+                        element.AllocateResources(this, s);
+                    }
+                    string file = AssetManager.GetOutputFilename(this, s, s.Name + ".txt");
+                    using (StreamWriter writer = new StreamWriter(file))
+                    {
+                        ScriptWriter script = new ScriptWriter(writer);
+                        ResourceAllocator.WriteObjects(s, script);
+                        foreach (GuiElement element in s.Children)
+                        {
+                            element.GenerateInitCode(this, s, script);
+                        }
+                    }
+                    Artifacts.Add(file);
+                }, 0);
+            }
+        }
 
         public string GetUniqueScreenName(string baseName)
         {

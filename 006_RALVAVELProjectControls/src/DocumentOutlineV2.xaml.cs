@@ -154,7 +154,7 @@ namespace RALVAVEL.Project.Controls
         }
 
         /// <summary>
-        /// Moves every top-level node whose element belongs to Parent's group or button grid under
+        /// Moves every top-level node whose element belongs to Parent's group under
         /// Parent. Returns true if any node moved, and the caller must then restart its enumeration
         /// of Root.
         /// </summary>
@@ -188,28 +188,6 @@ namespace RALVAVEL.Project.Controls
 
             }
 
-            GuiButtonGrid grid = Parent.Tag as GuiButtonGrid;
-
-           
-            
-            if (grid != null)
-            {
-                {
-                    foreach (GuiButton guiElement in grid.Buttons.Values)
-                    {
-                        var item = FindNode(Root, guiElement);
-
-                        if (item != null)
-                        {
-                            Root.Remove(item);
-                            Parent.Items.Insert(0, item);
-                            retVal = true;
-                        }
-
-                    }
-
-                }
-            }
             return retVal;
 
         }
@@ -313,7 +291,7 @@ namespace RALVAVEL.Project.Controls
                 
             }
 
-            // Grouped elements start as top-level nodes and are moved under their group or grid
+            // Grouped elements start as top-level nodes and are moved under their group
             // node here. ReorderTree changes Root.Items while it is being enumerated, so the
             // foreach breaks after any move and the pass starts over. Each move takes nodes out of
             // Root.Items, so the loop ends once nothing is left to move.
@@ -328,19 +306,9 @@ namespace RALVAVEL.Project.Controls
                     GuiElement z = Node.Tag as GuiElement;
                     if (z != null)
                     {
-                        // The types are compared exactly, so subclasses of GuiGroup or
-                        // GuiButtonGrid are never nested.
+                        // The types are compared exactly, so subclasses of GuiGroup
+                        // are never nested.
                         if (z.GetType() == typeof(GuiGroup))
-                        {
-                            run_more = ReorderTree(Root.Items, Node);
-
-                            if (run_more)
-                            {
-                                break;
-                            }
-                        }
-
-                        if (z.GetType() == typeof(GuiButtonGrid))
                         {
                             run_more = ReorderTree(Root.Items, Node);
 

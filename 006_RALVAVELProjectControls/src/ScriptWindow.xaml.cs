@@ -11,6 +11,7 @@ namespace RALVAVEL.Project.Controls
         public ScriptWindow()
         {
             InitializeComponent();
+            ScriptTree.OnScriptLineEmit += ScriptTree_OnScriptLineEmit;
         }
 
         private void ScriptTree_OnScriptLineEmit(string str)
