@@ -216,24 +216,7 @@ public class GTTCoreTests
     [Fact]
     public void SerialChannelWritesAndReadsThroughAPseudoTerminalPair()
     {
-        if (!(Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "").Contains("libptyioctl.so"))
-        {
-            // Mono's SerialPort opens a pseudo-terminal only with the stand-in for modem lines in
-            // stubs/ptyioctl preloaded, so this test runs again in such a Mono.
-            string tests = typeof(GTTCoreTests).Assembly.Location;
-            string stub = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(tests), "../../../../stubs/ptyioctl"));
-            Process.Start("make", "-s -C " + stub).WaitForExit();
-            ProcessStartInfo rerun = new ProcessStartInfo("mono", string.Format("\"{0}\" \"{1}\" -noshadow -method GTTCoreTests.{2}",
-                Environment.GetCommandLineArgs()[0], tests, nameof(SerialChannelWritesAndReadsThroughAPseudoTerminalPair)));
-            rerun.UseShellExecute = false;
-            rerun.RedirectStandardOutput = true;
-            rerun.EnvironmentVariables["LD_PRELOAD"] = Path.Combine(stub, "libptyioctl.so");
-            Process p = Process.Start(rerun);
-            string output = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            Assert.True(p.ExitCode == 0 && output.Contains("Total: 1, Errors: 0, Failed: 0"), output);
-            return;
-        }
+        // Mono's SerialPort opens a pseudo-terminal only with stubs/ptyioctl preloaded (build.sh does it).
         ProcessStartInfo psi = new ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0");
         psi.UseShellExecute = false;
         psi.RedirectStandardError = true;
