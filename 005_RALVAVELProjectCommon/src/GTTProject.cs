@@ -161,18 +161,35 @@ namespace RALVAVEL.Project.Common
             return project;
         }
 
+        /// <summary>
+        /// Runs the elements' PreSave hooks and writes the project file. The elements' theme
+        /// dictionaries are taken off while writing (as when copying an element) and put back.
+        /// </summary>
         public void Save(string fileName)
         {
+            Dictionary<GuiElement, ResourceDictionary> themes = new Dictionary<GuiElement, ResourceDictionary>();
             foreach (Screen screen in Screens)
             {
                 foreach (GuiElement element in screen.Children)
                 {
                     element.PreSave();
+                    themes[element] = element.Resources;
+                    element.Resources = new ResourceDictionary();
                 }
             }
-            using (FileStream stream = File.Create(fileName))
+            try
             {
-                XamlWriter.Save(this, stream);
+                using (FileStream stream = File.Create(fileName))
+                {
+                    XamlWriter.Save(this, stream);
+                }
+            }
+            finally
+            {
+                foreach (var theme in themes)
+                {
+                    theme.Key.Resources = theme.Value;
+                }
             }
         }
         #endregion

@@ -98,6 +98,7 @@ namespace RALVAVEL.Project.Common
         /// <summary>
         /// True when another element of the same screen has the same name.
         /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public bool HasNameconflict
         {
             get { return ParentScreen != null && ParentScreen.Children.Count(x => x.ElementName == ElementName) > 1; }
@@ -122,10 +123,9 @@ namespace RALVAVEL.Project.Common
         {
             GuiElement ge = (GuiElement)d;
             ThemeManager tm = Application.Current == null ? null : Application.Current.TryFindResource("ThemeManager") as ThemeManager;
-            ResourceDictionary theme = tm == null ? null : tm.GetTheme(ge.Theme);
-            if (theme != null)
+            if (tm != null)
             {
-                ge.Resources = theme;
+                ge.Resources = tm.GetTheme(ge.Theme) ?? new ResourceDictionary();
             }
         }
 
@@ -168,16 +168,19 @@ namespace RALVAVEL.Project.Common
         #endregion
 
         #region editors
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual UserControl Editor
         {
             get { return new UserControl(); }
         }
 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual UserControl EventEditor
         {
             get { return new UserControl(); }
         }
 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual UserControl LinkEditor
         {
             get { return new UserControl(); }

@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using RALVAVEL.Project.Common;
 using RALVAVEL.Project.Controls;
-using RALVAVEL.Script;
 using RenmeNo.Properties;
 
 namespace RenmeNo
@@ -43,6 +42,22 @@ namespace RenmeNo
             // HandleMouseMove reads Screen.Parent, so it only runs while a screen is being edited.
             Canvas.MouseMove += (s, a) => { if (Canvas.Screen != null) Canvas.HandleMouseMove(s, a); };
 
+            // The toolbox offers every element class of the model that nothing derives from; the
+            // canvas creates the dropped type.
+            Type[] types = typeof(GuiElement).Assembly.GetTypes();
+            foreach (Type t in types.Where(t => t.IsSubclassOf(typeof(GuiElement)) && !t.IsAbstract && t != typeof(GuiGroup) && !types.Any(d => d.BaseType == t)))
+            {
+                GuiElement sample = (GuiElement)Activator.CreateInstance(t);
+                Toolbox.Items.Add(new ToolBoxElement() { Description = sample.Description, IconPath = sample.IconPath, ElementType = t });
+            }
+        }
+
+        private void Toolbox_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.LeftButton == MouseButtonState.Pressed && Toolbox.SelectedItem != null)
+            {
+                DragDrop.DoDragDrop(Toolbox, new DataObject("ToolBoxControl", Toolbox.SelectedItem), DragDropEffects.Copy);
+            }
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
@@ -109,12 +124,24 @@ namespace RenmeNo
         }
 
         /// <summary>
-        /// Copies the screen through XAML, as the canvas copies elements, and sets it up as
-        /// GTTProject.Load does; the copied elements get new object IDs, as pasted ones do.
+        /// Copies the screen through XAML, written as GTTProject.Save writes it (PreSave hooks, theme
+        /// dictionaries off) and set up as GTTProject.Load does; the copied elements get new object
+        /// IDs, as pasted ones do.
         /// </summary>
         void Screens_OnScreenDuplicate(Screen screen)
         {
-            Screen copy = (Screen)System.Windows.Markup.XamlReader.Parse(System.Windows.Markup.XamlWriter.Save(screen));
+            ThemeManager themes = (ThemeManager)Application.Current.Resources["ThemeManager"];
+            foreach (GuiElement element in screen.Children)
+            {
+                element.PreSave();
+                element.Resources = new ResourceDictionary();
+            }
+            string xaml = System.Windows.Markup.XamlWriter.Save(screen);
+            foreach (GuiElement element in screen.Children)
+            {
+                element.Resources = themes.GetTheme(element.Theme) ?? new ResourceDictionary();
+            }
+            Screen copy = (Screen)System.Windows.Markup.XamlReader.Parse(xaml);
             copy.Name = Project.GetUniqueScreenName(screen.Name);
             copy.Parent = Project;
             copy.Keys.Parent = copy;
@@ -188,34 +215,15 @@ namespace RenmeNo
         }
 
         /// <summary>
-        /// Writes each screen's start-up script, &lt;Screen&gt;.txt: every element first allocates
-        /// and generates its resources, then writes its init code.
+        /// Writes each screen's start-up script (GTTProject.Generate). The generation steps run
+        /// queued on the dispatcher, so the progress window closes in a step after the last one.
         /// </summary>
         private void Generate_Click(object sender, RoutedEventArgs e)
         {
-            AssetManager assets = (AssetManager)Application.Current.Resources["AssetManager"];
             GenerationProgressDialog progress = new GenerationProgressDialog() { Owner = this };
             progress.Show();
-            try
-            {
-                foreach (Screen screen in Project.Screens)
-                {
-                    foreach (GuiElement element in screen.Children)
-                        element.AllocateResources(Project, screen);
-                    foreach (GuiElement element in screen.Children)
-                        element.GenerateResources(Project, screen);
-                    using (StreamWriter writer = new StreamWriter(assets.GetOutputFilename(Project, screen, screen.Name + ".txt")))
-                    {
-                        ScriptWriter script = new ScriptWriter(writer);
-                        foreach (GuiElement element in screen.Children)
-                            element.GenerateInitCode(Project, screen, script);
-                    }
-                }
-            }
-            finally
-            {
-                progress.Close();
-            }
+            Project.Generate();
+            TimedRenderer.Enqeue(() => progress.Close());
         }
 
         private void Report_Click(object sender, RoutedEventArgs e)
@@ -258,7 +266,10 @@ namespace RenmeNo
 
         public void AddScript(string Filename)
         {
-            new ScriptWindow() { Owner = this }.Show();
+            AssetManager assets = (AssetManager)Application.Current.Resources["AssetManager"];
+            ScriptWindow window = new ScriptWindow() { Owner = this };
+            window.ScriptHost.Text = File.ReadAllText(assets.GetLocalAssetFileName(Filename));
+            window.Show();
         }
 
         public void AddAnimation(string Filename)

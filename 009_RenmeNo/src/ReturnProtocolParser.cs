@@ -113,10 +113,11 @@ namespace RenmeNo
                     CurrentLength = (int)(l1 << 8 | l2);
 
                     // A zero-length packet has no data phase, so it is reported as soon as the
-                    // length is complete and DataBuffer is not reallocated.
+                    // length is complete, with an empty DataBuffer.
                     if (CurrentLength == 0)
                     {
                         _State = ReturnProtocolState.Idle;
+                        DataBuffer = new byte[0];
                         FirePacket();
                     }
                     else
