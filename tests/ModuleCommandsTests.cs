@@ -26,6 +26,33 @@ public class ModuleCommandsTests
         Assert.Equal(CommandParameterType.U16, wait.Parameters[1].CommandType);
         Assert.Equal(new byte[] { 0x03, 0xE8 }, wait.Parameters[1].Parse("1000"));
         Assert.False(md.Commands.Single(c => c.Name == "ClearAllBuffers").Configurable);
+        // Return entries are replies, not values the user sets.
+        Assert.False(md.Commands.Single(c => c.Name == "GetCursor").Configurable);
+    }
+
+    [Fact]
+    public void DebugMonitorDecodesRepliesWithShippedModulesXml()
+    {
+        string dir = Environment.CurrentDirectory;
+        RenmeNo.ReturnProtocolParser parser;
+        try
+        {
+            Environment.CurrentDirectory = OutputDir;
+            parser = new RenmeNo.ReturnProtocolParser();
+        }
+        finally
+        {
+            Environment.CurrentDirectory = dir;
+        }
+        var docs = new System.Collections.Generic.List<RALVAVEL.DocTable>();
+        parser.OnIncomingData += p => docs.Add(p.Docs);
+
+        // GetCursor reply (X=-2, Y=300), then a gtt25 GTT25BaseObject_GetPropertyU8 reply (id 1 5, status 0, value 42).
+        parser.Parse(0xFC, 0x7A, 0x00, 0x04, 0xFF, 0xFE, 0x01, 0x2C);
+        parser.Parse(0xFC, 0xFA, 0x00, 0x04, 0x01, 0x05, 0x00, 0x2A);
+
+        Assert.Equal(new[] { "X=-2", "Y=300" }, docs[0].Select(l => l.Name + "=" + l.DecodedValue));
+        Assert.Equal(new[] { "Gtt25CommandID=261", "Gtt25CommandStatus=0", "Value=42" }, docs[1].Select(l => l.Name + "=" + l.DecodedValue));
     }
 
     [Fact]

@@ -3,15 +3,16 @@ using System;
 namespace RALVAVEL
 {
     /// <summary>
-    /// Type tag of a gtt_number on the wire (the Docs call it ePropertyType). The code states no
-    /// values, so the numeric types keep the order of the typed property commands.
+    /// Type tag of a gtt_number on the wire (the Docs call it ePropertyType). Float is 0x0F, the
+    /// marker 004's CommandParameter.Parse writes before a Number; the code states no other value,
+    /// so the integer types keep the order of the typed property commands.
     /// </summary>
     public enum ePropertyType : byte
     {
         U8,
         U16,
         S16,
-        Float,
+        Float = 0x0F,
     }
 
     /// <summary>

@@ -229,8 +229,6 @@ namespace RALVAVEL.ModuleCommands
 						}
 						if(v != null)
 							parm.Value =v.Value ;
-						else
-							cmd.Configurable  = true;
 						if (par.Attributes["Enum"] != null)
 						{
 							string val = par.Attributes["Enum"].Value;
