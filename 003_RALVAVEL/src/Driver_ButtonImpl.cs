@@ -600,7 +600,7 @@ namespace RALVAVEL
                                        ePropertyID PropertyID);
             
             /// <summary>
-            /// The handler list is kept in the field am, declared outside this file; add and remove
+            /// The handler list is kept in the field am; add and remove
             /// only combine delegates and make no extra checks.
             /// </summary>
             public event OnPropertyChangeGTT25BaseObjectdelegate OnGTT25BaseObjectOnPropertyChange
@@ -656,7 +656,7 @@ namespace RALVAVEL
             private ClickButtondelegate ao;
             
             /// <summary>
-            /// The click handler list is kept in the field ao, declared outside this file.
+            /// The click handler list is kept in the field ao.
             /// </summary>
             public event ClickButtondelegate OnButtonClick
             {

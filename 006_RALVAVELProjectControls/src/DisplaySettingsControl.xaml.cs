@@ -31,9 +31,6 @@ namespace RALVAVEL.Project.Controls
             if (path != null)
             {
                 GTTProject project = (GTTProject)this.DataContext;
-                // Only the single character at the last backslash goes, so two backslashes before
-                // the name become one.
-                path = path.Remove(path.LastIndexOf('\\'), 1); // Remove extra trailing \\ char - will error when loading otherwise
                 project.ProjectStartScript = path;
             }
         }
