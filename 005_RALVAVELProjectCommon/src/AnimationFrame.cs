@@ -19,4 +19,11 @@ namespace RALVAVEL.Project.Common
             Time = time;
         }
     }
+
+    /// <summary>
+    /// An animation's frames (GuiAnimation25.AnimationList), saved with the project.
+    /// </summary>
+    public class AnimationFrameCollection : System.Collections.ObjectModel.ObservableCollection<AnimationFrame>
+    {
+    }
 }

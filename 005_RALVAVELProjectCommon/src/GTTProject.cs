@@ -98,21 +98,39 @@ namespace RALVAVEL.Project.Common
             set
             {
                 _DoPreviews = value;
+                Screens.CollectionChanged -= Screens_CollectionChanged;
                 if (value)
                 {
+                    // A screen added later (new, duplicated) gets its thumbnail too.
+                    Screens.CollectionChanged += Screens_CollectionChanged;
                     foreach (Screen screen in Screens)
                     {
-                        Screen s = screen;
-                        TimedRenderer.Enqeue(() =>
-                        {
-                            Canvas canvas = MakeCanvas();
-                            s.ToCanvas(canvas, this);
-                            s.Preview = RasterTools.TakeSnapShot(canvas, false);
-                            s.EmptyCanvas(canvas);
-                        }, 0);
+                        MakePreview(screen);
                     }
                 }
             }
+        }
+
+        private void Screens_CollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
+        {
+            if (e.NewItems != null && e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Add)
+            {
+                foreach (Screen screen in e.NewItems)
+                {
+                    MakePreview(screen);
+                }
+            }
+        }
+
+        private void MakePreview(Screen s)
+        {
+            TimedRenderer.Enqeue(() =>
+            {
+                Canvas canvas = MakeCanvas();
+                s.ToCanvas(canvas, this);
+                s.Preview = RasterTools.TakeSnapShot(canvas, false);
+                s.EmptyCanvas(canvas);
+            }, 0);
         }
 
         public GTTProject()
@@ -179,10 +197,9 @@ namespace RALVAVEL.Project.Common
             }
             try
             {
-                using (FileStream stream = File.Create(fileName))
-                {
-                    XamlWriter.Save(this, stream);
-                }
+                // Written in full before the file is opened, so a failure leaves the old file.
+                string xaml = XamlWriter.Save(this);
+                File.WriteAllText(fileName, xaml);
             }
             finally
             {

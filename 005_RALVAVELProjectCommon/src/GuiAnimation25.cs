@@ -64,8 +64,8 @@ namespace RALVAVEL.Project.Common
             this.Height = 100;             
             this.SnapsToDevicePixels = true;
             // Gives each element its own frame list instead of the shared default from the
-            // property metadata.
-            this.AnimationList = new ObservableCollection<AnimationFrame>();   
+            // property metadata; a non-generic one, which XamlWriter can write.
+            this.AnimationList = new AnimationFrameCollection();   
         }
 
         public ObservableCollection<AnimationFrame> AnimationList

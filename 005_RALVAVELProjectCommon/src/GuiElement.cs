@@ -119,6 +119,15 @@ namespace RALVAVEL.Project.Common
             }
         }
 
+        /// <summary>
+        /// The design canvas's context menu, put on the selected element, is not part of the
+        /// element: it is left out of the saved, copied or duplicated XAML.
+        /// </summary>
+        protected override bool ShouldSerializeProperty(DependencyProperty dp)
+        {
+            return dp != ContextMenuProperty && base.ShouldSerializeProperty(dp);
+        }
+
         private static void ThemeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             GuiElement ge = (GuiElement)d;
@@ -249,7 +258,10 @@ namespace RALVAVEL.Project.Common
                 return;
             foreach (ObjectDocumentationTag tag in provider.GetDocumentationTags())
             {
-                Documentation doc = ScriptWriter.GTT25BaseObjectImpl.GetPropertyDocs(tag.PropertyID, false, tag.ObjectID);
+                // A property ID is named <object type>_<property>; its bytes are in that type's table,
+                // ScriptWriter.<object type>Impl.GetPropertyDocs.
+                Type table = typeof(ScriptWriter).GetNestedType(tag.PropertyID.ToString().Split('_')[0] + "Impl");
+                Documentation doc = (Documentation)table.GetMethod("GetPropertyDocs").Invoke(null, new object[] { tag.PropertyID, false, tag.ObjectID });
                 writer.WriteLine("\t\t" + tag.PropertyID + ": " + string.Join(" ", doc.Parameters.Select(x => x.Description)));
             }
         }

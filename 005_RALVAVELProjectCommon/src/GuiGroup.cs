@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows;
+using System.Windows.Controls;
+using RALVAVEL.Project.Common.Editors;
 
 namespace RALVAVEL.Project.Common
 {
@@ -19,6 +21,21 @@ namespace RALVAVEL.Project.Common
         public string GroupName
         {
             get { return ElementName; }
+        }
+
+        private GuiGroupEditor _Editor;
+
+        public override UserControl Editor
+        {
+            get
+            {
+                if (this._Editor == null)
+                {
+                    this._Editor = new GuiGroupEditor();
+                    this._Editor.DataContext = this;
+                }
+                return _Editor;
+            }
         }
 
         public GuiGroup()

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows;
@@ -102,9 +103,12 @@ namespace RALVAVEL.Project.Common
             }
         }
 
+        // The panel (e.g. the design canvas) each element was taken off by ToCanvas; EmptyCanvas puts it back.
+        private Dictionary<GuiElement, Panel> _TakenFrom = new Dictionary<GuiElement, Panel>();
+
         /// <summary>
         /// Draws the screen on the canvas: its background colour and every element, in order. An
-        /// element still on another canvas is taken off it first.
+        /// element still on another canvas is taken off it first, and goes back there on EmptyCanvas.
         /// </summary>
         public void ToCanvas(Canvas canvas, GTTProject project)
         {
@@ -115,6 +119,7 @@ namespace RALVAVEL.Project.Common
                 if (old != null && old != canvas)
                 {
                     old.Children.Remove(e);
+                    _TakenFrom[e] = old;
                 }
                 if (!canvas.Children.Contains(e))
                 {
@@ -127,7 +132,14 @@ namespace RALVAVEL.Project.Common
         {
             foreach (GuiElement e in Children)
             {
+                Panel home;
+                bool onCanvas = canvas.Children.Contains(e);
                 canvas.Children.Remove(e);
+                if (onCanvas && _TakenFrom.TryGetValue(e, out home))
+                {
+                    home.Children.Add(e);
+                }
+                _TakenFrom.Remove(e);
             }
         }
 

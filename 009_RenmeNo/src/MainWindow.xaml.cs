@@ -26,6 +26,11 @@ namespace RenmeNo
             Application.Current.Resources["DeviceManager"] = new GTTDeviceManager();
             Application.Current.Resources["AssetManager"] = new AssetManager();
             Application.Current.Resources["ThemeManager"] = new ThemeManager();
+            // The elements' own styles, under every theme; the "(Project Default)" theme adds none.
+            using (FileStream styles = File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Styles", "Default.xaml")))
+            {
+                Application.Current.Resources.MergedDictionaries.Add((ResourceDictionary)System.Windows.Markup.XamlReader.Load(styles));
+            }
 
             InitializeComponent();
 
@@ -81,17 +86,20 @@ namespace RenmeNo
         public bool LoadProject(string path)
         {
             GTTProject project;
+            // Elements load their images from the project's asset folder while the file is read.
+            AssetManager assets = (AssetManager)Application.Current.Resources["AssetManager"];
+            string oldFile = assets.ProjectFile;
+            assets.ProjectFile = path;
             try
             {
                 project = GTTProject.Load(path);
             }
             catch (Exception ex)
             {
+                assets.ProjectFile = oldFile;
                 MessageBox.Show(ex.Message, "Error loading project");
                 return false;
             }
-            AssetManager assets = (AssetManager)Application.Current.Resources["AssetManager"];
-            assets.ProjectFile = path;
             // AssetBrowser watches the asset folder, which must exist.
             Directory.CreateDirectory(assets.AssetRoot);
             SetProject(project);
@@ -102,7 +110,9 @@ namespace RenmeNo
 
         void SetProject(GTTProject project)
         {
+            Outline.Designer = null;
             Canvas.Screen = null;
+            Canvas.IsEnabled = false;
             Project = project;
             Application.Current.Resources["CurrentProject"] = project;
             DataContext = project;
@@ -112,14 +122,23 @@ namespace RenmeNo
         void Screens_OnScreenEdit(Screen screen)
         {
             ThemeManager themes = (ThemeManager)Application.Current.Resources["ThemeManager"];
+            // The outline reads the canvas's screen when it is handed the canvas, and takes its
+            // handlers off the old screen when it lets go of it.
+            Outline.Designer = null;
             Canvas.Resources = themes.GetTheme(Project.Theme);
             Canvas.Screen = screen;
+            Canvas.IsEnabled = true;
+            Outline.Designer = Canvas;
         }
 
         void Screens_OnScreenDelete(Screen screen)
         {
             if (Canvas.Screen == screen)
+            {
+                Outline.Designer = null;
                 Canvas.Screen = null;
+                Canvas.IsEnabled = false;
+            }
             Project.Screens.Remove(screen);
         }
 
@@ -173,7 +192,9 @@ namespace RenmeNo
 
         private void Paste_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            Canvas.DoPaste();
+            // The pasted element goes onto the open screen.
+            if (Canvas.Screen != null)
+                Canvas.DoPaste();
         }
 
         /// <summary>

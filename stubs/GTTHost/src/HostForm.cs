@@ -1,4 +1,4 @@
-// Stand-in for the host program of the GTTCore plug-in: composes GTTCore.dll with MEF, shows its tabs and toolbar buttons.
+// Stand-in for the host program of the GTTCore plug-in: composes GTTCore.dll with MEF, shows its tabs and toolbar buttons, and a File menu for its script window.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
@@ -15,6 +15,8 @@ namespace GTTHost
         IEnumerable<IGTTProjectTab> Tabs = null;
         [ImportMany]
         IEnumerable<IGTTToolbarButton> Buttons = null;
+        [Import]
+        IGTTCommandScriptWindow ScriptWindow = null;
 
         Dictionary<Type, TabPage> _Pages = new Dictionary<Type, TabPage>();
 
@@ -50,8 +52,18 @@ namespace GTTHost
                 tsb.ToolTipText = button.ToolTip;
                 bar.Items.Add(tsb);
             }
+            // File menu: Open and Save As show the plug-in's own dialogs, Save asks only for a new script.
+            MenuStrip menu = new MenuStrip();
+            ToolStripMenuItem file = new ToolStripMenuItem("File");
+            file.DropDownItems.Add("New", null, (s, e) => ScriptWindow.New());
+            file.DropDownItems.Add("Open...", null, (s, e) => ScriptWindow.Open());
+            file.DropDownItems.Add("Save", null, (s, e) => ScriptWindow.Save());
+            file.DropDownItems.Add("Save As...", null, (s, e) => ScriptWindow.SaveAs());
+            menu.Items.Add(file);
+            MainMenuStrip = menu;
             Controls.Add(tabs);
             Controls.Add(bar);
+            Controls.Add(menu);
         }
 
         public TabPage GetTab(Type tabType)
