@@ -215,6 +215,9 @@ namespace RALVAVEL.Project.Controls
 
                     var data = new DataObject("WidgetControl", wIt);
                     DragDrop.DoDragDrop(this, data, DragDropEffects.Move);
+                    // A drop puts these very elements on the screen, so the widgets are read again
+                    // for the next drop.
+                    RefreshTree();
                     _Dragging = true;
                }
             }
