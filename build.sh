@@ -5,6 +5,7 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 make -s -C stubs/usbmodule
 make -s -C stubs/ptyioctl
+make -s -C stubs/i2cbridge
 dotnet build GTT.sln -v q -nologo
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=$(mktemp)

@@ -27,6 +27,15 @@ namespace RALVAVEL
            
         }
 
+        /// <summary>
+        /// The reader thread waits in I2CInterface.Read until a byte arrives; closing the port ends
+        /// that read, so Close can join the thread before CloseDevice.
+        /// </summary>
+        public override void PreClose()
+        {
+            i2c.Disconnect();
+        }
+
         protected override void CloseDevice()
         {
             i2c.Disconnect();

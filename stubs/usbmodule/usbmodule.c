@@ -1,4 +1,4 @@
-/* Stand-in for the USB touch-display module and for the Windows calls that reach it (setupapi.dll SetupDi*, winusb.dll WinUsb_*, kernel32.dll CreateFile/DeviceIoControl). */
+/* Stand-in for the USB touch-display module and for the Windows calls that reach it (setupapi.dll SetupDi*, winusb.dll WinUsb_*, kernel32.dll CreateFile/DeviceIoControl), and for the module emulator's library RALVAVELEmulator.dll (RALVAVEL_Write, RALVAVEL_Read, Stop). */
 /*
  * The module's state lives in the folder named by the environment variable GTT_MODULE:
  *   no folder (or GTT_MODULE unset) = no module connected, nothing is listed;
@@ -9,6 +9,8 @@
  * In normal mode the module is listed under the touch interface class and answers the driver's
  * frames (FE cmd ... -> FC cmd lenHi lenLo data) on its bulk pipes. In mass-storage mode it is
  * listed as a disk whose path carries "matrix" and "rev_x.y", with drive G:.
+ * The emulator's library (libRALVAVELEmulator.so) is the same module in normal mode, reached without
+ * the USB listing: one request per RALVAVEL_Write, replies through RALVAVEL_Read.
  */
 #include <errno.h>
 #include <pthread.h>
@@ -511,4 +513,31 @@ int WinUsb_FlushPipe(USBIF *u, uint8_t pipe)
     u->in_len = 0;
     pthread_mutex_unlock(&u->lock);
     return 1;
+}
+
+/* ---- RALVAVELEmulator.dll: the module emulator's library, as NativeRALVAVEL calls it ---- */
+
+/* Replies wait here as on the IN pipe; a read waits at most 100 ms, as UsbGTT's pipe reads do. */
+static USBIF emulator = { PTHREAD_MUTEX_INITIALIZER, PTHREAD_COND_INITIALIZER, { 0 }, 0, 0, 100 };
+
+/* One driver request per call, as on the OUT pipe; returns the count taken (0 with no module). */
+int RALVAVEL_Write(const uint8_t *data, int length)
+{
+    uint32_t written = 0;
+    write_pipe(&emulator, 0x01, data, (uint32_t)length, &written);
+    return (int)written;
+}
+
+/* Returns the count of reply bytes read, 0 when none came within 100 ms. */
+int RALVAVEL_Read(uint8_t *data, int length)
+{
+    uint32_t count = 0;
+    WinUsb_ReadPipe(&emulator, 0x81, data, (uint32_t)length, &count, NULL);
+    return (int)count;
+}
+
+/* The driver is closing: replies it did not read are dropped. */
+void Stop(void)
+{
+    WinUsb_FlushPipe(&emulator, 0x81);
 }
