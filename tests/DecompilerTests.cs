@@ -45,14 +45,16 @@ public class DecompilerTests
         device.Touch.SetupRegion(3, -2, 20, 64, 32, 9, 10);
         device.Text.UpdateLabelUnicode(4, "hé");
         device.Module.SetCustomerData(new byte[] { 7, 8 });
+        device.Scripts.RunScript("main");
 
         var results = Decompile(device.Sent);
 
-        Assert.Equal(new[] { "SetupRegion", "UpdateLabel", "SetCustomerData" }, results.Select(r => r.CommandName));
+        Assert.Equal(new[] { "SetupRegion", "UpdateLabel", "SetCustomerData", "RunScript" }, results.Select(r => r.CommandName));
         Assert.Equal(new[] { "254 132", "3", "-2", "20", "64", "32", "9", "10" }, Values(results[0]));
         Assert.Equal(new[] { "LabelID", "Encoding", "Value" }, results[1].Docs.Skip(1).Select(d => d.Name));
         Assert.Equal("hé", results[1].Docs[3].DecodedValue);
         Assert.Equal("2,7,8", results[2].Docs[1].Description);
+        Assert.Equal("main", results[3].Docs[1].DecodedValue);
     }
 
     [Fact]

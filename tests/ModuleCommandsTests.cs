@@ -47,12 +47,14 @@ public class ModuleCommandsTests
         var docs = new System.Collections.Generic.List<RALVAVEL.DocTable>();
         parser.OnIncomingData += p => docs.Add(p.Docs);
 
-        // GetCursor reply (X=-2, Y=300), then a gtt25 GTT25BaseObject_GetPropertyU8 reply (id 1 5, status 0, value 42).
+        // GetCursor reply (X=-2, Y=300), a gtt25 GTT25BaseObject_GetPropertyU8 reply (id 1 5, status 0, value 42), then GetModuleString's.
         parser.Parse(0xFC, 0x7A, 0x00, 0x04, 0xFF, 0xFE, 0x01, 0x2C);
         parser.Parse(0xFC, 0xFA, 0x00, 0x04, 0x01, 0x05, 0x00, 0x2A);
+        parser.Parse(0xFC, 0x38, 0x00, 0x03, 0x47, 0x54, 0x00);
 
         Assert.Equal(new[] { "X=-2", "Y=300" }, docs[0].Select(l => l.Name + "=" + l.DecodedValue));
         Assert.Equal(new[] { "Gtt25CommandID=261", "Gtt25CommandStatus=0", "Value=42" }, docs[1].Select(l => l.Name + "=" + l.DecodedValue));
+        Assert.Equal(new[] { "ModuleString=GT" }, docs[2].Select(l => l.Name + "=" + l.DecodedValue));
     }
 
     [Fact]

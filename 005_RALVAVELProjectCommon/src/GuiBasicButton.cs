@@ -791,15 +791,14 @@ namespace RALVAVEL.Project.Common
             // -1 makes the pasted copy choose its region automatically instead of keeping the
             // source's ID. The images are then rebuilt from the copied path strings.
             this.PreferedRegionID = -1;
-            AssetManager am = (AssetManager)Application.Current.Resources["AssetManager"];
             if (this.ButtonUpImageString != null)
             {
-                this.ButtonUpImage = new BitmapImage(am.ProjectToGlobalURI(this.ButtonUpImageString));
+                UpImageChangeHandler(this, default(DependencyPropertyChangedEventArgs));
             }
 
             if (this.ButtonDownImageString != null)
             {
-                this.ButtonDownImage = new BitmapImage(am.ProjectToGlobalURI(this.ButtonDownImageString));
+                DownImageChangeHandler(this, default(DependencyPropertyChangedEventArgs));
             }
         }
 

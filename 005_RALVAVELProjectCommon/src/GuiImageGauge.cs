@@ -337,10 +337,9 @@ namespace RALVAVEL.Project.Common
       // source's ID; ReportText prints -1 as "Auto".
       this.PreferredID = -1;
       // regenerate the local fields from the global fields
-      AssetManager assetManager = (AssetManager)Application.Current.Resources["AssetManager"];
       // GaugeBitmap is rebuilt from the project-relative string, and only when that string is set.
       if (this.GaugeBitmapString != null)
-        this.GaugeBitmap = new BitmapImage(assetManager.ProjectToGlobalURI(this.GaugeBitmapString));
+        GaugeBitmapChangeHandler(this, new DependencyPropertyChangedEventArgs());
       
     }
 

@@ -326,6 +326,7 @@ namespace RALVAVEL.Project.Common
         }
 
 
+        [DefaultValue(null)]
         public VuBlockCollection Blocks
         {
             get { return (VuBlockCollection)GetValue(BlocksProperty); }

@@ -494,9 +494,6 @@ namespace RALVAVEL.Project.Controls
                         ge.ElementName = this.Screen.GetUniqueElementName(ge.ElementName);
                         //To perform some actions when an item is dropped onto a canvas
 
-                        if (OnItemAdded != null)
-                            OnItemAdded(this, ge);
-
                         IGTT25CompositeObjectProvider ogp = ge.GetGtt255ObjectProvider();
 
                         if (ogp != null)
@@ -518,6 +515,9 @@ namespace RALVAVEL.Project.Controls
                 this.Children.Add(leader);
                 Canvas.SetLeft(leader, e.GetPosition(this).X);
                 Canvas.SetTop(leader, e.GetPosition(this).Y);
+
+                if (OnItemAdded != null)
+                    OnItemAdded(this, leader);
 
                 SelectedElement = leader;
                 this.ForceCanvasUpdate();

@@ -95,6 +95,7 @@ namespace RALVAVEL.Script
             { 0x55, "SetDebounceTime: U8 Mode" },
             { 0x56, "SetBackgroundDrawingColor: U8 R, U8 G, U8 B" },
             { 0x57, "GetBackgroundDrawingColor" },
+            { 0x5D, "RunScript: ASCII Script" },
             { 0x5E, "ReadScreenRectangle: U16 X, U16 Y, U16 Width, U16 Height, U8 Format" },
             { 0x5F, "LoadBitmap: U8 BitmapID, ASCII FileName" },
             { 0x60, "CopyScreenRectangle: U8 BitmapID, S16 X, S16 Y, U16 Width, U16 Height" },
