@@ -50,7 +50,7 @@ public class TransportTests
             finally
             {
                 // Close waits until the emulator's window is closed, as its user would close it.
-                for (int i = 0; i < 50 && !window.Visible; i++) Thread.Sleep(100);
+                for (int i = 0; i < 50 && !(window.Visible && window.IsHandleCreated); i++) Thread.Sleep(100);
                 window.Invoke((MethodInvoker)window.Close);
                 Assert.True(Task.Run(() => emu.Dispose()).Wait(5000));
             }
