@@ -153,6 +153,13 @@ public class GTTCoreTests
             h.Invoke("listView1_DragDrop", h.List, new DragEventArgs(new DataObject(h.List.Items[2]), 0, p.X, p.Y, DragDropEffects.All, DragDropEffects.Move));
             Assert.Equal(new[] { "Wait: FE 02 03 E8", "ClearAllBuffers: FE D1", "SetBacklight: FE 99 C8" }, h.Rows());
 
+            // Dropping selected rows onto one of themselves keeps the order.
+            h.List.Items[0].Selected = true;
+            h.List.Items[1].Selected = true;
+            p = h.List.PointToScreen(new Point(h.List.Items[1].Bounds.X + 5, h.List.Items[1].Bounds.Y + 3));
+            h.Invoke("listView1_DragDrop", h.List, new DragEventArgs(new DataObject(h.List.Items[1]), 0, p.X, p.Y, DragDropEffects.All, DragDropEffects.Move));
+            Assert.Equal(new[] { "Wait: FE 02 03 E8", "ClearAllBuffers: FE D1", "SetBacklight: FE 99 C8" }, h.Rows());
+
             // The toolbar button deletes the selected row through the host's GetTab.
             h.List.SelectedItems.Clear();
             h.List.Items[1].Selected = true;

@@ -166,6 +166,8 @@ namespace GTTCore
                 List<ListViewItem> lvil = new List<ListViewItem>();
                 foreach (ListViewItem li in listView1.SelectedItems)
                     lvil.Add(li);
+                if (il != null && lvil.Contains(il))
+                    return;
 
                 // Script and listView1 must stay in the same order. Every removal and insert is
                 // applied to both.
