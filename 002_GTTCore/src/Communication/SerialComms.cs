@@ -77,7 +77,10 @@ namespace GTTCore.Communication
                 while (this.EventBytes.Count > 0)
                 {
                     byte[] b = new byte[1];
-                    b[0] = this.EventBytes.Dequeue();
+                    lock (this.EventBytes)
+                    {
+                        b[0] = this.EventBytes.Dequeue();
+                    }
                     if (_OnPostRecieve != null)
                     {
                         _OnPostRecieve(b);
@@ -102,12 +105,18 @@ namespace GTTCore.Communication
                 {
                     byte[] temp = new byte[1];
                     this.sp.Read(temp, 0, 1);
-                    this.InputQ.Enqueue(temp[0]);
+                    lock (this.InputQ)
+                    {
+                        this.InputQ.Enqueue(temp[0]);
+                    }
                     // A byte is queued for events only if a subscriber exists when it arrives.
                     // InputQ always gets it.
                     if (_OnPostRecieve != null)
                     {
-                        EventBytes.Enqueue(temp[0]);
+                        lock (this.EventBytes)
+                        {
+                            EventBytes.Enqueue(temp[0]);
+                        }
                     }
                 }
                 catch (TimeoutException)
@@ -146,9 +155,12 @@ namespace GTTCore.Communication
         /// </summary>
         public int Read()
         {
-            if (this.InputQ.Count > 0)
+            lock (this.InputQ)
             {
-                return (int)this.InputQ.Dequeue();
+                if (this.InputQ.Count > 0)
+                {
+                    return (int)this.InputQ.Dequeue();
+                }
             }
             return -1;
 
@@ -232,7 +244,10 @@ namespace GTTCore.Communication
         /// </summary>
         public void Flush()
         {
-            InputQ.Clear();
+            lock (this.InputQ)
+            {
+                InputQ.Clear();
+            }
         }
     }
 
