@@ -245,6 +245,8 @@ namespace RALVAVEL
             // remove the object from the registration
             List<WeakReference> objstoremove = new List<WeakReference>();
 
+            lock (ObjectList)
+            {
             foreach (WeakReference e in ObjectList)
             {
 
@@ -270,6 +272,7 @@ namespace RALVAVEL
             foreach (WeakReference s in objstoremove)
             {
                 ObjectList.Remove(s);
+            }
             }
 
         }
@@ -311,10 +314,13 @@ namespace RALVAVEL
                 // gets this packet. A second request waiting on the same id stays blocked until
                 // another reply with that id arrives.
                 callback = (from x in _WaitingPackets where x.PacketID == p.Command select x).FirstOrDefault();
+                if (callback != null)
+                {
+                    _WaitingPackets.Remove(callback);
+                }
             }
             if (callback != null)
             {
-                _WaitingPackets.Remove(callback);
                 callback.Packet = p;
                 // trigger the call back with the packet
                 callback.PacketRecieved.Set();
@@ -363,7 +369,12 @@ namespace RALVAVEL
                 ushort objNominator = ArrayHelpers.GetU16(p.DataBuffer, offset); offset += 2;
 
                 // fire the event on the registered object with the matching id only
-                foreach (WeakReference e in ObjectList)
+                WeakReference[] objs;
+                lock (ObjectList)
+                {
+                    objs = ObjectList.ToArray();
+                }
+                foreach (WeakReference e in objs)
                 {
                     // Dead weak references are skipped here. They are only removed from the list
                     // by PurgeObject.
