@@ -103,25 +103,30 @@ namespace RALVAVEL
             catch (Exception ex)
             {
                 System.Console.WriteLine("An error occurred while writing to the I2C interface: '{0}'", ex);
+                throw;
             }
            
         }
         /// <summary>
-        /// Data goes one byte per transaction, so a message of n bytes costs n start/stop
-        /// sequences.
+        /// Data goes in write transactions of up to 255 bytes, the most the count byte holds, so a
+        /// short message costs a single start/stop sequence.
         /// </summary>
         public void Write(params byte[] data)
         {
             try
             {
-                foreach (byte d in data)
+                for (int offset = 0; offset < data.Length; offset += byte.MaxValue)
                 {
-                    this.Write(d);
+                    i2c_write[2] = (byte)Math.Min(byte.MaxValue, data.Length - offset);
+                    _Port.Write(i2c_write, 0, i2c_write.Length);
+                    _Port.Write(data, offset, i2c_write[2]);
+                    _Port.Write(i2c_stop, 0, i2c_stop.Length);
                 }
             }
             catch (Exception ex)
             {
                 System.Console.WriteLine("An error occurred while writing to the I2C interface: '{0}'", ex);
+                throw;
             }
             
         }
@@ -136,7 +141,7 @@ namespace RALVAVEL
             try
             {
                 _Port.ReadTimeout = 100;
-                i2c_read[2] = 0x01;
+                i2c_read[2] = (byte)data.Length;
                 _Port.Write(i2c_read, 0, i2c_read.Length);
                 while (count != data.Length)
                 {
