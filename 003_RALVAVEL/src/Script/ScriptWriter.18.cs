@@ -311,9 +311,9 @@ namespace RALVAVEL.Script
                 try
                 {
                     Monitor.Enter(this);
-                    // The float is formatted with the current culture, the default for composite
-                    // formatting, so the decimal mark written follows the machine's culture.
-                    this._Parent.sw.WriteLine("EventGraph_SetNodeValueFloat({0},{1},{2},{3});", new object[] { ObjectID, TargetNodeID, TargetInput.ToString().Replace(",", "|"), Value });
+                    // The float is formatted with the invariant culture, so the decimal mark
+                    // written is always a point whatever the machine's culture.
+                    this._Parent.sw.WriteLine("EventGraph_SetNodeValueFloat({0},{1},{2},{3});", new object[] { ObjectID, TargetNodeID, TargetInput.ToString().Replace(",", "|"), Value.ToString(System.Globalization.CultureInfo.InvariantCulture) });
                 }
                 finally
                 {

@@ -265,7 +265,7 @@ namespace RALVAVEL.Script
             { lock (this) { _Parent.sw.WriteLine("GTT25BaseObject_SetEventHandler({0},{1},{2});", ObjectID, EventID.ToString().Replace(",", "|"), EventGraphObjectID); } }
 
             public void GTT25BaseObject_SetPropertyFloat(ushort ObjectID, ePropertyID PropertyID, float Value)
-            { lock (this) { _Parent.sw.WriteLine("GTT25BaseObject_SetPropertyFloat({0},{1},{2});", ObjectID, PropertyID.ToString().Replace(",", "|"), Value); } }
+            { lock (this) { _Parent.sw.WriteLine("GTT25BaseObject_SetPropertyFloat({0},{1},{2});", ObjectID, PropertyID.ToString().Replace(",", "|"), Value.ToString(System.Globalization.CultureInfo.InvariantCulture)); } }
 
             public void GTT25BaseObject_GetPropertyFloat(ushort ObjectID, ePropertyID PropertyID)
             { lock (this) { _Parent.sw.WriteLine("GTT25BaseObject_GetPropertyFloat({0},{1});", ObjectID, PropertyID.ToString().Replace(",", "|")); } }
