@@ -308,9 +308,9 @@ namespace RALVAVEL.ModuleCommands
 					}
 					break;
 				case CommandParameterType.StringUTF8:
-					// An empty array throws here, because there is no length check before the
+					// An empty array is rejected by the length check before the
 					// index.
-					if (data[data.Length - 1] == 0)
+					if (data.Length > 0 && data[data.Length - 1] == 0)
 					{
 						ParseResult = data.Clone();
 						return true;
