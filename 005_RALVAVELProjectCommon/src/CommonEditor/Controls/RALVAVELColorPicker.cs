@@ -28,7 +28,7 @@ namespace RALVAVEL.Project.Common.CommonEditor.Controls
         {
             // Captures the colour together with its text so it can be stored as a named project
             // colour.
-            _SelectedColor = new ColorItem(SelectedColor.Value, SelectedColorText);
+            _SelectedColor = SelectedColor.HasValue ? new ColorItem(SelectedColor.Value, SelectedColorText) : null;
         }
 
         void ColorPicker_Opened(object sender, System.Windows.RoutedEventArgs e)
@@ -38,7 +38,7 @@ namespace RALVAVEL.Project.Common.CommonEditor.Controls
             // The data context is a GuiElement. (Graph data plots, which reached their element
             // through their parent's parent, belong to another version and are not in this tree.)
             GuiElement le = this.DataContext as GuiElement;
-            if (le != null)
+            if (le != null && le.ParentScreen != null)
             {
                 box.AvailableColors = le.ParentScreen.Parent.ProjectColours;
             }
