@@ -134,7 +134,7 @@ namespace RALVAVEL.Project.Common.Editors
             var cp = sender as Xceed.Wpf.Toolkit.ColorPicker;
             // Fires on every change while the picker is open, so only the last colour before
             // closing reaches the palette.
-            this._SelectedColour = new Xceed.Wpf.Toolkit.ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+            this._SelectedColour = cp.SelectedColor.HasValue ? new Xceed.Wpf.Toolkit.ColorItem(cp.SelectedColor.Value, cp.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -157,7 +157,10 @@ namespace RALVAVEL.Project.Common.Editors
             var curRegion = (this.DataContext as GuiToggleText);
             // The picker's available list is the project's palette, so colours already used in the
             // project can be picked again.
-            cp.AvailableColors = curRegion.ParentScreen.Parent.ProjectColours;
+            if (curRegion.ParentScreen != null)
+            {
+                cp.AvailableColors = curRegion.ParentScreen.Parent.ProjectColours;
+            }
         }
 
         private void TextBox_MouseDoubleClick(object sender, MouseButtonEventArgs e)
