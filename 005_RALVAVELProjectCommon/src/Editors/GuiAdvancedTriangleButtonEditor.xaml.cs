@@ -98,7 +98,7 @@ namespace RALVAVEL.Project.Common.Editors
         {
             var cp = sender as Xceed.Wpf.Toolkit.ColorPicker;
             // Overwritten on each change; only the last colour before closing is recorded.
-            this._SelectedColour = new Xceed.Wpf.Toolkit.ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+            this._SelectedColour = cp.SelectedColor.HasValue ? new Xceed.Wpf.Toolkit.ColorItem(cp.SelectedColor.Value, cp.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -119,7 +119,10 @@ namespace RALVAVEL.Project.Common.Editors
             var cp = sender as Xceed.Wpf.Toolkit.ColorPicker;
             var curRegion = (this.DataContext as GuiTriangleButton);
             // Offers colours already used in the project.
-            cp.AvailableColors = curRegion.ParentScreen.Parent.ProjectColours;
+            if (curRegion.ParentScreen != null)
+            {
+                cp.AvailableColors = curRegion.ParentScreen.Parent.ProjectColours;
+            }
         }
 
         private void TextBox_MouseDoubleClick(object sender, MouseButtonEventArgs e)
