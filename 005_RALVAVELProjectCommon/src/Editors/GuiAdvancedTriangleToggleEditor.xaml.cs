@@ -33,7 +33,7 @@ namespace RALVAVEL.Project.Common.Editors
         {
             var cp = sender as Xceed.Wpf.Toolkit.ColorPicker;
             // Replaced on every change, so only the final choice reaches the palette.
-            this._SelectedColour = new Xceed.Wpf.Toolkit.ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+            this._SelectedColour = cp.SelectedColor.HasValue ? new Xceed.Wpf.Toolkit.ColorItem(cp.SelectedColor.Value, cp.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -54,7 +54,10 @@ namespace RALVAVEL.Project.Common.Editors
             var cp = sender as Xceed.Wpf.Toolkit.ColorPicker;
             var curRegion = (this.DataContext as GuiTriangleToggle);
             // The project palette becomes the picker's available colours.
-            cp.AvailableColors = curRegion.ParentScreen.Parent.ProjectColours;
+            if (curRegion.ParentScreen != null)
+            {
+                cp.AvailableColors = curRegion.ParentScreen.Parent.ProjectColours;
+            }
         }
 
         private void TextBox_MouseDoubleClick(object sender, MouseButtonEventArgs e)
