@@ -39,7 +39,7 @@ namespace RALVAVEL.Project.Common.Editors
         {
             var cp = sender as Xceed.Wpf.Toolkit.ColorPicker;
             // Replaced on each change; only the last value before closing is kept.
-            this._SelectedColour = new Xceed.Wpf.Toolkit.ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+            this._SelectedColour = cp.SelectedColor.HasValue ? new Xceed.Wpf.Toolkit.ColorItem(cp.SelectedColor.Value, cp.SelectedColorText) : null;
         }
 
         private void ColorPicker_Opened(object sender, RoutedEventArgs e)
@@ -47,7 +47,8 @@ namespace RALVAVEL.Project.Common.Editors
             var cp = sender as Xceed.Wpf.Toolkit.ColorPicker;
             var curRegion = (this.DataContext as GuiAxis);
             // Lists colours already used in the project.
-            cp.AvailableColors = curRegion.ParentScreen.Parent.ProjectColours;
+            if (curRegion.ParentScreen != null)
+                cp.AvailableColors = curRegion.ParentScreen.Parent.ProjectColours;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
