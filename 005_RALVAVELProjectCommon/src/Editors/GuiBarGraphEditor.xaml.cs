@@ -35,7 +35,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Nullable<Color>> e)
         {
             ColorPicker picker = sender as ColorPicker;
-            _SelectedColour = new ColorItem((Color)picker.SelectedColor, picker.SelectedColorText);
+            _SelectedColour = picker.SelectedColor.HasValue ? new ColorItem((Color)picker.SelectedColor, picker.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -58,7 +58,10 @@ namespace RALVAVEL.Project.Common.Editors
             GuiBarGraph gButton = this.DataContext as GuiBarGraph;
 
             // Reassigned on every open so colours added to the project meanwhile are offered.
-            picker.AvailableColors = gButton.ParentScreen.Parent.ProjectColours;
+            if (gButton.ParentScreen != null)
+            {
+                picker.AvailableColors = gButton.ParentScreen.Parent.ProjectColours;
+            }
         }
 
         private void TextBox_MouseDoubleClick(object sender, System.Windows.Input.MouseButtonEventArgs e)
