@@ -104,7 +104,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Nullable<Color>> e)
         {
             ColorPicker picker = sender as ColorPicker;
-            _SelectedColour = new ColorItem((Color)picker.SelectedColor, picker.SelectedColorText);
+            _SelectedColour = picker.SelectedColor.HasValue ? new ColorItem((Color)picker.SelectedColor, picker.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -127,7 +127,10 @@ namespace RALVAVEL.Project.Common.Editors
             GuiButton gButton = this.DataContext as GuiButton;
 
             // Reassigned on every open so colours added since then appear.
-            picker.AvailableColors = gButton.ParentScreen.Parent.ProjectColours;
+            if (gButton.ParentScreen != null)
+            {
+                picker.AvailableColors = gButton.ParentScreen.Parent.ProjectColours;
+            }
         }
 
         private void TextBox_MouseDoubleClick(object sender, System.Windows.Input.MouseButtonEventArgs e)
