@@ -65,7 +65,7 @@ namespace RALVAVEL.Project.Common.Editors {
 
         private void ColorPicker_SelectedColorChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<System.Nullable<System.Windows.Media.Color>> e) {
             ColorPicker picker = sender as ColorPicker;
-            this._SelectedColour = new ColorItem(picker.SelectedColor.Value, picker.SelectedColorText);
+            this._SelectedColour = picker.SelectedColor.HasValue ? new ColorItem(picker.SelectedColor.Value, picker.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, System.Windows.RoutedEventArgs e) {
@@ -82,7 +82,8 @@ namespace RALVAVEL.Project.Common.Editors {
         private void ColorPicker_Opened(object sender, System.Windows.RoutedEventArgs e) {
             ColorPicker picker = sender as ColorPicker;
             GuiRawButton25 thisButton = this.DataContext as GuiRawButton25;
-            picker.AvailableColors = thisButton.ParentScreen.Parent.ProjectColours;
+            if (thisButton.ParentScreen != null)
+                picker.AvailableColors = thisButton.ParentScreen.Parent.ProjectColours;
         }
 
         private void TextBox_MouseDoubleClick(object sender, System.Windows.Input.MouseButtonEventArgs e) {
