@@ -60,6 +60,11 @@ namespace RALVAVEL.Project.Common.Editors
         {
             GuiTrace trace = this.DataContext as GuiTrace;
 
+            if (trace == null)
+            {
+                return;
+            }
+
             PropertyInfo info = trace.GetType().GetProperty(name, (BindingFlags.Instance | BindingFlags.Public));
 
             if (info != null)
@@ -109,7 +114,7 @@ namespace RALVAVEL.Project.Common.Editors
         {
             Xceed.Wpf.Toolkit.ColorPicker colorPicker = sender as Xceed.Wpf.Toolkit.ColorPicker;
 
-            _SelectedColour = new Xceed.Wpf.Toolkit.ColorItem(colorPicker.SelectedColor.Value, colorPicker.SelectedColorText);
+            _SelectedColour = colorPicker.SelectedColor.HasValue ? new Xceed.Wpf.Toolkit.ColorItem(colorPicker.SelectedColor.Value, colorPicker.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -130,7 +135,10 @@ namespace RALVAVEL.Project.Common.Editors
             Xceed.Wpf.Toolkit.ColorPicker colorPicker = sender as Xceed.Wpf.Toolkit.ColorPicker;
 
             GuiTrace b = DataContext as GuiTrace;
-            colorPicker.AvailableColors = b.ParentScreen.Parent.ProjectColours;
+            if (b != null && b.ParentScreen != null)
+            {
+                colorPicker.AvailableColors = b.ParentScreen.Parent.ProjectColours;
+            }
         }
 
         private void TextBox_MouseDoubleClick(object sender, MouseButtonEventArgs e)
