@@ -23,7 +23,7 @@ namespace RALVAVEL.Project.Common.Editors
         {
             Xceed.Wpf.Toolkit.ColorPicker colorPicker = sender as Xceed.Wpf.Toolkit.ColorPicker;
 
-            _SelectedColour = new Xceed.Wpf.Toolkit.ColorItem(colorPicker.SelectedColor.Value, colorPicker.SelectedColorText);
+            _SelectedColour = colorPicker.SelectedColor.HasValue ? new Xceed.Wpf.Toolkit.ColorItem(colorPicker.SelectedColor.Value, colorPicker.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -46,7 +46,10 @@ namespace RALVAVEL.Project.Common.Editors
 
             GuiTriangle g = DataContext as GuiTriangle;
             // Sharing the project palette lets colours added on close show up here later.
-            colorPicker.AvailableColors = g.ParentScreen.Parent.ProjectColours;
+            if (g.ParentScreen != null)
+            {
+                colorPicker.AvailableColors = g.ParentScreen.Parent.ProjectColours;
+            }
         }
 
         private void TextBox_MouseDoubleClick(object sender, MouseButtonEventArgs e)
