@@ -41,7 +41,7 @@ namespace RALVAVEL.Project.Common.Editors
         {
             Xceed.Wpf.Toolkit.ColorPicker colorPicker = sender as Xceed.Wpf.Toolkit.ColorPicker;
 
-            _SelectedColour = new Xceed.Wpf.Toolkit.ColorItem(colorPicker.SelectedColor.Value, colorPicker.SelectedColorText);
+            _SelectedColour = colorPicker.SelectedColor.HasValue ? new Xceed.Wpf.Toolkit.ColorItem(colorPicker.SelectedColor.Value, colorPicker.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -64,7 +64,10 @@ namespace RALVAVEL.Project.Common.Editors
 
             GuiVUMeter g = DataContext as GuiVUMeter;
             // The picker's list is the shared project palette.
-            colorPicker.AvailableColors = g.ParentScreen.Parent.ProjectColours;
+            if (g.ParentScreen != null)
+            {
+                colorPicker.AvailableColors = g.ParentScreen.Parent.ProjectColours;
+            }
         }
     }
 }
