@@ -31,13 +31,13 @@ namespace RALVAVEL.Project.Common.Editors
 		/// </summary>
 		void FillItemCombo()
 		{
-			// Any exception while scanning assemblies, including from GetTypes, stops the scan and
-			// leaves the combo with whatever was added before it.
+			// Types of an assembly that cannot be loaded are skipped; any other exception while
+			// scanning stops the scan and leaves the combo with whatever was added before it.
 			try
 			{
                 foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
                 {
-                    foreach (Type type in assembly.GetTypes())
+                    foreach (Type type in GetLoadableTypes(assembly))
                     {
 						if (type.IsSubclassOf(typeof(GTTLink)) )
                         {
@@ -65,6 +65,18 @@ namespace RALVAVEL.Project.Common.Editors
             {
 
             }
+		}
+
+		private static IEnumerable<Type> GetLoadableTypes(Assembly assembly)
+		{
+			try
+			{
+				return assembly.GetTypes();
+			}
+			catch (ReflectionTypeLoadException ex)
+			{
+				return ex.Types.Where(t => t != null);
+			}
 		}
 
 
@@ -141,7 +153,7 @@ namespace RALVAVEL.Project.Common.Editors
         void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
         {
             Xceed.Wpf.Toolkit.ColorPicker cp = sender as Xceed.Wpf.Toolkit.ColorPicker;
-            _SelectedColour = new Xceed.Wpf.Toolkit.ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+            _SelectedColour = cp.SelectedColor.HasValue ? new Xceed.Wpf.Toolkit.ColorItem(cp.SelectedColor.Value, cp.SelectedColorText) : null;
         }
 
 
