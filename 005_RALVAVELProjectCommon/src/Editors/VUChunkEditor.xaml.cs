@@ -71,8 +71,9 @@ namespace RALVAVEL.Project.Common.Editors
         {
             var cc = sender as Xceed.Wpf.Toolkit.ColorPicker;
 
-            // SelectedColor.Value throws when the picker is cleared to no colour.
-            _SelectedColour = new Xceed.Wpf.Toolkit.ColorItem(cc.SelectedColor.Value, cc.SelectedColorText);
+            // A picker cleared to no colour keeps the last colour chosen.
+            if (cc.SelectedColor.HasValue)
+                _SelectedColour = new Xceed.Wpf.Toolkit.ColorItem(cc.SelectedColor.Value, cc.SelectedColorText);
         }
 
         /// <summary>
