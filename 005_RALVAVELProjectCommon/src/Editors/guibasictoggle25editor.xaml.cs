@@ -133,7 +133,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Nullable<Color>> e)
         {
             ColorPicker cp = sender as ColorPicker;
-            _SelectedColour = new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+            _SelectedColour = cp.SelectedColor.HasValue ? new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText) : null;
         }
 
         /// <summary>
@@ -158,7 +158,8 @@ namespace RALVAVEL.Project.Common.Editors
         {
             ColorPicker cp = sender as ColorPicker;
             GuiBasicToggle25 g = this.DataContext as GuiBasicToggle25;
-            cp.AvailableColors = g.ParentScreen.Parent.ProjectColours;
+            if (g.ParentScreen != null)
+                cp.AvailableColors = g.ParentScreen.Parent.ProjectColours;
         }
 
 
