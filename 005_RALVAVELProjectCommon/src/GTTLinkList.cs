@@ -73,8 +73,7 @@ namespace RALVAVEL.Project.Common
         }
 
         /// <summary>
-        /// Only the screen is assigned to added links here; their project is set only when
-        /// ParentProject is assigned again.
+        /// The screen and the project are assigned to added links here.
         /// </summary>
         protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs e)
         {
@@ -84,6 +83,7 @@ namespace RALVAVEL.Project.Common
                 foreach (GTTLink l in e.NewItems)
                 {
                     l.SetParent(this.Parent);
+                    l.SetParentProject(this.ParentProject);
                 }
             }
         }
