@@ -169,8 +169,8 @@ namespace RALVAVEL.Project.Common
         public override void OnPostPaste()
         {
             AssetManager m = (AssetManager)Application.Current.Resources["AssetManager"];
-            // Indexes without clamping, so InitialFrame must be below AnimationList.Count here.
-            if (AnimationList[InitialFrame].ImageName != null)
+            // Indexes without clamping, so it is skipped unless InitialFrame is below AnimationList.Count.
+            if (InitialFrame < AnimationList.Count && AnimationList[InitialFrame].ImageName != null)
             {
                 this.InitialFrameBitmap = new BitmapImage(m.ProjectToGlobalURI(AnimationList[InitialFrame].ImageName));
             }
@@ -327,9 +327,10 @@ namespace RALVAVEL.Project.Common
             {
                 ar.Set();
             },0);
-            // Resets the preview to the initial frame. Like OnPostPaste, this needs InitialFrame
-            // below AnimationList.Count.
-            InitialFrameBitmap = new BitmapImage(ass.ProjectToGlobalURI(AnimationList[InitialFrame].ImageName));
+            // Resets the preview to the initial frame. Like OnPostPaste, this is skipped unless
+            // InitialFrame is below AnimationList.Count.
+            if (InitialFrame < AnimationList.Count)
+                InitialFrameBitmap = new BitmapImage(ass.ProjectToGlobalURI(AnimationList[InitialFrame].ImageName));
 
             return true;
         }
