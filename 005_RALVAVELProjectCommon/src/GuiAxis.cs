@@ -121,7 +121,6 @@ namespace RALVAVEL.Project.Common
             this.Width = 202;
             this.Height = 50;
             base.PostDrop();
-            base.PostDrop();
         }
 
         //Element-Specific UI Tools
