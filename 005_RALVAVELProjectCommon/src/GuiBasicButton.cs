@@ -662,7 +662,7 @@ namespace RALVAVEL.Project.Common
                     string str = am.GetOutputFilename(project, "trans.png");
                     if (!File.Exists(str)) RasterTools.MakeTransparentPng(str);
                     slot = project.AllocateLocalRegion(screen, PreferedRegionID);
-                    slot.Region = new Rect(this.Left, this.Top, this.Width, this.Height);
+                    if (slot != null) slot.Region = new Rect(this.Left, this.Top, this.Width, this.Height);
                     project.Artifacts.Add(am.GetOutputFilename(project, "trans.png"));
                 }
                 ar.Set();
