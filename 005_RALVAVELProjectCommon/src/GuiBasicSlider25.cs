@@ -272,7 +272,7 @@ namespace RALVAVEL.Project.Common
                             {
                                 RasterTools.SaveNativeColorFormat(
                                     RasterTools.GetPartialImage_32BPP(state3_map,
-                                        new Rect(FillRightMargin - FillLeftMargin, (Height - TrackThickness) / 2.0, Width, TrackThickness)),
+                                        new Rect(0, 0, Width, Height)),
                                         manager.GetOutputFilename(project, screen, FillImageName(screen)), RasterTools.SaveFormats.png);
                             }
 
