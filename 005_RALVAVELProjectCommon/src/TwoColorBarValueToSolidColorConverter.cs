@@ -18,14 +18,14 @@ namespace RALVAVEL.Project.Common
       System.Windows.Media.Color mincolor = (System.Windows.Media.Color)values[3];
       System.Windows.Media.Color maxcolor = (System.Windows.Media.Color)values[4];
 
-      // Each channel moves from mincolor by value/(max-min) of the gap. Example: value 50, min 0,
+      // Each channel moves from mincolor by (value-min)/(max-min) of the gap. Example: value 50, min 0,
       // max 100, R from 0 to 200 gives 100.
       return new System.Windows.Media.Color()
       {
         A = 255,
-        R = (byte)(((float)value / (max - min)) * (short)(maxcolor.R - mincolor.R) + mincolor.R),
-        G = (byte)(((float)value / (max - min)) * (short)(maxcolor.G - mincolor.G) + mincolor.G),
-        B = (byte)(((float)value / (max - min)) * (short)(maxcolor.B - mincolor.B) + mincolor.B)
+        R = (byte)(((float)(value - min) / (max - min)) * (short)(maxcolor.R - mincolor.R) + mincolor.R),
+        G = (byte)(((float)(value - min) / (max - min)) * (short)(maxcolor.G - mincolor.G) + mincolor.G),
+        B = (byte)(((float)(value - min) / (max - min)) * (short)(maxcolor.B - mincolor.B) + mincolor.B)
       };
     }
 
