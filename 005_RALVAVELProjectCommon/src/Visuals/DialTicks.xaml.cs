@@ -114,8 +114,8 @@ namespace RALVAVEL.Project.Common.Visuals
                 R2.SnapsToDevicePixels = true;
                 R2.Width = 2;
                 R2.Height = 100 * this.TickLength * 6;
-                // Factor 0 at start gives red. With start 0 it reaches 1, which is green, at end.
-                float factor = (i - start) / end;
+                // Factor 0 at start gives red. It reaches 1, which is green, at end.
+                float factor = end > start ? (i - start) / (end - start) : 0f;
                 R2.Fill = new SolidColorBrush(ColorMix(Colors.Green, Colors.Red, factor));
                 TransformGroup TG2 = new TransformGroup();
                 TG2.Children.Add(new TranslateTransform(-1, (50f * this.TickStart)));
