@@ -32,6 +32,8 @@ namespace RALVAVEL.Project.Common
             dispatcherTimer.Tick += dispatcherTimer_Tick;
             dispatcherTimer.Interval = new TimeSpan(0, 0, 0, 0, 100);
             dispatcherTimer.Start();
+            Loaded += (s, e) => dispatcherTimer.Start();
+            Unloaded += (s, e) => dispatcherTimer.Stop();
         }
 
         void dispatcherTimer_Tick(object sender, EventArgs e)
@@ -58,7 +60,7 @@ namespace RALVAVEL.Project.Common
             int val;
             // The step goes to the next free ID above the current one as the project reports it;
             // if none is found the value is left unchanged.
-            if (this.Project.GetNew25ID_Above(this.Value.Value, out val))
+            if (this.Value.HasValue && this.Project.GetNew25ID_Above(this.Value.Value, out val))
             {
                 this.Value = val;
             }
@@ -68,7 +70,7 @@ namespace RALVAVEL.Project.Common
         {
 
             int val;
-            if (this.Project.GetNew25ID_Below(this.Value.Value, out val))
+            if (this.Value.HasValue && this.Project.GetNew25ID_Below(this.Value.Value, out val))
             {
                 this.Value = val;
             }
@@ -81,8 +83,9 @@ namespace RALVAVEL.Project.Common
         /// <param name="newValue">The New Value.</param>
         protected override void OnValueChanged(int? oldValue, int? newValue)
         {
-            // newValue.Value throws when the value is cleared to null.
-            Background = new SolidColorBrush(InUse((ushort)newValue.Value)?Colors.LightPink:Colors.White);
+            // The colour is only updated while a value is set.
+            if (newValue.HasValue)
+                Background = new SolidColorBrush(InUse((ushort)newValue.Value)?Colors.LightPink:Colors.White);
             base.OnValueChanged(oldValue, newValue);
         }
 
