@@ -229,6 +229,7 @@ namespace RALVAVEL.Project.Controls
             List<TreeViewItem> items = new List<TreeViewItem>();
             foreach (GuiElement z in Designer.Screen.Children)
             {
+                z.PropertyChanged -= z_PropertyChanged;
                 z.PropertyChanged += z_PropertyChanged;
 
                 TreeViewItem Node = new TreeViewItem();
@@ -773,7 +774,7 @@ namespace RALVAVEL.Project.Controls
                 // index. For [me, g1, g2] with both grouped, nothing moves.
                 var index = Designer.Screen.Children.IndexOf(me);
 
-                if (index < Designer.Screen.Children.Count-1)
+                if (index >= 0 && index < Designer.Screen.Children.Count-1)
                 {
                     //start one up
                     var newIndex = index + 1;
