@@ -135,12 +135,30 @@ namespace RALVAVEL.Project.Controls
             getFileSizeReturn = gtt.gtt25.FileSystem_GetFileSize(_Filename);
             if (getFileSizeReturn != null)
             {
-                Driver.gtt25Group.FileSystem_FileReadReturn readFileReturn = gtt.gtt25.FileSystem_FileRead(_Filename, (uint)0, (ushort)getFileSizeReturn.Size);
-                if (readFileReturn.FileData.Length > 0)
+                uint fileSize = (uint)getFileSizeReturn.Size;
+                byte[] fileData = new byte[fileSize];
+                uint offset = 0;
+                while (offset < fileSize)
+                {
+                    ushort chunk = (ushort)Math.Min(fileSize - offset, (uint)ushort.MaxValue);
+                    Driver.gtt25Group.FileSystem_FileReadReturn readFileReturn = gtt.gtt25.FileSystem_FileRead(_Filename, offset, chunk);
+                    if (readFileReturn.FileData == null || readFileReturn.FileData.Length == 0)
+                    {
+                        break;
+                    }
+                    int copyLength = (int)Math.Min((uint)readFileReturn.FileData.Length, fileSize - offset);
+                    Array.Copy(readFileReturn.FileData, 0, fileData, offset, copyLength);
+                    offset += (uint)copyLength;
+                }
+                if (offset < fileSize)
+                {
+                    Array.Resize(ref fileData, (int)offset);
+                }
+                if (fileData.Length > 0)
                 {
                     // The stream is left open because BitmapImage with the default cache option
                     // may read it after EndInit.
-                    MemoryStream ms = new MemoryStream(readFileReturn.FileData);
+                    MemoryStream ms = new MemoryStream(fileData);
                     BitmapImage bi = new BitmapImage();
                     bi.BeginInit();
                     ms.Seek(0, SeekOrigin.Begin);
