@@ -147,7 +147,7 @@ namespace RALVAVEL.Project.Controls
             char[] separator = { '\n' };
 
             // Convert the file to a FileStream
-            var fs = new System.IO.FileStream(FilePath, System.IO.FileMode.Open);
+            var fs = new System.IO.FileStream(FilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
 
             // Create a byte array of file stream length
             byte[] data_bytes = new byte[fs.Length];
@@ -184,16 +184,14 @@ namespace RALVAVEL.Project.Controls
             // at 0, 8 and 40 with widths 8, 32 and 8; rows follow the same pattern with the top
             // and bottom heights.
             InputTopLeftRect = new Int32Rect(0, 0, LeftWidth, TopHeight);
-            // BitmapImage.Width is in device-independent units, so it equals the pixel width only
-            // for 96-dpi images.
-            InputTopMidRect = new Int32Rect(LeftWidth, 0, (Int32)input_image.Width - LeftWidth - RightWidth, TopHeight);
-            InputTopRightRect = new Int32Rect((Int32)input_image.Width - RightWidth, 0, RightWidth, TopHeight);
-            InputMidLeftRect = new Int32Rect(0, TopHeight, LeftWidth, (Int32)input_image.Height - TopHeight - BotHeight);
-            InputMidMidRect = new Int32Rect(LeftWidth, TopHeight, (Int32)input_image.Width - LeftWidth - RightWidth, (Int32)input_image.Height - TopHeight - BotHeight);
-            InputMidRightRect = new Int32Rect((Int32)input_image.Width - RightWidth, TopHeight, RightWidth, (Int32)input_image.Height - TopHeight - BotHeight);
-            InputBotLeftRect = new Int32Rect(0, (Int32)input_image.Height - BotHeight, LeftWidth, BotHeight);
-            InputBotMidRect = new Int32Rect(LeftWidth, (Int32)input_image.Height - BotHeight, (Int32)input_image.Width - LeftWidth - RightWidth, BotHeight);
-            InputBotRightRect = new Int32Rect((Int32)input_image.Width - RightWidth, (Int32)input_image.Height - BotHeight, RightWidth, BotHeight);
+            InputTopMidRect = new Int32Rect(LeftWidth, 0, input_image.PixelWidth - LeftWidth - RightWidth, TopHeight);
+            InputTopRightRect = new Int32Rect(input_image.PixelWidth - RightWidth, 0, RightWidth, TopHeight);
+            InputMidLeftRect = new Int32Rect(0, TopHeight, LeftWidth, input_image.PixelHeight - TopHeight - BotHeight);
+            InputMidMidRect = new Int32Rect(LeftWidth, TopHeight, input_image.PixelWidth - LeftWidth - RightWidth, input_image.PixelHeight - TopHeight - BotHeight);
+            InputMidRightRect = new Int32Rect(input_image.PixelWidth - RightWidth, TopHeight, RightWidth, input_image.PixelHeight - TopHeight - BotHeight);
+            InputBotLeftRect = new Int32Rect(0, input_image.PixelHeight - BotHeight, LeftWidth, BotHeight);
+            InputBotMidRect = new Int32Rect(LeftWidth, input_image.PixelHeight - BotHeight, input_image.PixelWidth - LeftWidth - RightWidth, BotHeight);
+            InputBotRightRect = new Int32Rect(input_image.PixelWidth - RightWidth, input_image.PixelHeight - BotHeight, RightWidth, BotHeight);
         }
 
         private void UpdateOutputRectangles()
@@ -222,7 +220,7 @@ namespace RALVAVEL.Project.Controls
             PixelFormat format = input_image.Format;
 
             // Create a writeable output image
-            WriteableBitmap output_nine_slice = new WriteableBitmap((Int32)ImageWidth, (Int32)ImageHeight, 96, 96, format, null);
+            WriteableBitmap output_nine_slice = new WriteableBitmap((Int32)ImageWidth, (Int32)ImageHeight, 96, 96, format, input_image.Palette);
 
             // Draw the rectangles from the input image into the output image
             DrawNineSliceRect(input_image, output_nine_slice, format, InputTopLeftRect, OutputTopLeftRect);
@@ -249,12 +247,12 @@ namespace RALVAVEL.Project.Controls
             Int32 output_rect_stride = (int)Math.Ceiling(format.BitsPerPixel / 8d * output_rect.Width);
 
             var input_pixels = new Byte[input_rect_stride * input_rect.Height];
-            // Each buffer holds exactly one region. When the byte counts match, a single direct
-            // copy is used; otherwise the source is tiled.
+            // Each buffer holds exactly one region. When the byte counts and strides match, a single
+            // direct copy is used; otherwise the source is tiled.
             var output_pixels = new Byte[output_rect_stride * output_rect.Height];
 
             // if we the input rectangle and output rectangles are the same size
-            if (input_pixels.Length == output_pixels.Length)
+            if (input_pixels.Length == output_pixels.Length && input_rect_stride == output_rect_stride)
             {
                 // Just blit the image
                 input_image.CopyPixels(input_rect, output_pixels, input_rect_stride, 0);
