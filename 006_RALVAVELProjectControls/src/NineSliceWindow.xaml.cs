@@ -379,7 +379,7 @@ namespace RALVAVEL.Project.Controls
         private void OutputButton_Click(object sender, RoutedEventArgs e)
         {
             // new SFD object
-            string savefilename = null;
+            string savefilename = OutputFilePath;
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.DefaultExt = "nsl";
             sfd.Filter = "Nine-Slice File|*.nsl;";
@@ -402,7 +402,7 @@ namespace RALVAVEL.Project.Controls
         private void InputButton_Click(object sender, RoutedEventArgs e)
         {
             // new OFD object
-            string openfilename = null;
+            string openfilename = InputFilePath;
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.DefaultExt = "bmp";
             ofd.Filter = "Image File|*.bmp;*.jpg;*.png";
@@ -423,6 +423,10 @@ namespace RALVAVEL.Project.Controls
 
         private void GenerateButton_Click(object sender, RoutedEventArgs e)
         {
+            if (string.IsNullOrEmpty(OutputFilePath))
+            {
+                return;
+            }
             CreateNineSliceFile();
             // This opens the folder containing the output file in the shell.
             System.Diagnostics.Process.Start(Directory.GetParent(OutputFilePath).ToString());
@@ -430,6 +434,10 @@ namespace RALVAVEL.Project.Controls
 
         private void PreviewButton_Click(object sender, RoutedEventArgs e)
         {
+            if (string.IsNullOrEmpty(OutputFilePath))
+            {
+                return;
+            }
             CreateNineSliceFile();
             // The file is written first so the preview reads the current settings.
             NineSlicePreviewWindow previewwindow = new NineSlicePreviewWindow(OutputFilePath);
@@ -438,8 +446,12 @@ namespace RALVAVEL.Project.Controls
 
         private void UpdateCanvas()
         {
+            if (string.IsNullOrEmpty(InputFilePath))
+            {
+                return;
+            }
             Image inputimage = new Image();
-            inputimage.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(InputFilePath));
+            inputimage.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(Path.GetFullPath(InputFilePath)));
             // BitmapSource sizes are in device-independent units, and the int cast truncates any
             // fraction.
             CanvasWidth = (int)inputimage.Source.Width;
@@ -501,6 +513,10 @@ namespace RALVAVEL.Project.Controls
         private void CreateNineSliceFile()
         {
             string str = null;
+            if (string.IsNullOrEmpty(OutputFilePath))
+            {
+                return;
+            }
             // FileMode.Create truncates any existing file, so every call rewrites the file
             // completely from OutputList.
             FileStream fcb = new FileStream(OutputFilePath, FileMode.Create);
