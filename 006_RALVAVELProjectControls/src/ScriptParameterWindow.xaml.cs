@@ -77,7 +77,7 @@ namespace RALVAVEL.Project.Controls
                             {
                                 lb.Items.Add(f.Name);
                             }
-                            lb.SelectedIndex = 0;
+                            lb.SelectedIndex = Math.Max(0, lb.Items.IndexOf(cmd.Parameters[i].Value));
 
                             Grid.SetColumn(lb, 1);
 
@@ -101,7 +101,7 @@ namespace RALVAVEL.Project.Controls
                             grid.Children.Add(tb);
                             grid.Children.Add(cb);
                             sp.Children.Add(grid);
-                            cb.SelectedIndex = 0;
+                            cb.SelectedIndex = Math.Max(0, cb.Items.IndexOf(cmd.Parameters[i].Value));
                             if (firstElement == null) firstElement = cb;
                         }
                     }
