@@ -538,6 +538,18 @@ namespace RALVAVEL.USB {
 
         ManualResetEvent stateChangeEvent = new ManualResetEvent( false );
         NativeOverlapped nativeOverlapped = new NativeOverlapped();
+        IntPtr pendingOverlapped = IntPtr.Zero;
+        GCHandle pendingBuffer;
+
+        private void ReleasePendingWrite() {
+            if (pendingOverlapped != IntPtr.Zero) {
+                stateChangeEvent.WaitOne();
+                Marshal.FreeHGlobal(pendingOverlapped);
+                pendingOverlapped = IntPtr.Zero;
+            }
+            if (pendingBuffer.IsAllocated)
+                pendingBuffer.Free();
+        }
 
   /// <summary>
   /// The overlapped structure and event are fields, so they are shared by every call on this pipe.
@@ -548,14 +560,24 @@ namespace RALVAVEL.USB {
       uint nWritten = 0;
       bool Status;
 
+      ReleasePendingWrite();
+      stateChangeEvent.Reset();
+      pendingBuffer = GCHandle.Alloc( Buffer, GCHandleType.Pinned );
+      pendingOverlapped = Marshal.AllocHGlobal( Marshal.SizeOf( typeof( NativeOverlapped ) ) );
       nativeOverlapped.EventHandle =
         stateChangeEvent.SafeWaitHandle.DangerousGetHandle();
+      Marshal.StructureToPtr( nativeOverlapped, pendingOverlapped, false );
     Status = Native.WinUsb_WritePipe( _Device.WinUsbHandle,
         _PipeInformation.PipeId,
         Buffer,
         (uint) Buffer.Length,
         out nWritten, 
-        ref nativeOverlapped );
+        pendingOverlapped );
+
+    if ( Status == true || Marshal.GetLastWin32Error() != 997 ) {
+      stateChangeEvent.Set();
+      ReleasePendingWrite();
+    }
 
     if ( Status == true ) {
     return -1;
