@@ -31,6 +31,7 @@ namespace RenmeNo
             else
             {
                 MessageBox.Show(e.Exception.ToString());
+                e.Handled = true;
             }
         }
     }
