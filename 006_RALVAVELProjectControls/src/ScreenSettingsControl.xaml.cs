@@ -33,7 +33,7 @@ namespace RALVAVEL.Project.Controls
         {
             ColorPicker cp = sender as ColorPicker;
             // Only records the choice; the palette changes when the picker closes.
-            _SelectedColour = new ColorItem( cp.SelectedColor.Value, cp.SelectedColorText );
+            _SelectedColour = cp.SelectedColor.HasValue ? new ColorItem( cp.SelectedColor.Value, cp.SelectedColorText ) : null;
         }
 
         private void ColorPicker_Closed( object sender, RoutedEventArgs e )

@@ -43,7 +43,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
         {
             ColorPicker colourPicker = sender as ColorPicker;
-            _SelectedColour = new ColorItem(colourPicker.SelectedColor.Value, colourPicker.SelectedColorText);
+            _SelectedColour = colourPicker.SelectedColor.HasValue ? new ColorItem(colourPicker.SelectedColor.Value, colourPicker.SelectedColorText) : null;
         }
 
         private void ColorPicker_Opened(object sender, RoutedEventArgs e)
@@ -52,7 +52,8 @@ namespace RALVAVEL.Project.Common.Editors
             GuiAdvancedAxisBar obj = this.DataContext as GuiAdvancedAxisBar;
             // Reassigned on every open so colours added through any other editor since then are
             // offered.
-            colourPicker.AvailableColors = obj.ParentScreen.Parent.ProjectColours;
+            if (obj.ParentScreen != null)
+                colourPicker.AvailableColors = obj.ParentScreen.Parent.ProjectColours;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)

@@ -57,7 +57,8 @@ namespace RALVAVEL.Project.Common.Editors
             GuiImageGauge gauge = DataContext as GuiImageGauge;
             // The palette is reloaded on each open, so colours added through either picker show
             // up.
-            cp.AvailableColors = gauge.ParentScreen.Parent.ProjectColours;
+            if (gauge.ParentScreen != null)
+                cp.AvailableColors = gauge.ParentScreen.Parent.ProjectColours;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)

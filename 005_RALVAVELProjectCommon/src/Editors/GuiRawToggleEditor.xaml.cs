@@ -82,7 +82,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
         {
             ColorPicker colourPicker = sender as ColorPicker;
-            _SelectedColour = new ColorItem(colourPicker.SelectedColor.Value, colourPicker.SelectedColorText);
+            _SelectedColour = colourPicker.SelectedColor.HasValue ? new ColorItem(colourPicker.SelectedColor.Value, colourPicker.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -100,7 +100,8 @@ namespace RALVAVEL.Project.Common.Editors
             ColorPicker colourPicker = sender as ColorPicker;
             GuiToggleText obj = this.DataContext as GuiToggleText;
             // Reassigned on every open so colours added by other editors appear.
-            colourPicker.AvailableColors = obj.ParentScreen.Parent.ProjectColours;
+            if (obj.ParentScreen != null)
+                colourPicker.AvailableColors = obj.ParentScreen.Parent.ProjectColours;
         }
 
 

@@ -26,7 +26,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
         {
             ColorPicker colourPicker = sender as ColorPicker;
-            _SelectedColour = new ColorItem( colourPicker.SelectedColor.Value, colourPicker.SelectedColorText);
+            _SelectedColour = colourPicker.SelectedColor.HasValue ? new ColorItem( colourPicker.SelectedColor.Value, colourPicker.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -44,7 +44,8 @@ namespace RALVAVEL.Project.Common.Editors
             ColorPicker colourPicker = sender as ColorPicker;
             GuiRectangle25 obj = this.DataContext as GuiRectangle25;
             // Reloaded on every open so the list shows colours added elsewhere in the project.
-            colourPicker.AvailableColors = obj.ParentScreen.Parent.ProjectColours;
+            if (obj.ParentScreen != null)
+                colourPicker.AvailableColors = obj.ParentScreen.Parent.ProjectColours;
         }
 
         private void TextBox_MouseDoubleClick(object sender, System.Windows.Input.MouseButtonEventArgs e)

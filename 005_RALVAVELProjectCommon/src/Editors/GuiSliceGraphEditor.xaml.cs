@@ -36,7 +36,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Nullable<Color>> e)
         {
             ColorPicker picker = sender as ColorPicker;
-            _SelectedColour = new ColorItem((Color)picker.SelectedColor, picker.SelectedColorText);
+            _SelectedColour = picker.SelectedColor.HasValue ? new ColorItem((Color)picker.SelectedColor, picker.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -60,7 +60,8 @@ namespace RALVAVEL.Project.Common.Editors
             GuiSliceGraph gButton = this.DataContext as GuiSliceGraph;
 
             // Reassigned on every open so colours added to the project since then appear.
-            picker.AvailableColors = gButton.ParentScreen.Parent.ProjectColours;
+            if (gButton.ParentScreen != null)
+                picker.AvailableColors = gButton.ParentScreen.Parent.ProjectColours;
         }
 
         private void TextBox_MouseDoubleClick(object sender, System.Windows.Input.MouseButtonEventArgs e)

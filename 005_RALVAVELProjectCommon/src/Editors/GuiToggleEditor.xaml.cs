@@ -37,7 +37,7 @@ namespace RALVAVEL.Project.Common.Editors
         {
             Xceed.Wpf.Toolkit.ColorPicker colorPicker = sender as Xceed.Wpf.Toolkit.ColorPicker;
 
-            _SelectedColour = new Xceed.Wpf.Toolkit.ColorItem(colorPicker.SelectedColor.Value, colorPicker.SelectedColorText);
+            _SelectedColour = colorPicker.SelectedColor.HasValue ? new Xceed.Wpf.Toolkit.ColorItem(colorPicker.SelectedColor.Value, colorPicker.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -61,7 +61,8 @@ namespace RALVAVEL.Project.Common.Editors
             GuiToggle g = DataContext as GuiToggle;
             // The picker lists the project palette, so colours added on close appear the next time
             // it opens.
-            colorPicker.AvailableColors = g.ParentScreen.Parent.ProjectColours;
+            if (g.ParentScreen != null)
+                colorPicker.AvailableColors = g.ParentScreen.Parent.ProjectColours;
         }
 
         private void TextBox_MouseDoubleClick(object sender, MouseButtonEventArgs e)

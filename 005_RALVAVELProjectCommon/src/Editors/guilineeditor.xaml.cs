@@ -21,9 +21,8 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
         {
             ColorPicker cp = sender as ColorPicker;
-            // SelectedColor must hold a value here; only the latest pick is kept until the picker
-            // closes.
-            _SelectedColour = new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+            // Only the latest pick is kept until the picker closes; a cleared picker keeps none.
+            _SelectedColour = cp.SelectedColor.HasValue ? new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -47,7 +46,8 @@ namespace RALVAVEL.Project.Common.Editors
 
             // Offers the project palette as the picker's colours, including those added on earlier
             // closes.
-            cp.AvailableColors = ctl.ParentScreen.Parent.ProjectColours;
+            if (ctl.ParentScreen != null)
+                cp.AvailableColors = ctl.ParentScreen.Parent.ProjectColours;
         }
 
 

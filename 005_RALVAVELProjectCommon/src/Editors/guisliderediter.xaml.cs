@@ -35,9 +35,9 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
         {
             ColorPicker cp = sender as ColorPicker;
-            // SelectedColor must hold a value here. Only the latest pick is kept; it reaches the
-            // palette when the picker closes.
-            _SelectedColour = new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+            // Only the latest pick is kept; it reaches the palette when the picker closes. A cleared
+            // picker keeps none.
+            _SelectedColour = cp.SelectedColor.HasValue ? new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -59,7 +59,8 @@ namespace RALVAVEL.Project.Common.Editors
             ColorPicker cp = sender as ColorPicker;
             GuiSlider ctl = this.DataContext as GuiSlider;
 
-            cp.AvailableColors = ctl.ParentScreen.Parent.ProjectColours;
+            if (ctl.ParentScreen != null)
+                cp.AvailableColors = ctl.ParentScreen.Parent.ProjectColours;
         }
 
 

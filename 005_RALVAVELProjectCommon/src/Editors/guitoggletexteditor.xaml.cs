@@ -67,7 +67,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
         {
             ColorPicker cp = sender as ColorPicker;
-            _SelectedColour = new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+            _SelectedColour = cp.SelectedColor.HasValue ? new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -91,7 +91,8 @@ namespace RALVAVEL.Project.Common.Editors
 
             // Offers the project palette as the picker's colours, including those added on earlier
             // closes.
-            cp.AvailableColors = ctl.ParentScreen.Parent.ProjectColours;
+            if (ctl.ParentScreen != null)
+                cp.AvailableColors = ctl.ParentScreen.Parent.ProjectColours;
         }
 
 

@@ -95,7 +95,7 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
         {
             ColorPicker cp = sender as ColorPicker;
-            _SelectedColour = new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+            _SelectedColour = cp.SelectedColor.HasValue ? new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -118,7 +118,8 @@ namespace RALVAVEL.Project.Common.Editors
             GuiTriangleButton ctl = this.DataContext as GuiTriangleButton;
 
             // Offers the project palette, including colours added on earlier closes.
-            cp.AvailableColors = ctl.ParentScreen.Parent.ProjectColours;
+            if (ctl.ParentScreen != null)
+                cp.AvailableColors = ctl.ParentScreen.Parent.ProjectColours;
         }
 
         private void TextBox_MouseDoubleClick(object sender, MouseButtonEventArgs e)

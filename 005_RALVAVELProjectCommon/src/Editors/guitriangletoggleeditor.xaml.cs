@@ -31,9 +31,8 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
         {
             ColorPicker cp = sender as ColorPicker;
-            // SelectedColor must hold a value here; only the latest pick is kept until the picker
-            // closes.
-            _SelectedColour = new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText);
+            // Only the latest pick is kept until the picker closes; a cleared picker keeps none.
+            _SelectedColour = cp.SelectedColor.HasValue ? new ColorItem(cp.SelectedColor.Value, cp.SelectedColorText) : null;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
@@ -55,7 +54,8 @@ namespace RALVAVEL.Project.Common.Editors
             GuiTriangleToggle ctl = this.DataContext as GuiTriangleToggle;
 
             // Offers the project palette, including colours added on earlier closes.
-            cp.AvailableColors = ctl.ParentScreen.Parent.ProjectColours;
+            if (ctl.ParentScreen != null)
+                cp.AvailableColors = ctl.ParentScreen.Parent.ProjectColours;
         }
 
 
