@@ -35,7 +35,7 @@ public class DecompilerTests
 
     static string[] Values(DecompileResult r)
     {
-        return ((List<DocLine>)r.Docs).Select(d => d.DecodedValue).ToArray();
+        return r.Docs.Select(d => d.DecodedValue).ToArray();
     }
 
     [Fact]

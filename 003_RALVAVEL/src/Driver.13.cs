@@ -19,7 +19,7 @@ namespace RALVAVEL
                 {
                     // Each gauge getter reads the property in the width the module stores it in.
                     // The result's Value is cast back to the property's C# type.
-                    return (short)_Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_MaxValue).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_MaxValue).Value;
                 }
                 set
                 {
@@ -40,7 +40,7 @@ namespace RALVAVEL
                 {
                     // Value and MaxValue are separate commands. Setting a Value above the current
                     // MaxValue is not blocked on the PC.
-                    return (short)_Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_Value).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_Value).Value;
                 }
                 set
                 {
@@ -59,7 +59,7 @@ namespace RALVAVEL
                 {
                     // Each angle is a signed 16-bit value read and written separately. A read
                     // after setting only one angle can show an old pair.
-                    return (short)_Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_StartAngle).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_StartAngle).Value;
                 }
                 set
                 {
@@ -76,7 +76,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (short)_Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_EndAngle).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_EndAngle).Value;
                 }
                 set
                 {
@@ -95,7 +95,7 @@ namespace RALVAVEL
                 {
                     // Colour channels are separate byte properties. A full colour change is three
                     // commands, and a read between them sees a mix.
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_NeedleColorR).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_NeedleColorR).Value;
                 }
                 set
                 {
@@ -112,7 +112,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_NeedleColorG).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_NeedleColorG).Value;
                 }
                 set
                 {
@@ -129,7 +129,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_NeedleColorB).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_NeedleColorB).Value;
                 }
                 set
                 {
@@ -146,7 +146,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_BackgroundR).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_BackgroundR).Value;
                 }
                 set
                 {
@@ -163,7 +163,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_BackgroundG).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_BackgroundG).Value;
                 }
                 set
                 {
@@ -180,7 +180,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_BackgroundB).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_BackgroundB).Value;
                 }
                 set
                 {
@@ -197,7 +197,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_NeedleWidth).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_NeedleWidth).Value;
                 }
                 set
                 {
@@ -234,7 +234,7 @@ namespace RALVAVEL
                 get
                 {
                     // Sent as an unsigned 16-bit value, so 0 through 65535.
-                    return (ushort)_Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_AnimationSpeed).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_AnimationSpeed).Value;
                 }
                 set
                 {
@@ -251,7 +251,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_BaseRadius).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_BaseRadius).Value;
                 }
                 set
                 {
@@ -270,7 +270,7 @@ namespace RALVAVEL
                 {
                     // This is a raw object ID for a font, and it is not checked against
                     // ObjectList.
-                    return (ushort)_Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelFontObject).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelFontObject).Value;
                 }
                 set
                 {
@@ -287,7 +287,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_LabelR).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_LabelR).Value;
                 }
                 set
                 {
@@ -304,7 +304,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_LabelG).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_LabelG).Value;
                 }
                 set
                 {
@@ -321,7 +321,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_LabelB).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_LabelB).Value;
                 }
                 set
                 {
@@ -357,7 +357,7 @@ namespace RALVAVEL
                 {
                     // The label box uses unsigned coordinates, unlike NeedleX and NeedleY, which
                     // are signed.
-                    return (ushort)_Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelLeft).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelLeft).Value;
                 }
                 set
                 {
@@ -374,7 +374,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (ushort)_Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelTop).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelTop).Value;
                 }
                 set
                 {
@@ -391,7 +391,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (ushort)_Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelWidth).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelWidth).Value;
                 }
                 set
                 {
@@ -408,7 +408,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (ushort)_Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelHeight).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelHeight).Value;
                 }
                 set
                 {
@@ -426,7 +426,7 @@ namespace RALVAVEL
                 get
                 {
                     // Signed, so the needle origin can sit at a negative offset.
-                    return (short)_Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_NeedleX).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_NeedleX).Value;
                 }
                 set
                 {
@@ -443,7 +443,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (short)_Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_NeedleY).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_NeedleY).Value;
                 }
                 set
                 {
@@ -460,7 +460,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (short)_Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_NeedleStartRadius).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_NeedleStartRadius).Value;
                 }
                 set
                 {
@@ -477,7 +477,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (short)_Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_NeedleEndRadius).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25Gauge_NeedleEndRadius).Value;
                 }
                 set
                 {
@@ -533,7 +533,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_NeedleWidthTip).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25Gauge_NeedleWidthTip).Value;
                 }
                 set
                 {
@@ -552,7 +552,7 @@ namespace RALVAVEL
                 {
                     // Font size is sent as unsigned 16-bit, while the label colour channels above
                     // are single bytes.
-                    return (ushort)_Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelFontSize).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25Gauge_LabelFontSize).Value;
                 }
                 set
                 {
@@ -735,7 +735,7 @@ namespace RALVAVEL
                 // types.
                 return _Driver.gtt25.GTT25BaseObject_SetPropertyU8(
                     this._ObjID, 
-                    (ePropertyID)PropertyID, Value
+                    PropertyID, Value
                     );
             }
             #endregion
@@ -748,7 +748,7 @@ namespace RALVAVEL
             {
                 return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(
                     this._ObjID, 
-                    (ePropertyID)PropertyID
+                    PropertyID
                     );
             }
             #endregion
@@ -761,7 +761,7 @@ namespace RALVAVEL
             {
                 return _Driver.gtt25.GTT25BaseObject_SetPropertyU16(
                     this._ObjID, 
-                    (ePropertyID)PropertyID, Value
+                    PropertyID, Value
                     );
             }
             #endregion
@@ -774,7 +774,7 @@ namespace RALVAVEL
             {
                 return _Driver.gtt25.GTT25BaseObject_GetPropertyU16(
                     this._ObjID, 
-                    (ePropertyID)PropertyID
+                    PropertyID
                     );
             }
             #endregion
@@ -787,7 +787,7 @@ namespace RALVAVEL
             {
                 return _Driver.gtt25.GTT25BaseObject_SetPropertyS16(
                     this._ObjID, 
-                    (ePropertyID)PropertyID, Value
+                    PropertyID, Value
                     );
             }
             #endregion
@@ -800,7 +800,7 @@ namespace RALVAVEL
             {
                 return _Driver.gtt25.GTT25BaseObject_GetPropertyS16(
                     this._ObjID, 
-                    (ePropertyID)PropertyID
+                    PropertyID
                     );
             }
             #endregion
@@ -813,7 +813,7 @@ namespace RALVAVEL
             {
                 return _Driver.gtt25.GTT25BaseObject_SetPropertyText(
                     this._ObjID, 
-                    (ePropertyID)PropertyID, Value
+                    PropertyID, Value
                     );
             }
             #endregion
@@ -826,7 +826,7 @@ namespace RALVAVEL
             {
                 return _Driver.gtt25.GTT25BaseObject_GetPropertyText(
                     this._ObjID, 
-                    (ePropertyID)PropertyID
+                    PropertyID
                     );
             }
             #endregion
@@ -841,7 +841,7 @@ namespace RALVAVEL
                 // checking is done on the PC side.
                 return _Driver.gtt25.GTT25BaseObject_SetPropertyEval(
                     this._ObjID, 
-                    (ePropertyID)PropertyID, Value
+                    PropertyID, Value
                     );
             }
             #endregion
@@ -887,7 +887,7 @@ namespace RALVAVEL
                 // Repeated calls therefore grow the text.
                 return _Driver.gtt25.GTT25BaseObject_AppendPropertyText(
                     this._ObjID, 
-                    (ePropertyID)PropertyID, Value
+                    PropertyID, Value
                     );
             }
             #endregion
@@ -902,7 +902,7 @@ namespace RALVAVEL
                 // ObjectList.
                 return _Driver.gtt25.GTT25BaseObject_SetEventHandler(
                     this._ObjID, 
-                    (eEventID)EventID, EventGraphObjectID
+                    EventID, EventGraphObjectID
                     );
             }
             #endregion
@@ -915,7 +915,7 @@ namespace RALVAVEL
             {
                 return _Driver.gtt25.GTT25BaseObject_SetPropertyFloat(
                     this._ObjID, 
-                    (ePropertyID)PropertyID, Value
+                    PropertyID, Value
                     );
             }
             #endregion
@@ -928,7 +928,7 @@ namespace RALVAVEL
             {
                 return _Driver.gtt25.GTT25BaseObject_GetPropertyFloat(
                     this._ObjID, 
-                    (ePropertyID)PropertyID
+                    PropertyID
                     );
             }
             #endregion
@@ -941,7 +941,7 @@ namespace RALVAVEL
             {
                 return _Driver.gtt25.GTT25BaseObject_SetPropertyNumber(
                     this._ObjID, 
-                    (ePropertyID)PropertyID, (Number)Value
+                    PropertyID, Value
                     );
             }
             #endregion
@@ -954,7 +954,7 @@ namespace RALVAVEL
             {
                 return _Driver.gtt25.GTT25BaseObject_GetPropertyNumber(
                     this._ObjID, 
-                    (ePropertyID)PropertyID
+                    PropertyID
                     );
             }
             #endregion
@@ -982,7 +982,7 @@ namespace RALVAVEL
                 // is, so any number is accepted.
                 return _Driver.gtt25.GTT25BaseObject_Link(
                     this._ObjID, 
-                    (ePropertyID)PropertyID, TargetObjectID, 
+                    PropertyID, TargetObjectID, 
                     TargetPropertyID
                     );
             }
@@ -1010,7 +1010,7 @@ namespace RALVAVEL
                 return _Driver.gtt25.GTT25VisualObject_AddDependency(
                     this._ObjID, 
                     TargetObjectID, 
-                    (ePropertyID)PropertyID
+                    PropertyID
                     );
             }
             #endregion
@@ -1140,7 +1140,7 @@ namespace RALVAVEL
                 {
                     // Every property getter is a fresh round trip to the module, with no caching
                     // on the PC. Reading the same property twice can therefore give two values.
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25BaseObject_Protected).Value;
                 }
                 set
                 {
@@ -1159,7 +1159,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_Invalidated).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_Invalidated).Value;
                 }
                 set
                 {
@@ -1180,7 +1180,7 @@ namespace RALVAVEL
                 {
                     // Left and Top are signed, so negative positions can be sent. Width and Height
                     // below are unsigned.
-                    return (short)_Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25VisualObject_Left).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25VisualObject_Left).Value;
                 }
                 set
                 {
@@ -1197,7 +1197,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (short)_Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25VisualObject_Top).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyS16(_ObjID, ePropertyID.GTT25VisualObject_Top).Value;
                 }
                 set
                 {
@@ -1214,7 +1214,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (ushort)_Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25VisualObject_Width).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25VisualObject_Width).Value;
                 }
                 set
                 {
@@ -1231,7 +1231,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (ushort)_Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25VisualObject_Height).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU16(_ObjID, ePropertyID.GTT25VisualObject_Height).Value;
                 }
                 set
                 {
@@ -1248,7 +1248,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_CanFocus).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_CanFocus).Value;
                 }
                 set
                 {
@@ -1265,7 +1265,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_HasFocus).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_HasFocus).Value;
                 }
                 set
                 {
@@ -1307,7 +1307,7 @@ namespace RALVAVEL
                 {
                     // Stroke colour is split into three separate byte properties. Setting a full
                     // colour therefore takes three commands, and a read between them sees a mix.
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.StrokePad_StrokeColorR).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.StrokePad_StrokeColorR).Value;
                 }
                 set
                 {
@@ -1324,7 +1324,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.StrokePad_StrokeColorG).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.StrokePad_StrokeColorG).Value;
                 }
                 set
                 {
@@ -1341,7 +1341,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.StrokePad_StrokeColorB).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.StrokePad_StrokeColorB).Value;
                 }
                 set
                 {
@@ -1360,7 +1360,7 @@ namespace RALVAVEL
                 {
                     // These colour bytes are a separate property set from the StrokeColor bytes
                     // above.
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.StrokePad_ColorR).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.StrokePad_ColorR).Value;
                 }
                 set
                 {
@@ -1377,7 +1377,7 @@ namespace RALVAVEL
             {
                 get
                 {
-                    return (byte)_Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.StrokePad_ColorG).Value;
+                    return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID, ePropertyID.StrokePad_ColorG).Value;
                 }
                 set
                 {

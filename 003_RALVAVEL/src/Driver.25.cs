@@ -24,7 +24,7 @@ namespace RALVAVEL
         // byte order, so this holds only on little-endian hosts. Example: 258 gives bytes [2, 1],
         // reversed and joined as "1 2"; 5 gives "0 5". Only cases that list an ObjectID field use
         // this text.
-        var d = Join(" ", System.BitConverter.GetBytes((ushort)_ObjID).Reverse());
+        var d = Join(" ", System.BitConverter.GetBytes(_ObjID).Reverse());
         var Documentation = new Documentation();
         // In every case, the order of Parameters.Add calls is the order of the fields in the
         // request, and the order of Returns.Add calls is the order in the reply. Reordering or

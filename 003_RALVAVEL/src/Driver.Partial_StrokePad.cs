@@ -132,7 +132,7 @@ namespace RALVAVEL
                     sb.AppendFormat("Gtt25CommandStatus : {0}\n", Gtt25CommandStatus);
                     // The cast makes the whole array a single format argument. This line shows the
                     // array object's own ToString text, and a null array prints as an empty value.
-                    sb.AppendFormat("StrokeData         : {0}\n", (object)StrokeData);
+                    sb.AppendFormat("StrokeData         : {0}\n", StrokeData);
                     return sb.ToString();
                 }
             }

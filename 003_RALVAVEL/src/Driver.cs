@@ -342,10 +342,10 @@ namespace RALVAVEL
                     UInt32 raw = ArrayHelpers.GetU32(p.DataBuffer,1,out index);
 
                     // at 120mhz, 32 bit counter hits 0xfffffff@3435 seconds. thats fine.
-                    double seconds = (double)((double)raw/(double)120000000);
+                    double seconds = (double)raw/120000000;
                     // The counter is read as 120 MHz ticks. For example, raw = 120000 gives 0.001
                     // s, which is 1 ms.
-                    double ms = (double)((double)seconds * (double)1000);
+                    double ms = seconds * 1000;
 
                     // The handler is copied to a local first, so a listener removed after the null
                     // check cannot cause a NullReferenceException.

@@ -203,7 +203,7 @@ namespace RALVAVEL
                 }
                 set
                 {
-                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_Enabled, (byte)(eOnOff)value);
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.GTT25VisualObject_Enabled, (byte)value);
                 }
             }
 
@@ -426,7 +426,7 @@ namespace RALVAVEL
                 }
                 set
                 {
-                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Button_State, (byte)(eButtonState)value);
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Button_State, (byte)value);
                 }
             }
             /// <summary>
@@ -441,7 +441,7 @@ namespace RALVAVEL
                 }
                 set
                 {
-                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Button_ButtonType, (byte)(eButtonType)value);
+                    _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID, ePropertyID.Button_ButtonType, (byte)value);
                 }
             }
 

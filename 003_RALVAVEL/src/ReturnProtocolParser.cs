@@ -64,7 +64,7 @@ namespace RALVAVEL
                         // Bytes outside a frame are skipped until the next 0xFC; non-printable
                         // ones show as a space.
                         Console.WriteLine("State is idle, got {0}\t0x{0:x2}\t({1}) instead of 252 ignoring", b,
-                            (char)((b < ' ' || b >= 127 ) ? (int)' ': (int)b));
+                            (char)((b < ' ' || b >= 127 ) ? ' ': (int)b));
 
                     }
                     break;

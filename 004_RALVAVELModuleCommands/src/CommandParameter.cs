@@ -230,7 +230,7 @@ namespace RALVAVEL.ModuleCommands
                 case CommandParameterType.Number:
                     float val = float.Parse(input);
                     // The marker byte 0x0F comes before the big-endian float.
-                    ret.Add((byte)0xf);
+                    ret.Add(0xf);
                     ret.AddRange(BitConverter.GetBytes(val).Reverse());
                     break;
 				default:

@@ -49,7 +49,7 @@ namespace RALVAVEL.Project.Common
             set { SetValue(AvailableRegionsProperty, value); }
         }
 
-        public static readonly DependencyProperty PreferedRegionIDProperty = DependencyProperty.Register("PreferedRegionID", typeof(int), typeof(GuiBasicButton), new PropertyMetadata((int)-1, new PropertyChangedCallback(PreferedRegionIDChanged)));
+        public static readonly DependencyProperty PreferedRegionIDProperty = DependencyProperty.Register("PreferedRegionID", typeof(int), typeof(GuiBasicButton), new PropertyMetadata(-1, new PropertyChangedCallback(PreferedRegionIDChanged)));
         public int PreferedRegionID
         {
             get { return (int)GetValue(PreferedRegionIDProperty); }
@@ -723,7 +723,7 @@ namespace RALVAVEL.Project.Common
                 if (UseDownScreenLink)
                     this.OnDownAction.Add(new NavigateToScreen()
                     {
-                        SelectedValue = ParentScreen.Parent.Screens[(int)DownScreenIndex].Name
+                        SelectedValue = ParentScreen.Parent.Screens[DownScreenIndex].Name
                     });
                 if (UseDownBrightness)
                     this.OnDownAction.Add(new SetBacklight()
@@ -758,7 +758,7 @@ namespace RALVAVEL.Project.Common
                 if (UseUpScreenLink)
                     this.OnUpAction.Add(new NavigateToScreen()
                     {
-                        SelectedValue = ParentScreen.Parent.Screens[(int)UpScreenIndex].Name
+                        SelectedValue = ParentScreen.Parent.Screens[UpScreenIndex].Name
                     });
                 if (UseUpBrightness)
                     this.OnUpAction.Add(new SetBacklight()

@@ -415,7 +415,7 @@ namespace RALVAVEL.Project.Common
         public override bool GenerateInitCode(GTTProject project, Screen screen, ScriptWriter script)
         {
             var manager = Application.Current.FindResource("AssetManager") as AssetManager;
-            var sld = script.Objects.Slider.Get((ushort)SliderToken.ID);
+            var sld = script.Objects.Slider.Get(SliderToken.ID);
 
             sld.BeginUpdate();
             sld.EnableTouch = eOnOff.On;
@@ -464,9 +464,9 @@ namespace RALVAVEL.Project.Common
             // when the option is on.
             if (SendSliderChangeEvents)
             {
-                var slider25EventGraph = script.Objects.EventGraph.Get((ushort)EventToken.ID);
+                var slider25EventGraph = script.Objects.EventGraph.Get(EventToken.ID);
                 slider25EventGraph.CreateNode(1, eEventNodeType.SLIDER25_OnChange);
-                sld.SetEventHandler(eEventID.VALUE_CHANGED, (ushort)EventToken.ID);
+                sld.SetEventHandler(eEventID.VALUE_CHANGED, EventToken.ID);
             }
 
             sld.EndUpdate();
@@ -522,13 +522,13 @@ namespace RALVAVEL.Project.Common
         {
             // Node numbers are IDs chosen here and not evaluation order. The AddLink calls refer
             // to these IDs, so renumbering a node means updating every link that uses it.
-            var evg = script.Objects.EventGraph.Get((ushort)EventToken.ID);
+            var evg = script.Objects.EventGraph.Get(EventToken.ID);
             // The value read from ButtonToken's region feeds two comparisons: "not 0" gates the
             // upscriptname change, and "not 1" gates the downscriptname change.
             evg.CreateNode(12, eEventNodeType.SLIDER25_OnChange);
             evg.CreateNode(10, eEventNodeType.SLIDER25_GetValue);
-            evg.SetNodeValueU16(10, eEventNodeSocket.U16_REGION, (ushort)ButtonToken.ID);
-            evg.SetNodeValueU16(10, eEventNodeSocket.U16_OBJECTTYPE, (ushort)5388);
+            evg.SetNodeValueU16(10, eEventNodeSocket.U16_REGION, ButtonToken.ID);
+            evg.SetNodeValueU16(10, eEventNodeSocket.U16_OBJECTTYPE, 5388);
             evg.CreateNode(4, eEventNodeType.CMP);
             evg.SetNodeValueU8(4, eEventNodeSocket.U8_COMPARE, (byte)eEventNodeCompareType.NOT_EQUAL);
             evg.SetNodeValueFloat(4, eEventNodeSocket.FLOAT_B, 0);
@@ -557,16 +557,16 @@ namespace RALVAVEL.Project.Common
 
             // In the key graph, node 0 is the event source providing KEY_ID and KEY_STATE. Node 2
             // carries the key ID and node 1 carries the key state into the comparisons below.
-            var keyevg = script.Objects.EventGraph.Get((ushort)KeyEventToken.ID);
+            var keyevg = script.Objects.EventGraph.Get(KeyEventToken.ID);
             keyevg.CreateNode(2, eEventNodeType.IF);
             keyevg.SetNodeValueU8(2, eEventNodeSocket.U8_A_TYPE, (byte)eEventNodeSocketType.BOOL);
             keyevg.SetNodeValueU8(2, eEventNodeSocket.U8_B_TYPE, (byte)eEventNodeSocketType.U32);
-            keyevg.AddLink((ushort)0, eEventNodeSocket.KEY_ID, 2, eEventNodeSocket.U32_A);
+            keyevg.AddLink(0, eEventNodeSocket.KEY_ID, 2, eEventNodeSocket.U32_A);
 
             keyevg.CreateNode(1, eEventNodeType.IF);
             keyevg.SetNodeValueU8(1, eEventNodeSocket.U8_A_TYPE, (byte)eEventNodeSocketType.BOOL);
             keyevg.SetNodeValueU8(1, eEventNodeSocket.U8_B_TYPE, (byte)eEventNodeSocketType.U32);
-            keyevg.AddLink((ushort)0, eEventNodeSocket.KEY_STATE, 1, eEventNodeSocket.U32_A);
+            keyevg.AddLink(0, eEventNodeSocket.KEY_STATE, 1, eEventNodeSocket.U32_A);
 
             // The first branch compares the key with DownKeyID and, when it passes, reads the
             // value against 1 and changes to downscriptname.
@@ -586,8 +586,8 @@ namespace RALVAVEL.Project.Common
             keyevg.AddLink(3, eEventNodeSocket.BOOL_RESULT, 8, eEventNodeSocket.BOOL_B);
 
             keyevg.CreateNode(4, eEventNodeType.DAC_GET);
-            keyevg.SetNodeValueU16(4, eEventNodeSocket.DAC_REGION, (ushort)ButtonToken.ID);
-            keyevg.SetNodeValueU16(4, eEventNodeSocket.DAC_INDEX, (ushort)5388);
+            keyevg.SetNodeValueU16(4, eEventNodeSocket.DAC_REGION, ButtonToken.ID);
+            keyevg.SetNodeValueU16(4, eEventNodeSocket.DAC_INDEX, 5388);
             keyevg.SetNodeValueFloat(4, eEventNodeSocket.DAC_COMPARE_VALUE, 1);
             keyevg.AddLink(8, eEventNodeSocket.OUTPIN_1_VALUE, 4, eEventNodeSocket.INPIN);
 
@@ -618,8 +618,8 @@ namespace RALVAVEL.Project.Common
             keyevg.AddLink(9, eEventNodeSocket.BOOL_RESULT, 10, eEventNodeSocket.BOOL_B);
 
             keyevg.CreateNode(14, eEventNodeType.DAC_GET);
-            keyevg.SetNodeValueU16(14, eEventNodeSocket.DAC_REGION, (ushort)ButtonToken.ID);
-            keyevg.SetNodeValueU16(14, eEventNodeSocket.DAC_INDEX, (ushort)5388);
+            keyevg.SetNodeValueU16(14, eEventNodeSocket.DAC_REGION, ButtonToken.ID);
+            keyevg.SetNodeValueU16(14, eEventNodeSocket.DAC_INDEX, 5388);
             keyevg.SetNodeValueFloat(14, eEventNodeSocket.DAC_COMPARE_VALUE, 0);
             keyevg.AddLink(10, eEventNodeSocket.OUTPIN_1_VALUE, 14, eEventNodeSocket.INPIN);
 

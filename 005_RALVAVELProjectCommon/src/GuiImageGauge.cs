@@ -608,7 +608,7 @@ namespace RALVAVEL.Project.Common
           switch (LabelHorizontalAlignment)
           {
             case eTextHorizontalAlignment.Left:
-              g.LabelLeft = (ushort)0;
+              g.LabelLeft = 0;
               break;
             case eTextHorizontalAlignment.Right:
               g.LabelLeft = (ushort)((double)Width / 2.0);
@@ -622,7 +622,7 @@ namespace RALVAVEL.Project.Common
           switch (LabelVerticalAlignment)
           {
             case eTextVerticalAlignment.Top:
-              g.LabelTop = (ushort)0;
+              g.LabelTop = 0;
               break;
             case eTextVerticalAlignment.Bottom:
               g.LabelTop = (ushort)((double)Height / 2.0);

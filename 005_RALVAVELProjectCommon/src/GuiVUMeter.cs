@@ -674,7 +674,7 @@ namespace RALVAVEL.Project.Common
             }
             writer.WriteLine("\t\tValue: " + InitialValue);
             // The reported range always starts at 0, whatever the direction.
-            writer.WriteLine("\t\tMinValue: " + (int)0);
+            writer.WriteLine("\t\tMinValue: " + 0);
             writer.WriteLine("\t\tMaxValue: " + (int)BlockCount);
             Write25PropDocs(writer);
         }

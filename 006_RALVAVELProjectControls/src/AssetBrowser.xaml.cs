@@ -33,7 +33,7 @@ namespace RALVAVEL.Project.Controls
       {
         if (tv.Tag.ToString().Contains(".txt"))
         { 
-          Window win = Common.Helpers.FindAnchestor<Window>(this) as Window;
+          Window win = Common.Helpers.FindAnchestor<Window>(this);
           IAppHost host = win as IAppHost;
           if (host != null)
           {
@@ -42,7 +42,7 @@ namespace RALVAVEL.Project.Controls
         }
         if (tv.Tag.ToString().Contains(".ani"))
         {
-        Window win = Common.Helpers.FindAnchestor<Window>(this) as Window;
+        Window win = Common.Helpers.FindAnchestor<Window>(this);
         IAppHost host = win as IAppHost;
         if (host != null)
         {
@@ -51,7 +51,7 @@ namespace RALVAVEL.Project.Controls
         }
         if (tv.Tag.ToString().Contains(".nsl"))
         {
-        Window win = Common.Helpers.FindAnchestor<Window>(this) as Window;
+        Window win = Common.Helpers.FindAnchestor<Window>(this);
         IAppHost host = win as IAppHost;
         if (host != null)
         {

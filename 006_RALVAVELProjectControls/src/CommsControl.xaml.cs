@@ -126,7 +126,7 @@ namespace RALVAVEL.Project.Controls
                         // A rebuild is needed when the type differs, the ID differs or a reconnect
                         // forces it. The same check is repeated in BuildProperties, so that guard
                         // also holds when BuildProperties is called directly.
-                        if (CurrentType != T || Force || (double)ObjID.Value != (double)CurrentObjectID)
+                        if (CurrentType != T || Force || (double)ObjID.Value != CurrentObjectID)
                             {
                                 BuildProperties(T, (ushort)ObjID.Value.Value, Force);
                             }

@@ -135,12 +135,12 @@ namespace RALVAVEL.Project.Controls
             getFileSizeReturn = gtt.gtt25.FileSystem_GetFileSize(_Filename);
             if (getFileSizeReturn != null)
             {
-                uint fileSize = (uint)getFileSizeReturn.Size;
+                uint fileSize = getFileSizeReturn.Size;
                 byte[] fileData = new byte[fileSize];
                 uint offset = 0;
                 while (offset < fileSize)
                 {
-                    ushort chunk = (ushort)Math.Min(fileSize - offset, (uint)ushort.MaxValue);
+                    ushort chunk = (ushort)Math.Min(fileSize - offset, ushort.MaxValue);
                     Driver.gtt25Group.FileSystem_FileReadReturn readFileReturn = gtt.gtt25.FileSystem_FileRead(_Filename, offset, chunk);
                     if (readFileReturn.FileData == null || readFileReturn.FileData.Length == 0)
                     {

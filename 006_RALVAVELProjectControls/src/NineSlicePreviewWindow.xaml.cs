@@ -220,7 +220,7 @@ namespace RALVAVEL.Project.Controls
             PixelFormat format = input_image.Format;
 
             // Create a writeable output image
-            WriteableBitmap output_nine_slice = new WriteableBitmap((Int32)ImageWidth, (Int32)ImageHeight, 96, 96, format, input_image.Palette);
+            WriteableBitmap output_nine_slice = new WriteableBitmap(ImageWidth, ImageHeight, 96, 96, format, input_image.Palette);
 
             // Draw the rectangles from the input image into the output image
             DrawNineSliceRect(input_image, output_nine_slice, format, InputTopLeftRect, OutputTopLeftRect);

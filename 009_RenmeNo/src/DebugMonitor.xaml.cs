@@ -189,7 +189,7 @@ namespace RenmeNo
                 {
                     // The same on/off value is passed for both arguments.
                     byte value = (byte)((ChkMonitor.IsChecked ==true) ? 1 : 0);
-                    ((RALVAVEL.Driver)manager.Device).Module.EnableDebugLog(value, value);
+                    manager.Device.Module.EnableDebugLog(value, value);
                 }
 
             }

@@ -65,8 +65,8 @@ namespace RenmeNo
                     // Otherwise the second byte is a region number.
                     if (DataBuffer.Length == 5)
                     {
-                        var x = (int)(DataBuffer[1] << 8 | DataBuffer[2]);
-                        var y = (int)(DataBuffer[3] << 8 | DataBuffer[4]);
+                        var x = DataBuffer[1] << 8 | DataBuffer[2];
+                        var y = DataBuffer[3] << 8 | DataBuffer[4];
 
                         value += string.Format(" ({0},{1})", x, y);
                     }
@@ -110,7 +110,7 @@ namespace RenmeNo
                     l2 = b;
 
                     // Length is two bytes, high byte first: l1 = 1, l2 = 4 gives 260 data bytes.
-                    CurrentLength = (int)(l1 << 8 | l2);
+                    CurrentLength = l1 << 8 | l2;
 
                     // A zero-length packet has no data phase, so it is reported as soon as the
                     // length is complete, with an empty DataBuffer.

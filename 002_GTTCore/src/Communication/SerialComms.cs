@@ -159,7 +159,7 @@ namespace GTTCore.Communication
             {
                 if (this.InputQ.Count > 0)
                 {
-                    return (int)this.InputQ.Dequeue();
+                    return this.InputQ.Dequeue();
                 }
             }
             return -1;

@@ -30,7 +30,7 @@ namespace RALVAVEL.Script
                 // On a little-endian host BitConverter yields the low byte first, so reversing it
                 // prints the ID high byte first as space-separated decimals; ID 258 (0x0102)
                 // becomes "1 2".
-                var objAddress = string.Join(" ", BitConverter.GetBytes((UInt16)_ObjID).Reverse());
+                var objAddress = string.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
 
                 return doc;
             }
@@ -279,7 +279,7 @@ namespace RALVAVEL.Script
                 var doc = new Documentation();
 
                 // Same high-byte-first decimal form as in GetMethodDocs; ID 258 prints as "1 2".
-                var objAddress = string.Join(" ", BitConverter.GetBytes((UInt16)_ObjID).Reverse());
+                var objAddress = string.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
                 var PropID = string.Join(" ", BitConverter.GetBytes((UInt16)propID).Reverse());
                 return doc;
             }
@@ -295,7 +295,7 @@ namespace RALVAVEL.Script
 
                 // The object ID is shown high byte first, for example 513 (0x0201) prints as "2
                 // 1", so the ObjectID line reads as the bytes appear in the command.
-                var objAddress = string.Join(" ", BitConverter.GetBytes((UInt16)_ObjID).Reverse());
+                var objAddress = string.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
 
                 // Commands not handled below fall through, and the documentation comes back with
                 // no lines added.
@@ -569,7 +569,7 @@ namespace RALVAVEL.Script
                 var doc = new Documentation();
 
                 // High byte first, the same form as the ObjectID line in the method docs.
-                var objAddress = string.Join(" ", BitConverter.GetBytes((UInt16)_ObjID).Reverse());
+                var objAddress = string.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
                 var PropID = string.Join(" ", BitConverter.GetBytes((UInt16)propID).Reverse());
                 return doc;
             }
@@ -584,7 +584,7 @@ namespace RALVAVEL.Script
                 var doc = new Documentation();
 
                 // On a little-endian host 258 (0x0102) prints as "1 2", high byte first.
-                var objAddress = string.Join(" ", BitConverter.GetBytes((UInt16)_ObjID).Reverse());
+                var objAddress = string.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
 
                 // Any command other than NineSlice_Load leaves the documentation without lines.
                 switch (cmd)
@@ -838,7 +838,7 @@ namespace RALVAVEL.Script
                 var doc = new Documentation();
 
                 // High byte first; 258 (0x0102) prints as "1 2".
-                var objAddress = string.Join(" ", BitConverter.GetBytes((UInt16)_ObjID).Reverse());
+                var objAddress = string.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
                 var PropID = string.Join(" ", BitConverter.GetBytes((UInt16)propID).Reverse());
                 return doc;
             }
@@ -853,7 +853,7 @@ namespace RALVAVEL.Script
                 var doc = new Documentation();
 
                 // The ID is formatted once and shared by both command cases below.
-                var objAddress = string.Join(" ", BitConverter.GetBytes((UInt16)_ObjID).Reverse());
+                var objAddress = string.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
 
                 // Commands other than Bitmap_Load and Bitmap_Capture leave the documentation
                 // without lines.
@@ -1148,7 +1148,7 @@ namespace RALVAVEL.Script
                 var doc = new Documentation();
 
                 // High byte first; 258 (0x0102) prints as "1 2".
-                var objAddress = string.Join(" ", BitConverter.GetBytes((UInt16)_ObjID).Reverse());
+                var objAddress = string.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
                 var PropID = string.Join(" ", BitConverter.GetBytes((UInt16)propID).Reverse());
                 return doc;
             }

@@ -143,7 +143,7 @@ namespace RALVAVEL.Project.Common.Editors
             // OnCollectionChanged.
             GTTLinkList lstItems = icTodoList.DataContext as GTTLinkList;
             ComboBoxItem type = cboItems.SelectedItem as ComboBoxItem;
-            object t = type.Tag as object;
+            object t = type.Tag;
             GTTLink newItem = (GTTLink)Activator.CreateInstance(t as Type);
             lstItems.Add(newItem);
         }
