@@ -2,7 +2,7 @@ namespace RALVAVEL
 {
     /// <summary>
     /// gtt25 command ids. Each value is the last two bytes of the "254 250 hi lo" prefix in its Docs
-    /// entry (Driver.25.cs), which the matching gtt25Group method writes after 0xFE 0xFA.
+    /// entry (Driver.Docs.cs), which the matching gtt25Group method writes after 0xFE 0xFA.
     /// </summary>
     public enum eGtt25Command : ushort
     {

@@ -2,7 +2,7 @@ namespace RALVAVEL
 {
     /// <summary>
     /// Status byte that follows the command id in every gtt25 reply. Values are the ones listed in
-    /// the "Return values" comments of the gtt25Group methods (Driver.4.cs and others).
+    /// the "Return values" comments of the gtt25Group methods (Driver.gtt25Group.BaseObjectVisualObject.cs and others).
     /// </summary>
     public enum eStatusCode : byte
     {
