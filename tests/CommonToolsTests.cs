@@ -5,7 +5,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 005's tools that need no WPF type at run time: the dither on pixel values, the asset
+    /// RALVAVEL.Project.Common's tools that need no WPF type at run time: the dither on pixel values, the asset
     /// hash file, the text table and the asset file names.
     /// </summary>
     public class CommonToolsTests

@@ -7,7 +7,7 @@ using Xunit;
 
 /// <summary>
 /// Feeds bytes sent to the module one by one into RALVAVEL.Script.Decompiler, as the debug
-/// monitor (009) does, and checks the decoded commands.
+/// monitor (RenmeNo) does, and checks the decoded commands.
 /// </summary>
 public class DecompilerTests
 {

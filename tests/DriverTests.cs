@@ -8,7 +8,7 @@ using RALVAVEL;
 using Xunit;
 
 /// <summary>
-/// Drives the 003 driver through TcpGTT against a listener on 127.0.0.1 that answers as a module:
+/// Drives the RALVAVEL driver through TcpGTT against a listener on 127.0.0.1 that answers as a module:
 /// legacy GetModuleVersion, and the generic gtt25 Create / Set / Get property U16 commands with
 /// values kept per object and property.
 /// </summary>

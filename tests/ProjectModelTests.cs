@@ -5,7 +5,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The ID rules of the project's resource allocator and the script lines of the actions (005).
+    /// The ID rules of the project's resource allocator and the script lines of the actions (RALVAVEL.Project.Common).
     /// No WPF type is needed at run time, so no screen or project is made: the allocator keys its
     /// bitmaps by (screen, name) only.
     /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 
 /// <summary>
 /// Writes start-up script text through RALVAVEL.Script.ScriptWriter the way the designer's
-/// elements (005) call it, and checks the lines.
+/// elements (RALVAVEL.Project.Common) call it, and checks the lines.
 /// </summary>
 public class ScriptTests
 {

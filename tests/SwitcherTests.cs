@@ -6,7 +6,7 @@ using GTTSwitcher;
 using Xunit;
 
 /// <summary>
-/// Runs 010's commands and 001's form handlers against the module stand-in.
+/// Runs GTTSwitcherCLI's commands and GTTSwitcher's form handlers against the module stand-in.
 /// </summary>
 [Collection("usbmodule")]
 public class SwitcherTests

@@ -16,7 +16,7 @@ namespace RenmeNo
     public partial class MainWindow : Window, IAppHost
     {
         /// <summary>
-        /// Read by 005's VUChunkEditor through reflection on Application.Current.MainWindow.
+        /// Read by RALVAVEL.Project.Common's VUChunkEditor through reflection on Application.Current.MainWindow.
         /// </summary>
         public GTTProject Project { get; private set; }
 

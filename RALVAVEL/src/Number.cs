@@ -4,7 +4,7 @@ namespace RALVAVEL
 {
     /// <summary>
     /// Type tag of a gtt_number on the wire (the Docs call it ePropertyType). Float is 0x0F, the
-    /// marker 004's CommandParameter.Parse writes before a Number; the code states no other value,
+    /// marker RALVAVEL.ModuleCommands' CommandParameter.Parse writes before a Number; the code states no other value,
     /// so the integer types keep the order of the typed property commands.
     /// </summary>
     public enum ePropertyType : byte
