@@ -565,8 +565,8 @@ namespace RALVAVEL
 
             public delegate void OnPropertyChangeGTT25BaseObjectdelegate(object sender, ePropertyID PropertyID);
             public delegate void OnKeyGTT25VisualObjectdelegate(object sender, byte Row, byte Col, byte ScanCode, byte Down);
-            private OnPropertyChangeGTT25BaseObjectdelegate o;
-            private OnKeyGTT25VisualObjectdelegate q;
+            private OnPropertyChangeGTT25BaseObjectdelegate _OnPropertyChangeHandlers;
+            private OnKeyGTT25VisualObjectdelegate _OnKeyHandlers;
 
             /// <summary>
             /// Custom add and remove accessors store handlers in a private delegate field.
@@ -574,20 +574,20 @@ namespace RALVAVEL
             /// </summary>
             public event OnPropertyChangeGTT25BaseObjectdelegate OnGTT25BaseObjectOnPropertyChange
             {
-                add { o += value; }
-                remove { o -= value; }
+                add { _OnPropertyChangeHandlers += value; }
+                remove { _OnPropertyChangeHandlers -= value; }
             }
             public event OnKeyGTT25VisualObjectdelegate OnGTT25VisualObjectOnKey
             {
-                add { q += value; }
-                remove { q -= value; }
+                add { _OnKeyHandlers += value; }
+                remove { _OnKeyHandlers -= value; }
             }
 
             internal void Fire_GTT25BaseObject_OnPropertyChange(object sender, ePropertyID PropertyID)
             {
                 // The handler is copied to a local first, so an unsubscribe between the null check
                 // and the call cannot make the call hit null.
-                OnPropertyChangeGTT25BaseObjectdelegate handler = o;
+                OnPropertyChangeGTT25BaseObjectdelegate handler = _OnPropertyChangeHandlers;
                 if (handler != null)
                     handler(this, PropertyID);
             }
@@ -595,7 +595,7 @@ namespace RALVAVEL
             {
                 // The handler is copied to a local for the same reason as in the property-change
                 // fire method.
-                OnKeyGTT25VisualObjectdelegate handler = q;
+                OnKeyGTT25VisualObjectdelegate handler = _OnKeyHandlers;
                 // Row, Col, ScanCode and Down are forwarded exactly as received, with no mapping.
                 if (handler != null)
                     handler(this, Row, Col, ScanCode, Down);
@@ -613,8 +613,8 @@ namespace RALVAVEL
 
             private Driver _Driver;
             private ushort _ObjID;
-            private OnPropertyChangeGTT25BaseObjectdelegate r;
-            private OnKeyGTT25VisualObjectdelegate t;
+            private OnPropertyChangeGTT25BaseObjectdelegate _OnPropertyChangeHandlers;
+            private OnKeyGTT25VisualObjectdelegate _OnKeyHandlers;
             /// <summary>
             /// Dispose only purges the ID through the driver. It sends no destroy command itself;
             /// Destroy below is the call that sends one.

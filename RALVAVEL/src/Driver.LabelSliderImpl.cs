@@ -346,7 +346,7 @@ namespace RALVAVEL
                     OnPropertyChangeGTT25BaseObjectdelegate prev;
                     // Reads the current invocation list once. The loop below compares against this
                     // snapshot rather than rereading the field.
-                    OnPropertyChangeGTT25BaseObjectdelegate t = this.ab;
+                    OnPropertyChangeGTT25BaseObjectdelegate t = this._OnPropertyChangeHandlers;
                     do
                     {
                         prev = t;
@@ -356,14 +356,14 @@ namespace RALVAVEL
                         // pass started from. If another thread changed it meanwhile,
                         // CompareExchange returns that newer list and the loop rebuilds from it,
                         // so no concurrent subscription is lost and no lock is taken.
-                        t = System.Threading.Interlocked.CompareExchange(ref this.ab, next, prev);
+                        t = System.Threading.Interlocked.CompareExchange(ref this._OnPropertyChangeHandlers, next, prev);
                     } while (t != prev);
                 }
                 remove
                 {
                     OnPropertyChangeGTT25BaseObjectdelegate prev;
                     // Snapshot for the removal loop. A null list stays null after Delegate.Remove.
-                    OnPropertyChangeGTT25BaseObjectdelegate t = this.ab;
+                    OnPropertyChangeGTT25BaseObjectdelegate t = this._OnPropertyChangeHandlers;
                     do
                     {
                         prev = t;
@@ -371,7 +371,7 @@ namespace RALVAVEL
                             Delegate.Remove(t, value);
                         // Same compare-and-retry as in add. Removing a handler that was never
                         // added leaves the list unchanged, and the exchange still succeeds.
-                        t = System.Threading.Interlocked.CompareExchange(ref this.ab, next, prev);
+                        t = System.Threading.Interlocked.CompareExchange(ref this._OnPropertyChangeHandlers, next, prev);
                     } while (t != prev);
                 }
             }
@@ -384,7 +384,7 @@ namespace RALVAVEL
             {
                 // Copies the field to a local first, so a handler removed on another thread
                 // between the null test and the call cannot leave a null delegate to invoke.
-                var handler = this.ab;
+                var handler = this._OnPropertyChangeHandlers;
                 if (handler != null)
                 {
                     // Handlers receive this wrapper as the sender, whatever object was passed in
@@ -403,14 +403,14 @@ namespace RALVAVEL
             
             /// <summary>
             /// Key event with hand-written accessors that keep the invocation list in the private
-            /// field ac.
+            /// field _OnKeyHandlers.
             /// </summary>
             public event OnKeyGTT25VisualObjectdelegate OnGTT25VisualObjectOnKey
             {
                 add
                 {
                     OnKeyGTT25VisualObjectdelegate prev;
-                    OnKeyGTT25VisualObjectdelegate t = this.ac;
+                    OnKeyGTT25VisualObjectdelegate t = this._OnKeyHandlers;
                     do
                     {
                         prev = t;
@@ -419,13 +419,13 @@ namespace RALVAVEL
                         // Lock-free subscribe for key events, the same retry pattern as the
                         // property-change event. It loops until the exchange sees the list it
                         // started from.
-                        t = System.Threading.Interlocked.CompareExchange(ref this.ac, next, prev);
+                        t = System.Threading.Interlocked.CompareExchange(ref this._OnKeyHandlers, next, prev);
                     } while (t != prev);
                 }
                 remove
                 {
                     OnKeyGTT25VisualObjectdelegate prev;
-                    OnKeyGTT25VisualObjectdelegate t = this.ac;
+                    OnKeyGTT25VisualObjectdelegate t = this._OnKeyHandlers;
                     do
                     {
                         prev = t;
@@ -433,7 +433,7 @@ namespace RALVAVEL
                             Delegate.Remove(t, value);
                         // Lock-free unsubscribe for key events. It retries whenever another thread
                         // swapped the list first.
-                        t = System.Threading.Interlocked.CompareExchange(ref this.ac, next, prev);
+                        t = System.Threading.Interlocked.CompareExchange(ref this._OnKeyHandlers, next, prev);
                     } while (t != prev);
                 }
             }
@@ -445,7 +445,7 @@ namespace RALVAVEL
             {
                 // Local copy so a concurrent unsubscribe cannot null the delegate between the test
                 // and the call.
-                var handler = this.ac;
+                var handler = this._OnKeyHandlers;
                 if (handler != null)
                 {
                     // Row, Col, ScanCode and Down are forwarded unchanged. As above, the sender
@@ -467,8 +467,8 @@ namespace RALVAVEL
         {
             Driver _Driver;
             UInt16 _ObjID;
-            private OnPropertyChangeGTT25BaseObjectdelegate ad;
-            private OnKeyGTT25VisualObjectdelegate ae;
+            private OnPropertyChangeGTT25BaseObjectdelegate _OnPropertyChangeHandlers;
+            private OnKeyGTT25VisualObjectdelegate _OnKeyHandlers;
             
             /// <summary>
             /// Hands this object's ID to the driver's PurgeObject. Dispose does not suppress

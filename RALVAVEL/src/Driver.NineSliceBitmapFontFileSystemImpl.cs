@@ -12,12 +12,12 @@ namespace RALVAVEL
             public delegate void OnPropertyChangeGTT25BaseObjectdelegate(object sender, ePropertyID PropertyID);
             public event OnPropertyChangeGTT25BaseObjectdelegate OnGTT25BaseObjectOnPropertyChange
             {
-                add { ag += value; }
-                remove { ag -= value; }
+                add { _OnPropertyChangeHandlers += value; }
+                remove { _OnPropertyChangeHandlers -= value; }
             }
             internal void Fire_GTT25BaseObject_OnPropertyChange(object sender, ePropertyID PropertyID)
             {
-                OnPropertyChangeGTT25BaseObjectdelegate handler = ag;
+                OnPropertyChangeGTT25BaseObjectdelegate handler = _OnPropertyChangeHandlers;
                 if (handler != null) handler(this, PropertyID);
             }
         }
@@ -228,7 +228,7 @@ namespace RALVAVEL
             /// <summary>
             /// Backing delegate field for this partial class's property-change event.
             /// </summary>
-            private OnPropertyChangeGTT25BaseObjectdelegate aj;
+            private OnPropertyChangeGTT25BaseObjectdelegate _OnPropertyChangeHandlers;
 
             public void Dispose() { _Driver.PurgeObject(_ObjID); }
             /// <summary>

@@ -1037,7 +1037,7 @@ namespace RALVAVEL
             /// <summary>
             /// Declared here and not used by the members shown in this part of the class.
             /// </summary>
-            private OnPropertyChangeGTT25BaseObjectdelegate l;
+            private OnPropertyChangeGTT25BaseObjectdelegate _OnPropertyChangeHandlers;
 
             #region IDisposable Interface
             /// <summary>

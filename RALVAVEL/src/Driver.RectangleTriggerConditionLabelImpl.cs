@@ -311,8 +311,8 @@ namespace RALVAVEL
         {
 			private Driver _Driver;
 			private ushort _ObjID;
-			private OnPropertyChangeGTT25BaseObjectdelegate ab;
-			private OnKeyGTT25VisualObjectdelegate ac;
+			private OnPropertyChangeGTT25BaseObjectdelegate _OnPropertyChangeHandlers;
+			private OnKeyGTT25VisualObjectdelegate _OnKeyHandlers;
 			public void Dispose() { _Driver.PurgeObject(_ObjID); }
 			~LabelImpl() { _Driver.PurgeObject(_ObjID); }
 			/// <summary>

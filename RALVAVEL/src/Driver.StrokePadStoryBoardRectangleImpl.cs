@@ -27,18 +27,18 @@ namespace RALVAVEL {
                 add
                 {
                     // Delegates are immutable, so the handler list is swapped in as a whole new
-                    // delegate. The loop retries until no other thread has changed r between the
+                    // delegate. The loop retries until no other thread has changed _OnPropertyChangeHandlers between the
                     // read and the swap, so concurrent subscribers are never lost.
-                    OnPropertyChangeGTT25BaseObjectdelegate ds_=r;
+                    OnPropertyChangeGTT25BaseObjectdelegate ds_=_OnPropertyChangeHandlers;
                     OnPropertyChangeGTT25BaseObjectdelegate ds_old;
                     do
                     {
                         ds_old=ds_;
                         OnPropertyChangeGTT25BaseObjectdelegate ds__=(OnPropertyChangeGTT25BaseObjectdelegate)(System.Delegate.Combine(ds_old,value));
-                        // CompareExchange returns what r held before the swap. If that is not
+                        // CompareExchange returns what _OnPropertyChangeHandlers held before the swap. If that is not
                         // ds_old, another thread won the race and the loop rebuilds from the newer
                         // value.
-                        ds_=System.Threading.Interlocked.CompareExchange(ref r,ds__,ds_old);
+                        ds_=System.Threading.Interlocked.CompareExchange(ref _OnPropertyChangeHandlers,ds__,ds_old);
                     } while((object)ds_ != (object)ds_old);
                 }
                 remove
@@ -46,13 +46,13 @@ namespace RALVAVEL {
                     // This is the same lock-free retry as in add. Delegate.Remove returns null
                     // once the last handler is gone, and removing a handler that was never added
                     // leaves the list unchanged.
-                    OnPropertyChangeGTT25BaseObjectdelegate ds_=r;
+                    OnPropertyChangeGTT25BaseObjectdelegate ds_=_OnPropertyChangeHandlers;
                     OnPropertyChangeGTT25BaseObjectdelegate ds_old;
                     do
                     {
                         ds_old=ds_;
                         OnPropertyChangeGTT25BaseObjectdelegate ds__=(OnPropertyChangeGTT25BaseObjectdelegate)(System.Delegate.Remove(ds_old,value));
-                        ds_=System.Threading.Interlocked.CompareExchange(ref r,ds__,ds_old);
+                        ds_=System.Threading.Interlocked.CompareExchange(ref _OnPropertyChangeHandlers,ds__,ds_old);
                     } while((object)ds_ != (object)ds_old);
                 }
             }
@@ -61,7 +61,7 @@ namespace RALVAVEL {
             {
                 // The field is read once into a local, so a concurrent remove that sets it to null
                 // cannot cause a NullReferenceException between the check and the call.
-                OnPropertyChangeGTT25BaseObjectdelegate ds_=r;
+                OnPropertyChangeGTT25BaseObjectdelegate ds_=_OnPropertyChangeHandlers;
                 if(ds_ != null)
                 {
                     // Handlers receive this wrapper as the sender, not the sender argument.
@@ -74,27 +74,27 @@ namespace RALVAVEL {
                 add
                 {
                     // This is the same lock-free add as the property-change event, applied to the
-                    // key handler field t.
-                    OnKeyGTT25VisualObjectdelegate ds_=t;
+                    // key handler field _OnKeyHandlers.
+                    OnKeyGTT25VisualObjectdelegate ds_=_OnKeyHandlers;
                     OnKeyGTT25VisualObjectdelegate ds_old;
                     do
                     {
                         ds_old=ds_;
                         OnKeyGTT25VisualObjectdelegate ds__=(OnKeyGTT25VisualObjectdelegate)(System.Delegate.Combine(ds_old,value));
-                        ds_=System.Threading.Interlocked.CompareExchange(ref t,ds__,ds_old);
+                        ds_=System.Threading.Interlocked.CompareExchange(ref _OnKeyHandlers,ds__,ds_old);
                     } while((object)ds_ != (object)ds_old);
                 }
                 remove
                 {
                     // This is the same lock-free remove as the property-change event, applied to
-                    // t.
-                    OnKeyGTT25VisualObjectdelegate ds_=t;
+                    // _OnKeyHandlers.
+                    OnKeyGTT25VisualObjectdelegate ds_=_OnKeyHandlers;
                     OnKeyGTT25VisualObjectdelegate ds_old;
                     do
                     {
                         ds_old=ds_;
                         OnKeyGTT25VisualObjectdelegate ds__=(OnKeyGTT25VisualObjectdelegate)(System.Delegate.Remove(ds_old,value));
-                        ds_=System.Threading.Interlocked.CompareExchange(ref t,ds__,ds_old);
+                        ds_=System.Threading.Interlocked.CompareExchange(ref _OnKeyHandlers,ds__,ds_old);
                     } while((object)ds_ != (object)ds_old);
                 }
             }
@@ -103,7 +103,7 @@ namespace RALVAVEL {
             {
                 // The field is copied into a local for the same null-race reason as in
                 // Fire_GTT25BaseObject_OnPropertyChange.
-                OnKeyGTT25VisualObjectdelegate ds_=t;
+                OnKeyGTT25VisualObjectdelegate ds_=_OnKeyHandlers;
                 if(ds_ != null)
                 {
                     ds_(this,Row,Col,ScanCode,Down);
@@ -484,8 +484,8 @@ namespace RALVAVEL {
         public partial class RectangleImpl :IGTT25ObjectID, IDisposable {
             private Driver _Driver;
             private UInt16 _ObjID;
-            private OnPropertyChangeGTT25BaseObjectdelegate v;
-            private OnKeyGTT25VisualObjectdelegate w;
+            private OnPropertyChangeGTT25BaseObjectdelegate _OnPropertyChangeHandlers;
+            private OnKeyGTT25VisualObjectdelegate _OnKeyHandlers;
             /// <summary>
             /// As for StoryBoardImpl, this only asks the driver to purge the ID, and the device
             /// object survives until Destroy.

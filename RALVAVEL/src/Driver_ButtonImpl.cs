@@ -600,13 +600,13 @@ namespace RALVAVEL
                                        ePropertyID PropertyID);
             
             /// <summary>
-            /// The handler list is kept in the field am; add and remove
+            /// The handler list is kept in the field _OnPropertyChangeHandlers; add and remove
             /// only combine delegates and make no extra checks.
             /// </summary>
             public event OnPropertyChangeGTT25BaseObjectdelegate OnGTT25BaseObjectOnPropertyChange
             {
-                add { am += value; }
-                remove { am -= value; }
+                add { _OnPropertyChangeHandlers += value; }
+                remove { _OnPropertyChangeHandlers -= value; }
             }
             
             /// <summary>
@@ -617,7 +617,7 @@ namespace RALVAVEL
                                        ePropertyID PropertyID)
             {
                 // The sender argument is ignored; handlers always get this button as sender.
-                OnPropertyChangeGTT25BaseObjectdelegate handler = am;
+                OnPropertyChangeGTT25BaseObjectdelegate handler = _OnPropertyChangeHandlers;
                 if (handler != null)
                     handler(this, PropertyID);
             }
@@ -630,8 +630,8 @@ namespace RALVAVEL
             
             public event OnKeyGTT25VisualObjectdelegate OnGTT25VisualObjectOnKey
             {
-                add { an += value; }
-                remove { an -= value; }
+                add { _OnKeyHandlers += value; }
+                remove { _OnKeyHandlers -= value; }
             }
             
             /// <summary>
@@ -644,24 +644,24 @@ namespace RALVAVEL
                                        byte ScanCode,
                                        byte Down)
             {
-                OnKeyGTT25VisualObjectdelegate handler = an;
+                OnKeyGTT25VisualObjectdelegate handler = _OnKeyHandlers;
                 if (handler != null)
                     handler(this, Row, Col, ScanCode, Down);
             }
 
             public delegate void ClickButtondelegate(object sender,
                                        byte State);
-            private OnPropertyChangeGTT25BaseObjectdelegate am;
-            private OnKeyGTT25VisualObjectdelegate an;
-            private ClickButtondelegate ao;
+            private OnPropertyChangeGTT25BaseObjectdelegate _OnPropertyChangeHandlers;
+            private OnKeyGTT25VisualObjectdelegate _OnKeyHandlers;
+            private ClickButtondelegate _OnClickHandlers;
             
             /// <summary>
-            /// The click handler list is kept in the field ao.
+            /// The click handler list is kept in the field _OnClickHandlers.
             /// </summary>
             public event ClickButtondelegate OnButtonClick
             {
-                add { ao += value; }
-                remove { ao -= value; }
+                add { _OnClickHandlers += value; }
+                remove { _OnClickHandlers -= value; }
             }
             
             /// <summary>
@@ -671,7 +671,7 @@ namespace RALVAVEL
             internal void Fire_Button_Click(object sender,
                                        byte State)
             {
-                ClickButtondelegate handler = ao;
+                ClickButtondelegate handler = _OnClickHandlers;
                 if (handler != null)
                     handler(this, State);
             }

@@ -101,13 +101,13 @@ namespace RALVAVEL
                     // a handler between this read and the exchange below, the exchange fails and
                     // the loop retries with the newer list. Subscriptions from two threads are
                     // never lost this way, and no lock is taken.
-                    c = this.ad;
+                    c = this._OnPropertyChangeHandlers;
                     // Delegate.Combine returns a new invocation list and leaves the old one
                     // untouched. That is why comparing against the earlier snapshot is enough to
                     // detect a concurrent change. Combining with a null value returns the current
                     // list unchanged.
                     d = System.Delegate.Combine(c, value) as OnPropertyChangeGTT25BaseObjectdelegate;
-                } while (System.Threading.Interlocked.CompareExchange(ref this.ad, d, c) != c);
+                } while (System.Threading.Interlocked.CompareExchange(ref this._OnPropertyChangeHandlers, d, c) != c);
             }
             remove
             {
@@ -118,13 +118,13 @@ namespace RALVAVEL
                     // The same compare-and-swap retry as the add accessor. A removal that races
                     // with another subscriber retries until the field still holds the list this
                     // pass started from.
-                    c = this.ad;
+                    c = this._OnPropertyChangeHandlers;
                     // Delegate.Remove drops only the last occurrence of the handler. If a handler
                     // was added twice, one removal leaves one copy subscribed. Removing a handler
                     // that is not subscribed returns the list unchanged. Removing the last handler
                     // yields null.
                     d = System.Delegate.Remove(c, value) as OnPropertyChangeGTT25BaseObjectdelegate;
-                } while (System.Threading.Interlocked.CompareExchange(ref this.ad, d, c) != c);
+                } while (System.Threading.Interlocked.CompareExchange(ref this._OnPropertyChangeHandlers, d, c) != c);
             }
         }
 
@@ -135,8 +135,8 @@ namespace RALVAVEL
         { 
             // The handler is passed this object rather than the sender argument. Subscribers
             // therefore always see the slider instance, whatever the caller supplied.
-            if(ad != null)
-                ad(this, PropertyID);
+            if(_OnPropertyChangeHandlers != null)
+                _OnPropertyChangeHandlers(this, PropertyID);
         }
 
         /// <summary>OnKeyGTT25VisualObjectdelegate event delegate definition for the handling of user defined callback functions</summary>
@@ -154,11 +154,11 @@ namespace RALVAVEL
                     // The OnKey event uses the same lock-free subscription pattern as the
                     // property-change event, with its own backing field. The two events keep
                     // independent handler lists.
-                    c = this.ae;
+                    c = this._OnKeyHandlers;
                     // Combine builds a new list each time, so an existing snapshot held by a
                     // firing thread is never mutated underneath it.
                     d = System.Delegate.Combine(c, value) as OnKeyGTT25VisualObjectdelegate;
-                } while (System.Threading.Interlocked.CompareExchange(ref this.ae, d, c) != c);
+                } while (System.Threading.Interlocked.CompareExchange(ref this._OnKeyHandlers, d, c) != c);
             }
             remove
             {
@@ -166,11 +166,11 @@ namespace RALVAVEL
                 OnKeyGTT25VisualObjectdelegate c;
                 do
                 {
-                    c = this.ae;
+                    c = this._OnKeyHandlers;
                     // Remove takes off the last matching occurrence only. Duplicate subscriptions
                     // need one remove each.
                     d = System.Delegate.Remove(c, value) as OnKeyGTT25VisualObjectdelegate;
-                } while (System.Threading.Interlocked.CompareExchange(ref this.ae, d, c) != c);
+                } while (System.Threading.Interlocked.CompareExchange(ref this._OnKeyHandlers, d, c) != c);
             }
         }
 
@@ -185,8 +185,8 @@ namespace RALVAVEL
             // The Row, Col, ScanCode and Down bytes are forwarded to handlers exactly as received.
             // Down is a raw byte, not a bool, so handlers compare it themselves. The sender
             // argument is replaced by this instance.
-            if(ae != null)
-                ae(this, Row, Col, ScanCode, Down);
+            if(_OnKeyHandlers != null)
+                _OnKeyHandlers(this, Row, Col, ScanCode, Down);
         }
 
     };    
@@ -577,7 +577,7 @@ namespace RALVAVEL
         [GTT25Property]
         public byte Protected { get { return _Driver.gtt25.GTT25BaseObject_GetPropertyU8(_ObjID,ePropertyID.GTT25BaseObject_Protected).Value; } set { _Driver.gtt25.GTT25BaseObject_SetPropertyU8(_ObjID,ePropertyID.GTT25BaseObject_Protected,value); } }
         /// <summary>Event callback function signature to support function 'External'</summary>
-        private OnPropertyChangeGTT25BaseObjectdelegate ag;
+        private OnPropertyChangeGTT25BaseObjectdelegate _OnPropertyChangeHandlers;
 
         /// <summary>Destructor or Disposal for class NineSliceImpl</summary>
         public void Dispose()
