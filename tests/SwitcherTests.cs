@@ -96,7 +96,7 @@ public class SwitcherTests
             displays.SelectedIndex = 5;
             Call(form, "DisplaySetButton_Click");
             displays.SelectedIndex = 0;
-            Call(form, "button1_Click");
+            Call(form, "GetProductIDButton_Click");
             Assert.Equal(5, displays.SelectedIndex);
         }
     }

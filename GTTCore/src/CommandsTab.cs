@@ -45,9 +45,9 @@ namespace GTTCore
         /// </summary>
         public UserControl Initialize()
         {
-            CommandsGui Comm = _Gui as CommandsGui;
-            Comm.InitTree();
-            return Comm;
+            CommandsGui gui = _Gui as CommandsGui;
+            gui.InitTree();
+            return gui;
         }
     }
 }

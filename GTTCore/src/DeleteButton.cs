@@ -43,11 +43,11 @@ namespace GTTCore
         /// </summary>
         public void Activate()
         {
-            TabPage ctrl = Gui.GetTab(typeof(CommandsTab));
-            Object ctrl2 = ctrl.Controls[0];
-            if (ctrl2.GetType() == typeof(CommandsGui))
+            TabPage tab = Gui.GetTab(typeof(CommandsTab));
+            Object content = tab.Controls[0];
+            if (content.GetType() == typeof(CommandsGui))
             {
-                CommandsGui gui = (CommandsGui)ctrl2;
+                CommandsGui gui = (CommandsGui)content;
                 gui.DeleteRow();
             }
         }

@@ -123,7 +123,7 @@ namespace GTTSwitcher
             this.GetProductIDButton.TabIndex = 2;
             this.GetProductIDButton.Text = "Get";
             this.GetProductIDButton.UseVisualStyleBackColor = true;
-            this.GetProductIDButton.Click += new System.EventHandler(this.button1_Click);
+            this.GetProductIDButton.Click += new System.EventHandler(this.GetProductIDButton_Click);
             // 
             // Form1
             // 

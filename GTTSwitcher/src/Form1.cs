@@ -74,7 +74,7 @@ namespace GTTSwitcher
             MassStorageCommands.SetProductID(MassStorageCommands.GetGTTDrives()[0], (uint)Displays.SelectedIndex);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void GetProductIDButton_Click(object sender, EventArgs e)
         {
             int pid = MassStorageCommands.GetProductID(MassStorageCommands.GetGTTDrives()[0]);
             // The stored ID is used directly as a list index.

@@ -36,10 +36,10 @@ namespace GTTSwitcherCLI
             try{
                 // Only the first drive found is switched back; any further GTT drives stay in mass
                 // storage mode.
-                var bpath = MassStorageCommands.GetGTTDrives();
+                var drives = MassStorageCommands.GetGTTDrives();
 
-                if (bpath.Count() > 0){                        
-                    MassStorageCommands.SwitchToFW(bpath.First());
+                if (drives.Count() > 0){                        
+                    MassStorageCommands.SwitchToFW(drives.First());
                 }else{
                     System.Console.WriteLine("No GTT mass storage devices found.");
                 }

@@ -121,7 +121,7 @@ namespace RALVAVEL.ModuleCommands
 				{
 					md.Inherits = inherits.Value;
 				}
-				var commandensembles=node.SelectNodes("mo:Commands//mo:Command", nsmgr);
+				var commandnodes=node.SelectNodes("mo:Commands//mo:Command", nsmgr);
 
 
 				ret.Add(md);
@@ -144,17 +144,17 @@ namespace RALVAVEL.ModuleCommands
 					}
 				}
 
-				foreach (XmlNode cens in commandensembles)
+				foreach (XmlNode commandnode in commandnodes)
 				{
 					ModuleCommand cmd  = new ModuleCommand() ;
-					cmd.Name  = cens.Attributes["Name"].Value;
-					var displayname = cens.Attributes["DisplayName"];
-					var group = cens.Attributes["Group"];
-					var DocLarge = cens.Attributes["DocLarge"];
-					var DocSmall = cens.Attributes["DocSmall"];
-					var version = cens.Attributes["Version"];
-					var customret =cens.Attributes["CustomReturn"];
-					var InManual = cens.Attributes["InManual"];
+					cmd.Name  = commandnode.Attributes["Name"].Value;
+					var displayname = commandnode.Attributes["DisplayName"];
+					var group = commandnode.Attributes["Group"];
+					var DocLarge = commandnode.Attributes["DocLarge"];
+					var DocSmall = commandnode.Attributes["DocSmall"];
+					var version = commandnode.Attributes["Version"];
+					var customret =commandnode.Attributes["CustomReturn"];
+					var InManual = commandnode.Attributes["InManual"];
 					if(displayname != null)
 						cmd.DisplayName = displayname.Value;
 					if(group !=null)
@@ -178,7 +178,7 @@ namespace RALVAVEL.ModuleCommands
 					// "Line" the result is "Draw\Line".
 					cmd.DisplayName = cmd.Group + @"\" + cmd.DocSmall ;
 
-					var parms  = cens.SelectNodes("mo:Parameter", nsmgr);
+					var parms  = commandnode.SelectNodes("mo:Parameter", nsmgr);
 					foreach (XmlNode par in parms)
 					{
 						CommandParameter parm  = new CommandParameter() ;
@@ -211,7 +211,7 @@ namespace RALVAVEL.ModuleCommands
 						cmd.Parameters.Add(parm);
 					}
 
-					parms  = cens.SelectNodes("mo:Return", nsmgr);
+					parms  = commandnode.SelectNodes("mo:Return", nsmgr);
 					foreach (XmlNode par in parms)
 					{
 						CommandParameter parm  = new CommandParameter() ;

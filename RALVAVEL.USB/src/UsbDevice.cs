@@ -175,16 +175,16 @@ namespace RALVAVEL.USB {
             // One 1024-byte unmanaged buffer is used for the call and always freed before
             // returning, whether or not the descriptor read succeeded.
             IntPtr p = Marshal.AllocHGlobal(1024);
-            bool retource = false;
+            bool retVal = false;
             if (Native.WinUsb_GetDescriptor(_WinUsbHandle, Native.UsbDescriptorType.DESC_DEVICE, 0, 0, p, 1024, out dataBytes)) {
                 // The fields are filled only when the call succeeds; otherwise the previous
                 // descriptor stays in place.
                 _DeviceDescriptor = (UsbDeviceDescriptor)Marshal.PtrToStructure(p, typeof(UsbDeviceDescriptor));
-                retource = true;
+                retVal = true;
 
             }
             Marshal.FreeHGlobal(p);
-            return retource;
+            return retVal;
         }
         private bool ReadConfigurationDescriptor() {
 
@@ -496,9 +496,9 @@ namespace RALVAVEL.USB {
                     return -1;
                 }
                 if (LastError != 121) {
-                    string retVal = new Win32Exception(LastError).Message;
+                    string errorMessage = new Win32Exception(LastError).Message;
                     if (LastError != 31)
-                        Console.WriteLine("Err : {0:x} {1}", LastError, retVal);
+                        Console.WriteLine("Err : {0:x} {1}", LastError, errorMessage);
                     _GoneBad = true;
                     _Device.Abort();
                     return -1;

@@ -333,7 +333,7 @@ namespace RALVAVEL.Script
       /// <param name="get"></param>
       public static Documentation GetPropertyDocs(ePropertyID propID, bool get, ushort _ObjID)
       {
-        var a = new Documentation();
+        var docs = new Documentation();
         // Same high-byte-first rendering as in GetMethodDocs. ID 300 becomes "1 44".
         var objID = string.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
         // Casts the enum to ushort so it renders as two bytes, high byte first, like the object
@@ -341,13 +341,13 @@ namespace RALVAVEL.Script
         var propId = string.Join(" ", BitConverter.GetBytes((ushort) propID).Reverse());
 
         // Returns an empty Documentation. The ID strings above are built but never added to it.
-        return a;
+        return docs;
       }
 
 
       public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
       {
-        var a = new Documentation();
+        var docs = new Documentation();
 
         // Renders the object ID as space-separated decimal bytes, most significant first.
         // BitConverter gives the machine's byte order, little-endian on the usual Windows
@@ -364,13 +364,13 @@ namespace RALVAVEL.Script
           case eGtt25Command.EventGraph_CreateNode:
             // The four prefix bytes differ between the event-graph commands only in the last one,
             // which runs 0 to 5 from CreateNode to SetNodeValueFloat.
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "CommandPrefix",
               DataType = "FixedDec",
               Description = "254 250 66 0"
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "ObjectID",
               DataType = "U16",
@@ -378,13 +378,13 @@ namespace RALVAVEL.Script
             });
             // An empty Description means the value is supplied by the caller, unlike the prefix
             // and object ID, which are filled in here.
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "NodeID",
               DataType = "U16",
               Description = ""
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "NodeType",
               DataType = "U16",
@@ -392,13 +392,13 @@ namespace RALVAVEL.Script
             });
             // The reply echoes the last two prefix bytes as the command ID, so "66 0" here matches
             // the prefix "254 250 66 0". Each case must keep the two in step.
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandID",
               DataType = "U16",
               Description = "66 0"
             });
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandStatus",
               DataType = "U8",
@@ -407,19 +407,19 @@ namespace RALVAVEL.Script
             break;
           case eGtt25Command.EventGraph_AddLink:
             // Its last prefix byte, 1, must match the "66 1" reply ID below.
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "CommandPrefix",
               DataType = "FixedDec",
               Description = "254 250 66 1"
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "ObjectID",
               DataType = "U16",
               Description = objID
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "SourceNodeID",
               DataType = "U16",
@@ -427,31 +427,31 @@ namespace RALVAVEL.Script
             });
             // The socket enum is documented as two bytes on the wire, so its values are expected
             // to fit in a U16.
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "SourceOutput",
               DataType = "U16",
               Description = ""
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "TargetNodeID",
               DataType = "U16",
               Description = ""
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "TargetInput",
               DataType = "U16",
               Description = ""
             });
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandID",
               DataType = "U16",
               Description = "66 1"
             });
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandStatus",
               DataType = "U8",
@@ -460,25 +460,25 @@ namespace RALVAVEL.Script
             break;
           case eGtt25Command.EventGraph_SetNodeValueText:
             // Its last prefix byte, 2, must match the "66 2" reply ID below.
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "CommandPrefix",
               DataType = "FixedDec",
               Description = "254 250 66 2"
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "ObjectID",
               DataType = "U16",
               Description = objID
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "TargetNodeID",
               DataType = "U16",
               Description = ""
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "TargetInput",
               DataType = "U16",
@@ -487,31 +487,31 @@ namespace RALVAVEL.Script
             // A text value is written as an encoding byte, then a two-byte length, then the bytes
             // themselves. The length counts encoded bytes, not characters, so it can differ from
             // the string's Length.
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "Value_StringType",
               DataType = "U8",
               Description = "eTextEncoding"
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "Value_ByteLength",
               DataType = "U16",
               Description = "String Byte Length"
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "Value",
               DataType = "U8[]",
               Description = "Value String"
             });
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandID",
               DataType = "U16",
               Description = "66 2"
             });
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandStatus",
               DataType = "U8",
@@ -520,43 +520,43 @@ namespace RALVAVEL.Script
             break;
           case eGtt25Command.EventGraph_SetNodeValueU8:
             // Its last prefix byte, 3, must match the "66 3" reply ID below.
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "CommandPrefix",
               DataType = "FixedDec",
               Description = "254 250 66 3"
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "ObjectID",
               DataType = "U16",
               Description = objID
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "TargetNodeID",
               DataType = "U16",
               Description = ""
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "TargetInput",
               DataType = "U16",
               Description = ""
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "Value",
               DataType = "U8",
               Description = ""
             });
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandID",
               DataType = "U16",
               Description = "66 3"
             });
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandStatus",
               DataType = "U8",
@@ -565,43 +565,43 @@ namespace RALVAVEL.Script
             break;
           case eGtt25Command.EventGraph_SetNodeValueU16:
             // Its last prefix byte, 4, must match the "66 4" reply ID below.
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "CommandPrefix",
               DataType = "FixedDec",
               Description = "254 250 66 4"
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "ObjectID",
               DataType = "U16",
               Description = objID
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "TargetNodeID",
               DataType = "U16",
               Description = ""
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "TargetInput",
               DataType = "U16",
               Description = ""
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "Value",
               DataType = "U16",
               Description = ""
             });
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandID",
               DataType = "U16",
               Description = "66 4"
             });
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandStatus",
               DataType = "U8",
@@ -610,25 +610,25 @@ namespace RALVAVEL.Script
             break;
           case eGtt25Command.EventGraph_SetNodeValueFloat:
             // Its last prefix byte, 5, must match the "66 5" reply ID below.
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "CommandPrefix",
               DataType = "FixedDec",
               Description = "254 250 66 5"
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "ObjectID",
               DataType = "U16",
               Description = objID
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "TargetNodeID",
               DataType = "U16",
               Description = ""
             });
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "TargetInput",
               DataType = "U16",
@@ -636,19 +636,19 @@ namespace RALVAVEL.Script
             });
             // The Float type is kept apart from U16 and U8 because it has its own byte width on
             // the wire.
-            a.Parameters.Add(new DocLine()
+            docs.Parameters.Add(new DocLine()
             {
               Name = "Value",
               DataType = "Float",
               Description = ""
             });
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandID",
               DataType = "U16",
               Description = "66 5"
             });
-            a.Returns.Add(new DocLine()
+            docs.Returns.Add(new DocLine()
             {
               Name = "Gtt25CommandStatus",
               DataType = "U8",
@@ -657,7 +657,7 @@ namespace RALVAVEL.Script
             break;
         }
 
-        return a;
+        return docs;
       }
 
       #endregion

@@ -19,17 +19,17 @@ namespace RALVAVEL.Script
 				// The switch below has no default branch. A property it does not list comes back
 				// with both lists empty rather than raising an error.
 				Documentation doc = new Documentation();
-				string objIDHex;
-				string propIDHex;
+				string objIDBytes;
+				string propIDBytes;
 				// BitConverter gives the bytes in host order, and reversing them puts the high
 				// byte first on a little-endian host. String.Join formats each byte in decimal,
 				// not hex. For example, object 300 gives bytes {44, 1}, which reverse to {1, 44}
 				// and produce "1 44".
-				objIDHex = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
+				objIDBytes = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
 				// The property number is listed as two bytes in the same high-byte-first decimal
 				// form, so its enum value must fit in 16 bits. A value of 258, for example, would
 				// be listed as "1 2".
-				propIDHex = String.Join(" ", BitConverter.GetBytes((ushort)propID).Reverse());
+				propIDBytes = String.Join(" ", BitConverter.GetBytes((ushort)propID).Reverse());
 				// Every case follows one pattern. The get prefix ends in an odd number, and the
 				// set prefix ends in the number one below it. The pair is chosen by the value's
 				// type: 4/5 for U8, 6/7 for U16, 8/9 for S16 and 10/11 for strings. Each case
@@ -46,8 +46,8 @@ namespace RALVAVEL.Script
 							// The last two prefix numbers select the command. They must match the
 							// Gtt25CommandID listed for the reply.
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 9"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        // The reply echoes the command as its last two prefix numbers, which
 					        // here is "1 9" for a 9 prefix.
@@ -60,8 +60,8 @@ namespace RALVAVEL.Script
                         {
                             // The write command is one below the read command (8 for S16).
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 8"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								// The new value follows the property number and has the same type
 								// the read reply uses.
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="S16", Description="GaugeMin"});
@@ -77,8 +77,8 @@ namespace RALVAVEL.Script
                         if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 9"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        // Echoes the read command "1 9".
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 9"});
@@ -88,8 +88,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 8"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="S16", Description="GaugeMax"});
 
 					        // Echoes the write command "1 8".
@@ -103,8 +103,8 @@ namespace RALVAVEL.Script
                         if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 9"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 9"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -113,8 +113,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 8"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="S16", Description="GaugeValue"});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 8"});
@@ -126,8 +126,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 9"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 9"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -136,8 +136,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 8"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="S16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 8"});
@@ -149,8 +149,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 9"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 9"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -159,8 +159,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 8"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="S16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 8"});
@@ -173,8 +173,8 @@ namespace RALVAVEL.Script
                         {
 							// 5 is the U8 read command.
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        // Echo of the U8 read command.
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
@@ -185,8 +185,8 @@ namespace RALVAVEL.Script
                         {
                             // 4 is the U8 write command.
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description="GaugeNeedleRed"});
 
 					        // Echo of the U8 write command.
@@ -199,8 +199,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -209,8 +209,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description="GaugeNeedleGreen"});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 4"});
@@ -222,8 +222,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -232,8 +232,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description="GaugeNeedleBlue"});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 4"});
@@ -245,8 +245,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -255,8 +255,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 4"});
@@ -268,8 +268,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -278,8 +278,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 4"});
@@ -291,8 +291,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -301,8 +301,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 4"});
@@ -314,8 +314,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -324,8 +324,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 4"});
@@ -339,8 +339,8 @@ namespace RALVAVEL.Script
                         {
 							// 11 is the string read command.
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 11"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        // Echo of the string read command.
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 11"});
@@ -359,8 +359,8 @@ namespace RALVAVEL.Script
                         {
                             // 10 is the string write command.
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 10"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								// A write sends the same three string fields in the same order as
 								// a read reply.
 								doc.Parameters.Add(new DocLine() { Name="Value_StringType", DataType="U8", Description="eTextEncoding"});
@@ -380,8 +380,8 @@ namespace RALVAVEL.Script
                         {
 							// 7 is the U16 read command.
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 7"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        // Echo of the U16 read command.
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 7"});
@@ -392,8 +392,8 @@ namespace RALVAVEL.Script
                         {
                             // 6 is the U16 write command.
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 6"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U16", Description=""});
 
 					        // Echo of the U16 write command.
@@ -407,8 +407,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -417,8 +417,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 4"});
@@ -431,8 +431,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 7"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 7"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -441,8 +441,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 6"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 6"});
@@ -454,8 +454,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -464,8 +464,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description="GaugeLabelRed"});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 4"});
@@ -477,8 +477,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -487,8 +487,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description="GaugeLabelGreen"});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 4"});
@@ -500,8 +500,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -510,8 +510,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description="GaugeLabelBlue"});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 4"});
@@ -523,8 +523,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 11"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 11"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -537,8 +537,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 10"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								// The encoding, length and bytes are sent in this order, matching
 								// the read reply.
 								doc.Parameters.Add(new DocLine() { Name="Value_StringType", DataType="U8", Description="eTextEncoding"});
@@ -556,8 +556,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 7"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 7"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -566,8 +566,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 6"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 6"});
@@ -579,8 +579,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 7"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 7"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -589,8 +589,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 6"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 6"});
@@ -602,8 +602,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 7"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 7"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -612,8 +612,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 6"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 6"});
@@ -625,8 +625,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 7"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 7"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -635,8 +635,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 6"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 6"});
@@ -649,8 +649,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 9"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 9"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -659,8 +659,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 8"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="S16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 8"});
@@ -672,8 +672,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 9"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 9"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -682,8 +682,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 8"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="S16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 8"});
@@ -696,8 +696,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 9"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 9"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -706,8 +706,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 8"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="S16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 8"});
@@ -719,8 +719,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 9"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 9"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -729,8 +729,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 8"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="S16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 8"});
@@ -743,8 +743,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -754,8 +754,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								// The byte written must be an eNeedleLocation value.
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description="eNeedleLocation"});
 
@@ -768,8 +768,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -779,8 +779,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								// The byte written must be an eNeedleMode value.
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description="eNeedleMode"});
 
@@ -793,8 +793,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 5"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 5"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -803,8 +803,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 4"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U8", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 4"});
@@ -816,8 +816,8 @@ namespace RALVAVEL.Script
 						if (get == true)
                         {
 							doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 7"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 7"});
 								doc.Returns.Add(new DocLine() { Name="Gtt25CommandStatus", DataType="U8", Description="eStatusCode"});
@@ -826,8 +826,8 @@ namespace RALVAVEL.Script
                         else
                         {
                             doc.Parameters.Add(new DocLine() { Name="CommandPrefix", DataType="FixedDec", Description="254 250 1 6"});
-								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDHex});
-								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDHex});
+								doc.Parameters.Add(new DocLine() { Name="ObjectID", DataType="U16", Description=objIDBytes});
+								doc.Parameters.Add(new DocLine() { Name="PropertyID", DataType="U16", Description=propIDBytes});
 								doc.Parameters.Add(new DocLine() { Name="Value", DataType="U16", Description=""});
 
 					        doc.Returns.Add(new DocLine() { Name="Gtt25CommandID", DataType="U16", Description="1 6"});

@@ -22,7 +22,7 @@ namespace RALVAVEL.Script
             // machine order (little-endian on Windows), and Reverse swaps them. For ID 300
             // (0x012C) this gives "1 44", not "44 1". Every ID string in these docs must use the
             // same order, or the layouts shown to users disagree with each other.
-            var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
+            var objIDStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
 
             switch (cmd)
             {
@@ -30,7 +30,7 @@ namespace RALVAVEL.Script
                // and a status byte.
                case eGtt25Command.TextDataSet_Initialize:
                r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 34 0" });
-               r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
+               r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objIDStr });
                r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "34 0" });
                r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
                 break;
@@ -39,7 +39,7 @@ namespace RALVAVEL.Script
                // not in characters.
                case eGtt25Command.TextDataSet_SetData:
                r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 34 1" });
-               r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
+               r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objIDStr });
                // The index has no fixed text, because the caller supplies it at run time.
                r.Parameters.Add(new DocLine() { Name = "Index", DataType = "U16", Description = "" });
                r.Parameters.Add(new DocLine() { Name = "Value_StringType", DataType = "U8", Description = "eTextEncoding" });
@@ -52,7 +52,7 @@ namespace RALVAVEL.Script
                // where the value goes.
                case eGtt25Command.TextDataSet_PushData:
                r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 34 2" });
-               r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
+               r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objIDStr });
                r.Parameters.Add(new DocLine() { Name = "Value_StringType", DataType = "U8", Description = "eTextEncoding" });
                r.Parameters.Add(new DocLine() { Name = "Value_ByteLength", DataType = "U16", Description = "String Byte Length" });
                r.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8[]", Description = "Value String" });
@@ -153,7 +153,7 @@ namespace RALVAVEL.Script
             var r = new Documentation();
             // Same most-significant-first order as in the method docs. For ID 4660 (0x1234) the
             // text is "18 52".
-            var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
+            var objIDStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
             // The property ID goes through the same ushort conversion and byte reversal as the
             // object ID, so both 16-bit fields in a layout read the same way. Property ID 258
             // (0x0102) appears as "1 2".
@@ -167,7 +167,7 @@ namespace RALVAVEL.Script
                   if (get)
                   {
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 11" });
-                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
+                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objIDStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
                      r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 11" });
                      r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
@@ -178,7 +178,7 @@ namespace RALVAVEL.Script
                   else
                   {
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 10" });
-                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
+                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objIDStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
                      r.Parameters.Add(new DocLine() { Name = "Value_StringType", DataType = "U8", Description = "eTextEncoding" });
                      r.Parameters.Add(new DocLine() { Name = "Value_ByteLength", DataType = "U16", Description = "String Byte Length" });
@@ -200,7 +200,7 @@ namespace RALVAVEL.Script
          public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
          {
             var r = new Documentation();
-            var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
+            var objIDStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
 
             switch (cmd)
             {
@@ -277,7 +277,7 @@ namespace RALVAVEL.Script
          public static Documentation GetPropertyDocs(ePropertyID propID, bool get, ushort _ObjID)
          {
             var r = new Documentation();
-            var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
+            var objIDStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
             var propIDStr = String.Join(" ", BitConverter.GetBytes((ushort)propID).Reverse());
 
             switch (propID)
@@ -286,7 +286,7 @@ namespace RALVAVEL.Script
                   if (get)
                   {
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 5" });
-                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
+                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objIDStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
                      r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 5" });
                      r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
@@ -295,7 +295,7 @@ namespace RALVAVEL.Script
                   else
                   {
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 4" });
-                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
+                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objIDStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
                      r.Parameters.Add(new DocLine() { Name = "Value", DataType = "U8", Description = "Value" });
                      r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 4" });
@@ -314,7 +314,7 @@ namespace RALVAVEL.Script
          public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
          {
             var r = new Documentation();
-            var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
+            var objIDStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
 
             switch (cmd)
             {
@@ -389,7 +389,7 @@ namespace RALVAVEL.Script
          public static Documentation GetPropertyDocs(ePropertyID propID, bool get, ushort _ObjID)
          {
             var r = new Documentation();
-            var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
+            var objIDStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
             var propIDStr = String.Join(" ", BitConverter.GetBytes((ushort)propID).Reverse());
 
             switch (propID)
@@ -398,7 +398,7 @@ namespace RALVAVEL.Script
                   if (get)
                   {
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 7" });
-                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
+                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objIDStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
                      r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 7" });
                      r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
@@ -407,7 +407,7 @@ namespace RALVAVEL.Script
                   else
                   {
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 6" });
-                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
+                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objIDStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
                      r.Parameters.Add(new DocLine() { Name = "Value", DataType = "U16", Description = "Value" });
                      r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 6" });
@@ -426,7 +426,7 @@ namespace RALVAVEL.Script
          public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
          {
             var r = new Documentation();
-            var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
+            var objIDStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
 
             switch (cmd)
             {
@@ -502,7 +502,7 @@ namespace RALVAVEL.Script
          public static Documentation GetPropertyDocs(ePropertyID propID, bool get, ushort _ObjID)
          {
             var r = new Documentation();
-            var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
+            var objIDStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
             var propIDStr = String.Join(" ", BitConverter.GetBytes((ushort)propID).Reverse());
 
             switch (propID)
@@ -511,7 +511,7 @@ namespace RALVAVEL.Script
                   if (get)
                   {
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 9" });
-                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
+                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objIDStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
                      r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 9" });
                      r.Returns.Add(new DocLine() { Name = "Gtt25CommandStatus", DataType = "U8", Description = "eStatusCode" });
@@ -520,7 +520,7 @@ namespace RALVAVEL.Script
                   else
                   {
                      r.Parameters.Add(new DocLine() { Name = "CommandPrefix", DataType = "FixedDec", Description = "254 250 1 8" });
-                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = cmdAddrStr });
+                     r.Parameters.Add(new DocLine() { Name = "ObjectID", DataType = "U16", Description = objIDStr });
                      r.Parameters.Add(new DocLine() { Name = "PropertyID", DataType = "U16", Description = propIDStr });
                      r.Parameters.Add(new DocLine() { Name = "Value", DataType = "S16", Description = "Value" });
                      r.Returns.Add(new DocLine() { Name = "Gtt25CommandID", DataType = "U16", Description = "1 8" });
@@ -539,7 +539,7 @@ namespace RALVAVEL.Script
          public static Documentation GetMethodDocs(eGtt25Command cmd, ushort _ObjID)
          {
             var r = new Documentation();
-            var cmdAddrStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
+            var objIDStr = String.Join(" ", BitConverter.GetBytes(_ObjID).Reverse());
 
             switch (cmd)
             {
