@@ -72,7 +72,7 @@ namespace RALVAVEL.Project.Common
       int by = Data.GetLength(1);
       int h = errorDiffuser.Rows;
       int w = errorDiffuser.Columns;
-      int wo2 = w / 2;
+      int halfColumns = w / 2;
 
       for (x2 = 0; x2 < w; x2++)
       {
@@ -80,7 +80,7 @@ namespace RALVAVEL.Project.Common
         {
           // o runs from x-w/2 to x+w/2 and p from y down through the kernel rows. Only targets
           // that pass the bounds test are touched.
-          o = x - wo2 + x2;
+          o = x - halfColumns + x2;
           p = y + y2;
           if (o > 0 && p > 0 && o < bx && p < by)
           {
@@ -157,14 +157,14 @@ namespace RALVAVEL.Project.Common
         }
       }
 
-      uint[] k = RasterTools.NativePixelsToUints(pixels);
+      uint[] packedPixels = RasterTools.NativePixelsToUints(pixels);
       // Alpha is always 255, so premultiplied Pbgra32 equals the straight colour. The stride is 4
       // bytes per pixel.
       return BitmapSource.Create(
           b.PixelWidth, b.PixelHeight,
           96.0d, 96.0d,
           System.Windows.Media.PixelFormats.Pbgra32,
-          null, k, b.PixelWidth * 4);
+          null, packedPixels, b.PixelWidth * 4);
     }
 
     /// <summary>

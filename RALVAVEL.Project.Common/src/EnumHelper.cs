@@ -23,10 +23,10 @@ namespace RALVAVEL.Project.Common
       // Looks up the field by the name ToString gives, so the value must name a single declared
       // member.
       FieldInfo fieldInfo = value.GetType().GetField(description);
-      DescriptionAttribute[] LogicQuestionAttributes = (DescriptionAttribute[])fieldInfo.GetCustomAttributes(typeof(DescriptionAttribute), false);
+      DescriptionAttribute[] descriptionAttributes = (DescriptionAttribute[])fieldInfo.GetCustomAttributes(typeof(DescriptionAttribute), false);
 
-      if (LogicQuestionAttributes != null && LogicQuestionAttributes.Length > 0)
-        description = LogicQuestionAttributes[0].Description;
+      if (descriptionAttributes != null && descriptionAttributes.Length > 0)
+        description = descriptionAttributes[0].Description;
 
       return description;
     }

@@ -13,7 +13,7 @@ namespace RALVAVEL.Project.Common
     public class GTTDeviceManager : DependencyObject, IDisposable
     {
         // Define the DependencyProperty.
-        public static readonly DependencyProperty MyPropertyProperty =
+        public static readonly DependencyProperty GTTStateProperty =
             DependencyProperty.Register("GTTState", typeof(GTTSTate), typeof(GTTDeviceManager), 
                 new PropertyMetadata(GTTSTate.Disconnected)
                 );
@@ -93,8 +93,8 @@ namespace RALVAVEL.Project.Common
         GTTSTate LastGTTState;
         public GTTSTate GTTState
         {
-            get { return (GTTSTate)GetValue(MyPropertyProperty); }
-            set { SetValue(MyPropertyProperty, value); }
+            get { return (GTTSTate)GetValue(GTTStateProperty); }
+            set { SetValue(GTTStateProperty, value); }
         }
 
         private void ClearModuleInformation()
@@ -110,7 +110,7 @@ namespace RALVAVEL.Project.Common
         /// Reads the module details in a fixed order; if any call throws, all fields are cleared,
         /// so partial details are never left shown.
         /// </summary>
-        private void DevManager_OnNewDevice()
+        private void ReadModuleInformation()
         {
             try
             {
@@ -145,7 +145,7 @@ namespace RALVAVEL.Project.Common
         public event OnDataAvailable OnIncomingData;
         public event OnDataAvailable OnOutgoingData;
 
-        public void Timer_Tick(object o, EventArgs sender)
+        public void Timer_Tick(object sender, EventArgs e)
         {
             // Mass storage takes precedence over comms when both are detected.
             if (DeviceHelper.IsMassStoragePresent())
@@ -191,7 +191,7 @@ namespace RALVAVEL.Project.Common
                         GTT = UsbGTT.GetDevice(0, true);
                         GTT.OnOutgoingData += GTT_OnOutgoingData;
                         GTT.OnIncomingData += GTT_OnIncomingData;
-                        DevManager_OnNewDevice();
+                        ReadModuleInformation();
 
                         if (OnNewDevice != null)
                         {

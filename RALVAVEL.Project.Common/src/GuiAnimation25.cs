@@ -47,7 +47,7 @@ namespace RALVAVEL.Project.Common
         public static readonly DependencyProperty AvailableAnimationIDsProperty = DependencyProperty.Register(
             "AvailableAnimationIDs", typeof(List<IDItem>), typeof(GuiAnimation25), new PropertyMetadata(null));
 
-        public static readonly DependencyProperty PreferedImageListIDProperty = DependencyProperty.Register(
+        public static readonly DependencyProperty PreferedAnimationIDProperty = DependencyProperty.Register(
             "PreferedAnimationID", typeof(int), typeof(GuiAnimation25), new PropertyMetadata(-1));
 
         public static readonly DependencyProperty AnimationLoopsProperty = DependencyProperty.Register(
@@ -123,8 +123,8 @@ namespace RALVAVEL.Project.Common
 
         public int PreferedAnimationID
         {
-            get { return (int)GetValue(PreferedImageListIDProperty); }
-            set { SetValue(PreferedImageListIDProperty, value); }
+            get { return (int)GetValue(PreferedAnimationIDProperty); }
+            set { SetValue(PreferedAnimationIDProperty, value); }
         }
 
         public ushort AnimationLoops
@@ -192,13 +192,13 @@ namespace RALVAVEL.Project.Common
                 // Clamps to the last frame, e.g. 5 frames and InitialFrame 9 give index 4. An
                 // empty list gives -1, so the indexer throws and the empty catch keeps the
                 // previous bitmap.
-                int ifr = Math.Min(c.AnimationList.Count() - 1, c.InitialFrame);
+                int frameIndex = Math.Min(c.AnimationList.Count() - 1, c.InitialFrame);
                 try
                 {
                     //PROBLEM: this may throw an error when the image list is empty
-                    if (c.AnimationList[ifr].ImageName != null)
+                    if (c.AnimationList[frameIndex].ImageName != null)
                     {
-                        c.InitialFrameBitmap = new BitmapImage(m.ProjectToGlobalURI(c.AnimationList[ifr].ImageName));
+                        c.InitialFrameBitmap = new BitmapImage(m.ProjectToGlobalURI(c.AnimationList[frameIndex].ImageName));
 
                     }
                 }
@@ -280,7 +280,7 @@ namespace RALVAVEL.Project.Common
             Canvas map = null;
             BitmapSource state1_map = null;
             AutoResetEvent ar = new AutoResetEvent(false);
-            AssetManager ass = (AssetManager)Application.Current.FindResource("AssetManager");
+            AssetManager assets = (AssetManager)Application.Current.FindResource("AssetManager");
 
 
             foreach (var frame in AnimationList)
@@ -293,7 +293,7 @@ namespace RALVAVEL.Project.Common
                     screen.ToCanvas(map, project);
 
                     // Switches the preview to this frame so the next render draws it.
-                    InitialFrameBitmap = new BitmapImage(ass.ProjectToGlobalURI(frame.ImageName));
+                    InitialFrameBitmap = new BitmapImage(assets.ProjectToGlobalURI(frame.ImageName));
                     // The next queued render draws the background pass.
                     RenderPass = eRenderPass.Background;
                     screen.EmptyCanvas(map); //because further action below
@@ -319,7 +319,7 @@ namespace RALVAVEL.Project.Common
                     this.State = "Idle";
                     // Crops the element's own rectangle out of the full-screen snapshot.
                     RasterTools.SaveRegion(
-                        state1_map, this.GetRect(), ass.GetOutputFilename(project, screen, this.ImageName(this.ParentScreen, frame.ImageName, this.ParentScreen.Parent.UseGlobalBitmaps)), RasterTools.SaveFormats.bmp);
+                        state1_map, this.GetRect(), assets.GetOutputFilename(project, screen, this.ImageName(this.ParentScreen, frame.ImageName, this.ParentScreen.Parent.UseGlobalBitmaps)), RasterTools.SaveFormats.bmp);
                     screen.EmptyCanvas(map); //because further action below
                 },project.GenerateLongDelay);
             }
@@ -330,7 +330,7 @@ namespace RALVAVEL.Project.Common
             // Resets the preview to the initial frame. Like OnPostPaste, this is skipped unless
             // InitialFrame is below AnimationList.Count.
             if (InitialFrame < AnimationList.Count)
-                InitialFrameBitmap = new BitmapImage(ass.ProjectToGlobalURI(AnimationList[InitialFrame].ImageName));
+                InitialFrameBitmap = new BitmapImage(assets.ProjectToGlobalURI(AnimationList[InitialFrame].ImageName));
 
             return true;
         }

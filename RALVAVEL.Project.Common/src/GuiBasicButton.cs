@@ -736,12 +736,12 @@ namespace RALVAVEL.Project.Common
                     UseDownBuzzer || UseDownMotor)
                 {
 
-                    FeedbackAction ndn = new FeedbackAction();
-                    ndn.UseBuzzer = UseDownBuzzer;
-                    ndn.UseMotor = UseDownMotor;
-                    ndn.Duration = DownDuration;
-                    ndn.Frequency = DownFrequency;
-                    this.OnDownAction.Add(ndn);
+                    FeedbackAction downFeedback = new FeedbackAction();
+                    downFeedback.UseBuzzer = UseDownBuzzer;
+                    downFeedback.UseMotor = UseDownMotor;
+                    downFeedback.Duration = DownDuration;
+                    downFeedback.Frequency = DownFrequency;
+                    this.OnDownAction.Add(downFeedback);
                 }
 
                 if (ActionScriptDown.ScriptName != null)
@@ -768,12 +768,12 @@ namespace RALVAVEL.Project.Common
                 if (                    
                     UseUpBuzzer || UseUpMotor)
                 {
-                    FeedbackAction nup = new FeedbackAction();
-                    nup.UseBuzzer = UseUpBuzzer;
-                    nup.UseMotor = UseUpMotor;
-                    nup.Duration = UpDuration;
-                    nup.Frequency = UpFrequency;
-                    this.OnUpAction.Add(nup);
+                    FeedbackAction upFeedback = new FeedbackAction();
+                    upFeedback.UseBuzzer = UseUpBuzzer;
+                    upFeedback.UseMotor = UseUpMotor;
+                    upFeedback.Duration = UpDuration;
+                    upFeedback.Frequency = UpFrequency;
+                    this.OnUpAction.Add(upFeedback);
                 }
 
                 if (ActionScriptUp.ScriptName != null)

@@ -42,15 +42,15 @@ namespace RALVAVEL.Project.Common
                 {
                     _EventEditor = new UserControl();
 
-                    CheckBox _SendSliderChangeEvents = new CheckBox();
-                    _SendSliderChangeEvents.Content = "Send Slider Change Events";
-                    _SendSliderChangeEvents.SetBinding(CheckBox.IsCheckedProperty, new Binding
+                    CheckBox sendEventsCheckBox = new CheckBox();
+                    sendEventsCheckBox.Content = "Send Slider Change Events";
+                    sendEventsCheckBox.SetBinding(CheckBox.IsCheckedProperty, new Binding
                     {
                         Source = this,
                         Path = new PropertyPath("SendSliderChangeEvents")
                     });
 
-                    _EventEditor.Content = _SendSliderChangeEvents;
+                    _EventEditor.Content = sendEventsCheckBox;
                     _EventEditor.DataContext = this;
                 }
                 return _EventEditor;

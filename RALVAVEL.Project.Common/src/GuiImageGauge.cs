@@ -474,9 +474,9 @@ namespace RALVAVEL.Project.Common
     /// </summary>
     public void RefreshRegionList()
     {
-      int PreferredID = this.PreferredID;
+      int id = this.PreferredID;
       // Rewriting the current value is meant to trigger the property's change handling.
-      this.PreferredID = PreferredID;
+      this.PreferredID = id;
     }
 
 
@@ -506,7 +506,7 @@ namespace RALVAVEL.Project.Common
 
     public override bool GenerateResources(GTTProject project, Screen screen)
     {
-      AssetManager ass = (AssetManager)Application.Current.FindResource("AssetManager");
+      AssetManager assets = (AssetManager)Application.Current.FindResource("AssetManager");
       
       BitmapSource BaseMap = null;
       Canvas c = null;
@@ -547,8 +547,8 @@ namespace RALVAVEL.Project.Common
       TimedRenderer.Enqeue(() =>
       {
         Rect r = new Rect(Left, Top, Width, Height);
-        RasterTools.SaveRegion(state1_map, r, ass.GetOutputFilename(project, screen, ImageName(screen)), RasterTools.SaveFormats.bmp);
-        project.Artifacts.Add(ass.GetOutputFilename(project, screen, ImageName(screen)));
+        RasterTools.SaveRegion(state1_map, r, assets.GetOutputFilename(project, screen, ImageName(screen)), RasterTools.SaveFormats.bmp);
+        project.Artifacts.Add(assets.GetOutputFilename(project, screen, ImageName(screen)));
         // PreferredID -1 is cast to ushort and passed as 65535.
         gaugeToken = project.ResourceAllocator.AllocateGauge(screen, this, (ushort)this.PreferredID);
         ar.Set();
@@ -566,7 +566,7 @@ namespace RALVAVEL.Project.Common
       // returns true.
       if (gaugeToken.ID > 0)
       {
-        AssetManager ass = (AssetManager)Application.Current.FindResource("AssetManager");
+        AssetManager assets = (AssetManager)Application.Current.FindResource("AssetManager");
 
         ScriptWriter.GTT25GaugeImpl g = script.Objects.GTT25Gauge.Get(gaugeToken.ID);
 
@@ -578,7 +578,7 @@ namespace RALVAVEL.Project.Common
         g.MaxValue = Max;
         g.StartAngle = StartAngle;
         g.EndAngle = EndAngle;
-        g.BackgroundImage = ass.GetGTTFilename(project, screen, ImageName(screen));
+        g.BackgroundImage = assets.GetGTTFilename(project, screen, ImageName(screen));
         g.NeedleWidth = NeedleWidth;
         g.NeedleColorR = NeedleColor.R;
         g.NeedleColorG = NeedleColor.G;

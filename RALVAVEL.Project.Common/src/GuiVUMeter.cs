@@ -13,7 +13,6 @@ using System.Xml.Serialization;
 using System.Threading;
 using RALVAVEL.Script;
 using RALVAVEL.Project.Common.Editors;
-using tagPOINT = System.Drawing.Point;  
 
 namespace RALVAVEL.Project.Common
 {
@@ -64,8 +63,8 @@ namespace RALVAVEL.Project.Common
 
         static void OnDirectionChange(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            GuiVUMeter oVu = (GuiVUMeter)d;
-            oVu.UpdateVU(); 
+            GuiVUMeter meter = (GuiVUMeter)d;
+            meter.UpdateVU(); 
         }
 
 
@@ -570,13 +569,13 @@ namespace RALVAVEL.Project.Common
                 {
                     _EventEditor = new UserControl();
 
-                    CheckBox check_boolNoisyMeans = new CheckBox()
+                    CheckBox sendEventsCheckBox = new CheckBox()
                     {
                         Content = "Send Slider Change Events",
                     };
-                    check_boolNoisyMeans.SetBinding(CheckBox.IsCheckedProperty,
+                    sendEventsCheckBox.SetBinding(CheckBox.IsCheckedProperty,
                         new Binding() { Source = this, Path = new PropertyPath("SendSliderChangeEvents") });
-                    _EventEditor.Content = check_boolNoisyMeans;
+                    _EventEditor.Content = sendEventsCheckBox;
 
                     _EventEditor.DataContext = this;
                 }

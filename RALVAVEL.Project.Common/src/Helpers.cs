@@ -15,16 +15,16 @@ namespace RALVAVEL.Project.Common
         /// Reads the whole stream from the start as text, then puts the position back where it was.
         /// The stream must be seekable.
         /// </summary>
-        public static string GetAsString(this Stream Result)
+        public static string GetAsString(this Stream stream)
         {
-            var Position = Result.Position;
+            var Position = stream.Position;
 
-            Result.Position = 0;
+            stream.Position = 0;
             // The reader is not disposed, because disposing it would close the caller's stream.
-            StreamReader reader = new StreamReader(Result);
+            StreamReader reader = new StreamReader(stream);
 
             var text = reader.ReadToEnd();
-            Result.Position = Position;
+            stream.Position = Position;
 
             return text;
 

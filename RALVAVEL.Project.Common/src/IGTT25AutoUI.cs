@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace RALVAVEL.Project.Common
 {
     /// <summary>
-    /// Provides an interface for generating the UI to manage attribute settings of l35 elements.
+    /// Provides an interface for generating the UI to manage attribute settings of GTT 2.5 Core elements.
     /// </summary>
     public interface IGTT25AutoUI
     {

@@ -3,7 +3,7 @@ namespace RALVAVEL.Project.Common
     using System.Collections.Generic;
 
     /// <summary>
-    /// Provides an Interface for managing GTT 2.5 Core (l35) object attributes.
+    /// Provides an Interface for managing GTT 2.5 Core object attributes.
     /// </summary>
     public interface IGTT25CompositeObjectProvider : IGetGuiElement
     {

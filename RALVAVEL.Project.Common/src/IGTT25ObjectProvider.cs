@@ -9,7 +9,7 @@ namespace RALVAVEL.Project.Common
     public interface IGTT25ObjectProvider : IGetGuiElement
     {
         /// <summary>
-        /// Retrieves the active state of the l35 object.
+        /// Retrieves the active state of the GTT 2.5 Core object.
         /// </summary>
         /// <returns>Bool indicating whether the object is active or not.</returns>
         bool Active();

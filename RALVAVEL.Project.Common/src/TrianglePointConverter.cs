@@ -16,7 +16,7 @@ namespace RALVAVEL.Project.Common
     {
       double width = (double)values[0];
       double height = (double)values[1];
-      double halfWidth = 0;
+      double inset = 0;
       TriangleRotation rotation = TriangleRotation.Up;
       System.Windows.Media.PointCollection PC = new System.Windows.Media.PointCollection();
 
@@ -24,35 +24,35 @@ namespace RALVAVEL.Project.Common
 
       if (values.Count() == 4)
       {
-        halfWidth = (double)values[2];
+        inset = (double)values[2];
         rotation = (TriangleRotation)values[3];
       }
       else if (values.Count() == 3)
         rotation = (TriangleRotation)values[2];
 
-      // Every vertex is pulled in by halfWidth from the edges. Example Up, 20x10, inset 1: (1,9),
+      // Every vertex is pulled in by inset from the edges. Example Up, 20x10, inset 1: (1,9),
       // (19,9), (10,1). An unlisted rotation yields an empty collection.
       switch (rotation)
       {
         case TriangleRotation.Up:
-          PC.Add(new System.Windows.Point(halfWidth, height - halfWidth));
-          PC.Add(new System.Windows.Point(width - halfWidth, height - halfWidth));
-          PC.Add(new System.Windows.Point(width / 2, halfWidth));
+          PC.Add(new System.Windows.Point(inset, height - inset));
+          PC.Add(new System.Windows.Point(width - inset, height - inset));
+          PC.Add(new System.Windows.Point(width / 2, inset));
           break;
         case TriangleRotation.Down:
-          PC.Add(new System.Windows.Point(halfWidth, halfWidth));
-          PC.Add(new System.Windows.Point(width - halfWidth, halfWidth));
-          PC.Add(new System.Windows.Point(width / 2, height - halfWidth));
+          PC.Add(new System.Windows.Point(inset, inset));
+          PC.Add(new System.Windows.Point(width - inset, inset));
+          PC.Add(new System.Windows.Point(width / 2, height - inset));
           break;
         case TriangleRotation.Left:
-          PC.Add(new System.Windows.Point(width - halfWidth, halfWidth));
-          PC.Add(new System.Windows.Point(width - halfWidth, height - halfWidth));
-          PC.Add(new System.Windows.Point(halfWidth, height / 2));
+          PC.Add(new System.Windows.Point(width - inset, inset));
+          PC.Add(new System.Windows.Point(width - inset, height - inset));
+          PC.Add(new System.Windows.Point(inset, height / 2));
           break;
         case TriangleRotation.Right:
-          PC.Add(new System.Windows.Point(halfWidth, halfWidth));
-          PC.Add(new System.Windows.Point(halfWidth, height - halfWidth));
-          PC.Add(new System.Windows.Point(width - halfWidth, height / 2));
+          PC.Add(new System.Windows.Point(inset, inset));
+          PC.Add(new System.Windows.Point(inset, height - inset));
+          PC.Add(new System.Windows.Point(width - inset, height / 2));
           break;
       }
 
@@ -77,7 +77,7 @@ namespace RALVAVEL.Project.Common
     {
       double width = (double)values[0];
       double height = (double)values[1];
-      double halfWidth = (double)values[2];
+      double inset = (double)values[2];
       TriangleRotation rotation = (TriangleRotation)values[3];
       System.Windows.Media.PointCollection PC = new System.Windows.Media.PointCollection();
 
@@ -88,25 +88,25 @@ namespace RALVAVEL.Project.Common
         case TriangleRotation.Up:
           // The Up base is at mid-height and spans the middle half of the width. For width 20 and
           // inset 1 it runs from 6 to 14.
-          PC.Add(new System.Windows.Point(halfWidth + (width / 4), ((height) / 2) - halfWidth));
-          PC.Add(new System.Windows.Point(((width * 3) / 4) - halfWidth, ((height) / 2) - halfWidth));
-          PC.Add(new System.Windows.Point(width / 2, halfWidth));
+          PC.Add(new System.Windows.Point(inset + (width / 4), ((height) / 2) - inset));
+          PC.Add(new System.Windows.Point(((width * 3) / 4) - inset, ((height) / 2) - inset));
+          PC.Add(new System.Windows.Point(width / 2, inset));
           break;
         case TriangleRotation.Down:
-          PC.Add(new System.Windows.Point(halfWidth, halfWidth));
-          PC.Add(new System.Windows.Point(width - halfWidth, halfWidth));
-          PC.Add(new System.Windows.Point(((width * 3) / 4) - halfWidth, (height / 2) - halfWidth));
-          PC.Add(new System.Windows.Point(halfWidth + (width / 4), ((height) / 2) - halfWidth));
+          PC.Add(new System.Windows.Point(inset, inset));
+          PC.Add(new System.Windows.Point(width - inset, inset));
+          PC.Add(new System.Windows.Point(((width * 3) / 4) - inset, (height / 2) - inset));
+          PC.Add(new System.Windows.Point(inset + (width / 4), ((height) / 2) - inset));
           break;
         case TriangleRotation.Left:
-          PC.Add(new System.Windows.Point(width - halfWidth, halfWidth));
-          PC.Add(new System.Windows.Point(width - halfWidth, height / 2));
-          PC.Add(new System.Windows.Point(halfWidth, height / 2));
+          PC.Add(new System.Windows.Point(width - inset, inset));
+          PC.Add(new System.Windows.Point(width - inset, height / 2));
+          PC.Add(new System.Windows.Point(inset, height / 2));
           break;
         case TriangleRotation.Right:
-          PC.Add(new System.Windows.Point(halfWidth, halfWidth));
-          PC.Add(new System.Windows.Point(halfWidth, height / 2));
-          PC.Add(new System.Windows.Point(width - halfWidth, height / 2));
+          PC.Add(new System.Windows.Point(inset, inset));
+          PC.Add(new System.Windows.Point(inset, height / 2));
+          PC.Add(new System.Windows.Point(width - inset, height / 2));
           break;
       }
 
@@ -125,12 +125,12 @@ namespace RALVAVEL.Project.Common
     {
       double width = (double)values[0];
       double height = (double)values[1];
-      double halfWidth = (double)values[2];
+      double inset = (double)values[2];
       TriangleRotation rotation = (TriangleRotation)values[3];
       // The inset grows by 2*ps, i.e. 6, so this shape sits inside the outer triangle. The base
       // edge is then moved back out by ps.
       double ps = 3;
-      halfWidth += ps * 2;
+      inset += ps * 2;
 
       System.Windows.Media.PointCollection PC = new System.Windows.Media.PointCollection();
 
@@ -138,24 +138,24 @@ namespace RALVAVEL.Project.Common
       switch (rotation)
       {
         case TriangleRotation.Up:
-          PC.Add(new System.Windows.Point(halfWidth, height - halfWidth + ps));
-          PC.Add(new System.Windows.Point(width - halfWidth, height - halfWidth + ps));
-          PC.Add(new System.Windows.Point(width / 2, halfWidth));
+          PC.Add(new System.Windows.Point(inset, height - inset + ps));
+          PC.Add(new System.Windows.Point(width - inset, height - inset + ps));
+          PC.Add(new System.Windows.Point(width / 2, inset));
           break;
         case TriangleRotation.Down:
-          PC.Add(new System.Windows.Point(halfWidth, halfWidth - ps));
-          PC.Add(new System.Windows.Point(width - halfWidth, halfWidth - ps));
-          PC.Add(new System.Windows.Point(width / 2, height - halfWidth));
+          PC.Add(new System.Windows.Point(inset, inset - ps));
+          PC.Add(new System.Windows.Point(width - inset, inset - ps));
+          PC.Add(new System.Windows.Point(width / 2, height - inset));
           break;
         case TriangleRotation.Left:
-          PC.Add(new System.Windows.Point(width - halfWidth + ps, halfWidth - ps));
-          PC.Add(new System.Windows.Point(width - halfWidth + ps, height - halfWidth + ps));
-          PC.Add(new System.Windows.Point(halfWidth, height / 2));
+          PC.Add(new System.Windows.Point(width - inset + ps, inset - ps));
+          PC.Add(new System.Windows.Point(width - inset + ps, height - inset + ps));
+          PC.Add(new System.Windows.Point(inset, height / 2));
           break;
         case TriangleRotation.Right:
-          PC.Add(new System.Windows.Point(halfWidth - ps, halfWidth - ps));
-          PC.Add(new System.Windows.Point(halfWidth - ps, height - halfWidth + ps));
-          PC.Add(new System.Windows.Point(width - halfWidth, height / 2));
+          PC.Add(new System.Windows.Point(inset - ps, inset - ps));
+          PC.Add(new System.Windows.Point(inset - ps, height - inset + ps));
+          PC.Add(new System.Windows.Point(width - inset, height / 2));
           break;
       }
 

@@ -133,10 +133,10 @@ namespace RALVAVEL.Project.Common
             // The stride includes the gap after each block, and the last block keeps its trailing
             // gap. Example: width 8 and spacing 3 give a stride of 11, so 10 blocks make a
             // 110-pixel-wide image.
-            int blockWidth = BlockWidth + BlockSpacing;
+            int blockStride = BlockWidth + BlockSpacing;
             int blockCount = blockColors.Count;
 
-            int width = blockWidth * blockCount;
+            int width = blockStride * blockCount;
             DrawingVisual drawingVisual = new DrawingVisual();
 
             using (DrawingContext context = drawingVisual.RenderOpen())
@@ -147,7 +147,7 @@ namespace RALVAVEL.Project.Common
 
                 for (int i = 0; i < blockCount; i++)
                 {
-                    context.DrawRectangle(new SolidColorBrush(blockColors[i]), new Pen(), new System.Windows.Rect(i * blockWidth, 0, BlockWidth, Height));
+                    context.DrawRectangle(new SolidColorBrush(blockColors[i]), new Pen(), new System.Windows.Rect(i * blockStride, 0, BlockWidth, Height));
 
                     // Theme names are compared exactly and are case-sensitive. Any other value,
                     // including null, leaves the blocks flat.
@@ -156,7 +156,7 @@ namespace RALVAVEL.Project.Common
                         // This is a white overlay fading from alpha 0xbb near the top to 0x33 near
                         // the bottom of each block, which gives the gloss.
                         LinearGradientBrush gradient = new LinearGradientBrush((Color)ColorConverter.ConvertFromString("#bbFFFFFF"), (Color)ColorConverter.ConvertFromString("#33FFFFFF"), new System.Windows.Point(0.494, 0.028), new System.Windows.Point(0.494, 0.889));
-                        context.DrawRectangle(gradient, new Pen(), new System.Windows.Rect(i * blockWidth, 0, BlockWidth, Height));
+                        context.DrawRectangle(gradient, new Pen(), new System.Windows.Rect(i * blockStride, 0, BlockWidth, Height));
                     }
 
                     if (Theme == "Metro")
@@ -169,7 +169,7 @@ namespace RALVAVEL.Project.Common
                         gsc.Add(new GradientStop(Background, 1.0));
                         RadialGradientBrush gradient = new RadialGradientBrush(gsc);
 
-                        context.DrawRectangle(gradient, new Pen(), new System.Windows.Rect(i * blockWidth, 0, BlockWidth, Height));
+                        context.DrawRectangle(gradient, new Pen(), new System.Windows.Rect(i * blockStride, 0, BlockWidth, Height));
                     }
                 }
             }
@@ -194,10 +194,10 @@ namespace RALVAVEL.Project.Common
 
             // The row stride is block height plus spacing. Example: height 16 and spacing 3 give
             // 19, so 10 blocks make a 190-pixel-tall image.
-            int blockHeight = BlockHeight + BlockSpacing;
+            int rowStride = BlockHeight + BlockSpacing;
             int blockCount = Colors.Count;
 
-            int height = blockHeight * Colors.Count;
+            int height = rowStride * Colors.Count;
             DrawingVisual drawingVisual = new DrawingVisual();
 
             using (DrawingContext context = drawingVisual.RenderOpen())
@@ -208,12 +208,12 @@ namespace RALVAVEL.Project.Common
 
                 for (int i = 0; i < blockCount; i++)
                 {
-                    context.DrawRectangle(new SolidColorBrush(Colors[i]), new Pen(), new System.Windows.Rect(0, i * blockHeight, BlockWidth, BlockHeight));
+                    context.DrawRectangle(new SolidColorBrush(Colors[i]), new Pen(), new System.Windows.Rect(0, i * rowStride, BlockWidth, BlockHeight));
 
                     if (Theme == "Glossy")
                     {
                         LinearGradientBrush gradient = new LinearGradientBrush((Color)ColorConverter.ConvertFromString("#bbFFFFFF"), (Color)ColorConverter.ConvertFromString("#33FFFFFF"), new System.Windows.Point(0.494, 0.028), new System.Windows.Point(0.494, 0.889));
-                        context.DrawRectangle(gradient, new Pen(), new System.Windows.Rect(0, i * blockHeight, BlockWidth, BlockHeight));
+                        context.DrawRectangle(gradient, new Pen(), new System.Windows.Rect(0, i * rowStride, BlockWidth, BlockHeight));
                     }
 
                     if (Theme == "Metro")
@@ -223,7 +223,7 @@ namespace RALVAVEL.Project.Common
                         gsc.Add(new GradientStop(Background, 1.0));
                         RadialGradientBrush gradient = new RadialGradientBrush(gsc);
 
-                        context.DrawRectangle(gradient, new Pen(), new System.Windows.Rect(0, i * blockHeight, BlockWidth, BlockHeight));
+                        context.DrawRectangle(gradient, new Pen(), new System.Windows.Rect(0, i * rowStride, BlockWidth, BlockHeight));
                     }
                 }
             }

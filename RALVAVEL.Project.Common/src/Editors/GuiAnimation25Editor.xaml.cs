@@ -52,14 +52,14 @@ namespace RALVAVEL.Project.Common.Editors
         {
             if (AnimationListLstBxVw.SelectedItem != null)
             {
-                AnimationFrame anim = AnimationListLstBxVw.SelectedItem as AnimationFrame;
+                AnimationFrame frame = AnimationListLstBxVw.SelectedItem as AnimationFrame;
                 GuiAnimation25 obj = AnimationListLstBxVw.DataContext as GuiAnimation25;
 
                 // Clamped at 0: moving the first frame up gives Max(-1, 0) = 0, so Move(0, 0)
                 // leaves the list unchanged.
-                int newIndex = Math.Max(obj.AnimationList.IndexOf(anim) - 1, 0);
+                int newIndex = Math.Max(obj.AnimationList.IndexOf(frame) - 1, 0);
 
-                obj.AnimationList.Move(obj.AnimationList.IndexOf(anim), newIndex);
+                obj.AnimationList.Move(obj.AnimationList.IndexOf(frame), newIndex);
             }
         }
 
@@ -67,14 +67,14 @@ namespace RALVAVEL.Project.Common.Editors
         {
             if (AnimationListLstBxVw.SelectedItem != null)
             {
-                AnimationFrame anim = AnimationListLstBxVw.SelectedItem as AnimationFrame;
+                AnimationFrame frame = AnimationListLstBxVw.SelectedItem as AnimationFrame;
                 GuiAnimation25 obj = AnimationListLstBxVw.DataContext as GuiAnimation25;
 
                 // Clamped at the last index: with 5 frames, moving index 4 down gives Min(5, 4) =
                 // 4, a move that changes nothing.
-                int newIndex = Math.Min(obj.AnimationList.IndexOf(anim) + 1, obj.AnimationList.Count() - 1);
+                int newIndex = Math.Min(obj.AnimationList.IndexOf(frame) + 1, obj.AnimationList.Count() - 1);
 
-                obj.AnimationList.Move(obj.AnimationList.IndexOf(anim), newIndex);
+                obj.AnimationList.Move(obj.AnimationList.IndexOf(frame), newIndex);
             }
         }
 
@@ -86,9 +86,9 @@ namespace RALVAVEL.Project.Common.Editors
         {
             if (AnimationListLstBxVw.SelectedItem != null)
             {
-                AnimationFrame anim = AnimationListLstBxVw.SelectedItem as AnimationFrame;
+                AnimationFrame frame = AnimationListLstBxVw.SelectedItem as AnimationFrame;
                 GuiAnimation25 obj = AnimationListLstBxVw.DataContext as GuiAnimation25;
-                obj.AnimationList.Remove(anim);
+                obj.AnimationList.Remove(frame);
             }
         }
     }

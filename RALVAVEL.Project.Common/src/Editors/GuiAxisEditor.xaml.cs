@@ -45,21 +45,21 @@ namespace RALVAVEL.Project.Common.Editors
         private void ColorPicker_Opened(object sender, RoutedEventArgs e)
         {
             var cp = sender as Xceed.Wpf.Toolkit.ColorPicker;
-            var curRegion = (this.DataContext as GuiAxis);
+            var axis = (this.DataContext as GuiAxis);
             // Lists colours already used in the project.
-            if (curRegion.ParentScreen != null)
-                cp.AvailableColors = curRegion.ParentScreen.Parent.ProjectColours;
+            if (axis.ParentScreen != null)
+                cp.AvailableColors = axis.ParentScreen.Parent.ProjectColours;
         }
 
         private void ColorPicker_Closed(object sender, RoutedEventArgs e)
         {
             if (this._SelectedColour != null)
             {
-                var curRegion = (this.DataContext as GuiAxis);
+                var axis = (this.DataContext as GuiAxis);
                 // Without a parent screen there is no project palette, so nothing is recorded.
-                if (curRegion.ParentScreen != null)
+                if (axis.ParentScreen != null)
                 {
-                    curRegion.ParentScreen.Parent.AddProjectColour(this._SelectedColour);
+                    axis.ParentScreen.Parent.AddProjectColour(this._SelectedColour);
                 }
             }
         }

@@ -41,11 +41,11 @@ namespace RALVAVEL.Project.Common.Editors
                     {
 						if (type.IsSubclassOf(typeof(GTTLink)) )
                         {
-							var atts = type.GetCustomAttributes(true).Where(x => x.GetType() == typeof(DescriptionAttribute)).FirstOrDefault() as DescriptionAttribute;
-							if (atts != null && !atts.Description.Contains("Deprecated"))
+							var descriptionAttr = type.GetCustomAttributes(true).Where(x => x.GetType() == typeof(DescriptionAttribute)).FirstOrDefault() as DescriptionAttribute;
+							if (descriptionAttr != null && !descriptionAttr.Description.Contains("Deprecated"))
 							{
 								ComboBoxItem I = new ComboBoxItem();
-								I.Content = atts.Description;
+								I.Content = descriptionAttr.Description;
 								I.Tag = type;
 								cboItems.Items.Add(I);
 							}
@@ -87,14 +87,14 @@ namespace RALVAVEL.Project.Common.Editors
 		/// <param name="e"></param>
         private void MoveUp_Click(object sender, RoutedEventArgs e)
         {
-            if (icTodoList.SelectedItem != null)
+            if (LinkList.SelectedItem != null)
             {
-                GTTLink item = icTodoList.SelectedItem as GTTLink;
-                GTTLinkList lstItems = icTodoList.DataContext as GTTLinkList;
+                GTTLink item = LinkList.SelectedItem as GTTLink;
+                GTTLinkList lstItems = LinkList.DataContext as GTTLinkList;
                 // Clamped at 0, so moving the first item is a move onto itself and the order is
                 // unchanged.
-                int SelectedIndex = Math.Max(lstItems.IndexOf(item) - 1, 0);
-                lstItems.Move(lstItems.IndexOf(item), SelectedIndex);
+                int newIndex = Math.Max(lstItems.IndexOf(item) - 1, 0);
+                lstItems.Move(lstItems.IndexOf(item), newIndex);
             }
         }
 
@@ -105,13 +105,13 @@ namespace RALVAVEL.Project.Common.Editors
 		/// <param name="e"></param>
         void MoveDown_Click(object sender, RoutedEventArgs e)
         {
-            if (icTodoList.SelectedItem != null)
+            if (LinkList.SelectedItem != null)
             {
-                GTTLink item = icTodoList.SelectedItem as GTTLink;
-                GTTLinkList lstItems = icTodoList.DataContext as GTTLinkList;
+                GTTLink item = LinkList.SelectedItem as GTTLink;
+                GTTLinkList lstItems = LinkList.DataContext as GTTLinkList;
                 // Clamped at Count - 1, so moving the last item down leaves it where it is.
-                int SelectedIndex = Math.Min(lstItems.IndexOf(item) + 1, lstItems.Count() - 1);
-                lstItems.Move(lstItems.IndexOf(item), SelectedIndex);
+                int newIndex = Math.Min(lstItems.IndexOf(item) + 1, lstItems.Count() - 1);
+                lstItems.Move(lstItems.IndexOf(item), newIndex);
             }
         }
 
@@ -123,10 +123,10 @@ namespace RALVAVEL.Project.Common.Editors
 		/// <param name="e"></param>
         private void DeleteItem_Click(object sender, RoutedEventArgs e)
         {
-            if (icTodoList.SelectedItem != null)
+            if (LinkList.SelectedItem != null)
             {
-                GTTLink item = icTodoList.SelectedItem as GTTLink;
-                GTTLinkList lstItems = icTodoList.DataContext as GTTLinkList;
+                GTTLink item = LinkList.SelectedItem as GTTLink;
+                GTTLinkList lstItems = LinkList.DataContext as GTTLinkList;
                 lstItems.Remove(item);
             }
         }
@@ -141,9 +141,9 @@ namespace RALVAVEL.Project.Common.Editors
             // Creates an instance of the selected type through its public parameterless
             // constructor and appends it; the list then sets its parent screen in
             // OnCollectionChanged.
-            GTTLinkList lstItems = icTodoList.DataContext as GTTLinkList;
-            ComboBoxItem type = cboItems.SelectedItem as ComboBoxItem;
-            object t = type.Tag;
+            GTTLinkList lstItems = LinkList.DataContext as GTTLinkList;
+            ComboBoxItem typeItem = cboItems.SelectedItem as ComboBoxItem;
+            object t = typeItem.Tag;
             GTTLink newItem = (GTTLink)Activator.CreateInstance(t as Type);
             lstItems.Add(newItem);
         }

@@ -40,11 +40,11 @@ namespace RALVAVEL.Project.Common.Editors
             // "New".
             if (File.Exists(assetFile) == true)
             {
-                selector.optEdit.Content = "Edit";
+                selector.DefaultActionButton.Content = "Edit";
             }
             else
             {
-                selector.optEdit.Content = "New";
+                selector.DefaultActionButton.Content = "New";
             }
         }
 
@@ -95,7 +95,7 @@ namespace RALVAVEL.Project.Common.Editors
 
         private void optDefault_Click(object sender, RoutedEventArgs e)
         {
-            switch (this.optEdit.Content.ToString())
+            switch (this.DefaultActionButton.Content.ToString())
             {
                 case "New":
                     OptNew_Click(sender, e);

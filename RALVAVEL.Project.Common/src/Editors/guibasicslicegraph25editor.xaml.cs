@@ -39,12 +39,12 @@ namespace RALVAVEL.Project.Common.Editors
         {
             AssetManager assetMgr = (AssetManager)Application.Current.FindResource("AssetManager");
 
-            string bitmap = assetMgr.OpenFile(GTTFileType.Image);
+            string fileName = assetMgr.OpenFile(GTTFileType.Image);
 
-            if (bitmap != null)
+            if (fileName != null)
             {
                 GuiBasicSliceGraph GUI = this.DataContext as GuiBasicSliceGraph;
-                GUI.BackgroundImageString = bitmap;
+                GUI.BackgroundImageString = fileName;
             }
             else
             {
@@ -61,12 +61,12 @@ namespace RALVAVEL.Project.Common.Editors
         {
             AssetManager assetMgr = (AssetManager)Application.Current.FindResource("AssetManager");
 
-            string bitmap = assetMgr.OpenFile(GTTFileType.Image);
+            string fileName = assetMgr.OpenFile(GTTFileType.Image);
 
-            if (bitmap != null)
+            if (fileName != null)
             {
                 GuiBasicSliceGraph GUI = this.DataContext as GuiBasicSliceGraph;
-                GUI.ForegroundImageString = bitmap;
+                GUI.ForegroundImageString = fileName;
             }
             else
             {

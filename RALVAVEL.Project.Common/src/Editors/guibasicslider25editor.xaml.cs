@@ -39,12 +39,12 @@ namespace RALVAVEL.Project.Common.Editors
         {
             AssetManager assetMgr = (AssetManager)Application.Current.FindResource("AssetManager");
 
-            string bitmap = assetMgr.OpenFile(GTTFileType.Image);
+            string fileName = assetMgr.OpenFile(GTTFileType.Image);
 
-            if (bitmap != null)
+            if (fileName != null)
             {
                 GuiBasicSlider25 GUI = this.DataContext as GuiBasicSlider25;
-                GUI.TrackImageString = bitmap;
+                GUI.TrackImageString = fileName;
             }
             else
             {
@@ -61,12 +61,12 @@ namespace RALVAVEL.Project.Common.Editors
         {
             AssetManager assetMgr = (AssetManager)Application.Current.FindResource("AssetManager");
 
-            string bitmap = assetMgr.OpenFile(GTTFileType.Image);
+            string fileName = assetMgr.OpenFile(GTTFileType.Image);
 
-            if (bitmap != null)
+            if (fileName != null)
             {
                 GuiBasicSlider25 GUI = this.DataContext as GuiBasicSlider25;
-                GUI.ButtonImageString = bitmap;
+                GUI.ButtonImageString = fileName;
             }
             else
             {
@@ -83,12 +83,12 @@ namespace RALVAVEL.Project.Common.Editors
         {
             AssetManager assetMgr = (AssetManager)Application.Current.FindResource("AssetManager");
 
-            string bitmap = assetMgr.OpenFile(GTTFileType.Image);
+            string fileName = assetMgr.OpenFile(GTTFileType.Image);
 
-            if (bitmap != null)
+            if (fileName != null)
             {
                 GuiBasicSlider25 GUI = this.DataContext as GuiBasicSlider25;
-                GUI.FillImageString = bitmap;
+                GUI.FillImageString = fileName;
             }
             else
             {

@@ -83,7 +83,7 @@ namespace RALVAVEL.Project.Common.Visuals
 
         public void UpdateVisual()
         {
-            int NumTicks = 0;
+            int tickPos = 0;
             int MinorCount = 0;
             int VEnd = 0;
             double x = 0;
@@ -122,8 +122,8 @@ namespace RALVAVEL.Project.Common.Visuals
             }
 
             // Ticks sit at 0, TickSpacing, 2*TickSpacing and so on, strictly below VEnd. A
-            // TickSpacing of zero or less never advances NumTicks.
-            while (NumTicks < VEnd)
+            // TickSpacing of zero or less never advances tickPos.
+            while (tickPos < VEnd)
             {
                 Rectangle R = new Rectangle();
                 R.Fill = this.Foreground;
@@ -152,19 +152,19 @@ namespace RALVAVEL.Project.Common.Visuals
                     x = InvertTicks ? 0 : BarWidth - w;
                     // Down counts from the top and Up from the bottom. Both shift by TickWidth / 2
                     // in integer division, so TickWidth 3 shifts by 1.
-                    y = (Orientation == eBargraphOrientation.Down) ? NumTicks - (TickWidth / 2) : BarHeight + ((TickWidth / 2) - NumTicks);
+                    y = (Orientation == eBargraphOrientation.Down) ? tickPos - (TickWidth / 2) : BarHeight + ((TickWidth / 2) - tickPos);
                 }
                 else
                 {
                     w = R.Height;
-                    x = (Orientation == eBargraphOrientation.Right) ? NumTicks - (TickWidth / 2) : BarWidth + ((TickWidth / 2) - NumTicks);
+                    x = (Orientation == eBargraphOrientation.Right) ? tickPos - (TickWidth / 2) : BarWidth + ((TickWidth / 2) - tickPos);
                     y = InvertTicks ? 0 : BarHeight - w;
                 }
                 TransformGroup TG = new TransformGroup();
                 TG.Children.Add(new TranslateTransform(x, y));
                 R.RenderTransform = TG;
                 TickCanvas.Children.Add(R);
-                NumTicks += TickSpacing;
+                tickPos += TickSpacing;
             }
 
 

@@ -183,10 +183,10 @@ namespace RALVAVEL.Project.Common.Visuals
         #region Dependancy Property Handlers
         private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var hm = d as HorizontalAxisLabel;
-            if (hm != null)
+            var axisLabel = d as HorizontalAxisLabel;
+            if (axisLabel != null)
             {
-                hm.UpdateVisual();
+                axisLabel.UpdateVisual();
             }
         }
 
@@ -199,18 +199,18 @@ namespace RALVAVEL.Project.Common.Visuals
             // This runs before the null check on the control, so it needs the "AssetManager"
             // resource to be present whenever the handler fires.
             AssetManager am = (AssetManager)Application.Current.Resources["AssetManager"];
-            var hm = d as HorizontalAxisLabel;
-            if (hm != null)
+            var axisLabel = d as HorizontalAxisLabel;
+            if (axisLabel != null)
             {
                 try
                 {
-                    string FontURI = am.GetFontAssetFilename(hm.HorizontalAxisFontString).ToString();
+                    string FontURI = am.GetFontAssetFilename(axisLabel.HorizontalAxisFontString).ToString();
                     FileInfo fi = new FileInfo(FontURI);
                     if (fi.Exists)
                     {
                         // Setting the path raises OnValueChanged, which redraws the labels with
                         // the new font.
-                        hm.HorizontalAxisFontURI = FontURI;
+                        axisLabel.HorizontalAxisFontURI = FontURI;
                     }
                 }
                 catch
