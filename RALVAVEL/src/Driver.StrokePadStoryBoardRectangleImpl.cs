@@ -29,31 +29,31 @@ namespace RALVAVEL {
                     // Delegates are immutable, so the handler list is swapped in as a whole new
                     // delegate. The loop retries until no other thread has changed _OnPropertyChangeHandlers between the
                     // read and the swap, so concurrent subscribers are never lost.
-                    OnPropertyChangeGTT25BaseObjectdelegate ds_=_OnPropertyChangeHandlers;
-                    OnPropertyChangeGTT25BaseObjectdelegate ds_old;
+                    OnPropertyChangeGTT25BaseObjectdelegate current=_OnPropertyChangeHandlers;
+                    OnPropertyChangeGTT25BaseObjectdelegate expected;
                     do
                     {
-                        ds_old=ds_;
-                        OnPropertyChangeGTT25BaseObjectdelegate ds__=(OnPropertyChangeGTT25BaseObjectdelegate)(System.Delegate.Combine(ds_old,value));
+                        expected=current;
+                        OnPropertyChangeGTT25BaseObjectdelegate updated=(OnPropertyChangeGTT25BaseObjectdelegate)(System.Delegate.Combine(expected,value));
                         // CompareExchange returns what _OnPropertyChangeHandlers held before the swap. If that is not
-                        // ds_old, another thread won the race and the loop rebuilds from the newer
+                        // expected, another thread won the race and the loop rebuilds from the newer
                         // value.
-                        ds_=System.Threading.Interlocked.CompareExchange(ref _OnPropertyChangeHandlers,ds__,ds_old);
-                    } while((object)ds_ != (object)ds_old);
+                        current=System.Threading.Interlocked.CompareExchange(ref _OnPropertyChangeHandlers,updated,expected);
+                    } while((object)current != (object)expected);
                 }
                 remove
                 {
                     // This is the same lock-free retry as in add. Delegate.Remove returns null
                     // once the last handler is gone, and removing a handler that was never added
                     // leaves the list unchanged.
-                    OnPropertyChangeGTT25BaseObjectdelegate ds_=_OnPropertyChangeHandlers;
-                    OnPropertyChangeGTT25BaseObjectdelegate ds_old;
+                    OnPropertyChangeGTT25BaseObjectdelegate current=_OnPropertyChangeHandlers;
+                    OnPropertyChangeGTT25BaseObjectdelegate expected;
                     do
                     {
-                        ds_old=ds_;
-                        OnPropertyChangeGTT25BaseObjectdelegate ds__=(OnPropertyChangeGTT25BaseObjectdelegate)(System.Delegate.Remove(ds_old,value));
-                        ds_=System.Threading.Interlocked.CompareExchange(ref _OnPropertyChangeHandlers,ds__,ds_old);
-                    } while((object)ds_ != (object)ds_old);
+                        expected=current;
+                        OnPropertyChangeGTT25BaseObjectdelegate updated=(OnPropertyChangeGTT25BaseObjectdelegate)(System.Delegate.Remove(expected,value));
+                        current=System.Threading.Interlocked.CompareExchange(ref _OnPropertyChangeHandlers,updated,expected);
+                    } while((object)current != (object)expected);
                 }
             }
 
@@ -61,11 +61,11 @@ namespace RALVAVEL {
             {
                 // The field is read once into a local, so a concurrent remove that sets it to null
                 // cannot cause a NullReferenceException between the check and the call.
-                OnPropertyChangeGTT25BaseObjectdelegate ds_=_OnPropertyChangeHandlers;
-                if(ds_ != null)
+                OnPropertyChangeGTT25BaseObjectdelegate handler=_OnPropertyChangeHandlers;
+                if(handler != null)
                 {
                     // Handlers receive this wrapper as the sender, not the sender argument.
-                    ds_(this,PropertyID);
+                    handler(this,PropertyID);
                 }
             }
             public delegate void OnKeyGTT25VisualObjectdelegate(System.Object sender,System.Byte Row,System.Byte Col,System.Byte ScanCode,System.Byte Down);
@@ -75,27 +75,27 @@ namespace RALVAVEL {
                 {
                     // This is the same lock-free add as the property-change event, applied to the
                     // key handler field _OnKeyHandlers.
-                    OnKeyGTT25VisualObjectdelegate ds_=_OnKeyHandlers;
-                    OnKeyGTT25VisualObjectdelegate ds_old;
+                    OnKeyGTT25VisualObjectdelegate current=_OnKeyHandlers;
+                    OnKeyGTT25VisualObjectdelegate expected;
                     do
                     {
-                        ds_old=ds_;
-                        OnKeyGTT25VisualObjectdelegate ds__=(OnKeyGTT25VisualObjectdelegate)(System.Delegate.Combine(ds_old,value));
-                        ds_=System.Threading.Interlocked.CompareExchange(ref _OnKeyHandlers,ds__,ds_old);
-                    } while((object)ds_ != (object)ds_old);
+                        expected=current;
+                        OnKeyGTT25VisualObjectdelegate updated=(OnKeyGTT25VisualObjectdelegate)(System.Delegate.Combine(expected,value));
+                        current=System.Threading.Interlocked.CompareExchange(ref _OnKeyHandlers,updated,expected);
+                    } while((object)current != (object)expected);
                 }
                 remove
                 {
                     // This is the same lock-free remove as the property-change event, applied to
                     // _OnKeyHandlers.
-                    OnKeyGTT25VisualObjectdelegate ds_=_OnKeyHandlers;
-                    OnKeyGTT25VisualObjectdelegate ds_old;
+                    OnKeyGTT25VisualObjectdelegate current=_OnKeyHandlers;
+                    OnKeyGTT25VisualObjectdelegate expected;
                     do
                     {
-                        ds_old=ds_;
-                        OnKeyGTT25VisualObjectdelegate ds__=(OnKeyGTT25VisualObjectdelegate)(System.Delegate.Remove(ds_old,value));
-                        ds_=System.Threading.Interlocked.CompareExchange(ref _OnKeyHandlers,ds__,ds_old);
-                    } while((object)ds_ != (object)ds_old);
+                        expected=current;
+                        OnKeyGTT25VisualObjectdelegate updated=(OnKeyGTT25VisualObjectdelegate)(System.Delegate.Remove(expected,value));
+                        current=System.Threading.Interlocked.CompareExchange(ref _OnKeyHandlers,updated,expected);
+                    } while((object)current != (object)expected);
                 }
             }
 
@@ -103,10 +103,10 @@ namespace RALVAVEL {
             {
                 // The field is copied into a local for the same null-race reason as in
                 // Fire_GTT25BaseObject_OnPropertyChange.
-                OnKeyGTT25VisualObjectdelegate ds_=_OnKeyHandlers;
-                if(ds_ != null)
+                OnKeyGTT25VisualObjectdelegate handler=_OnKeyHandlers;
+                if(handler != null)
                 {
-                    ds_(this,Row,Col,ScanCode,Down);
+                    handler(this,Row,Col,ScanCode,Down);
                 }
             }
         }
@@ -442,27 +442,27 @@ namespace RALVAVEL {
                 {
                     // This is the same lock-free add loop used by the other events, applied to
                     // _OnPropertyChangeHandlers.
-                    OnPropertyChangeGTT25BaseObjectdelegate ds_=_OnPropertyChangeHandlers;
-                    OnPropertyChangeGTT25BaseObjectdelegate ds_old;
+                    OnPropertyChangeGTT25BaseObjectdelegate current=_OnPropertyChangeHandlers;
+                    OnPropertyChangeGTT25BaseObjectdelegate expected;
                     do
                     {
-                        ds_old=ds_;
-                        OnPropertyChangeGTT25BaseObjectdelegate ds__=(OnPropertyChangeGTT25BaseObjectdelegate)(System.Delegate.Combine(ds_old,value));
-                        ds_=System.Threading.Interlocked.CompareExchange(ref _OnPropertyChangeHandlers,ds__,ds_old);
-                    } while((object)ds_ != (object)ds_old);
+                        expected=current;
+                        OnPropertyChangeGTT25BaseObjectdelegate updated=(OnPropertyChangeGTT25BaseObjectdelegate)(System.Delegate.Combine(expected,value));
+                        current=System.Threading.Interlocked.CompareExchange(ref _OnPropertyChangeHandlers,updated,expected);
+                    } while((object)current != (object)expected);
                 }
                 remove
                 {
                     // This is the same lock-free remove loop, applied to
                     // _OnPropertyChangeHandlers.
-                    OnPropertyChangeGTT25BaseObjectdelegate ds_=_OnPropertyChangeHandlers;
-                    OnPropertyChangeGTT25BaseObjectdelegate ds_old;
+                    OnPropertyChangeGTT25BaseObjectdelegate current=_OnPropertyChangeHandlers;
+                    OnPropertyChangeGTT25BaseObjectdelegate expected;
                     do
                     {
-                        ds_old=ds_;
-                        OnPropertyChangeGTT25BaseObjectdelegate ds__=(OnPropertyChangeGTT25BaseObjectdelegate)(System.Delegate.Remove(ds_old,value));
-                        ds_=System.Threading.Interlocked.CompareExchange(ref _OnPropertyChangeHandlers,ds__,ds_old);
-                    } while((object)ds_ != (object)ds_old);
+                        expected=current;
+                        OnPropertyChangeGTT25BaseObjectdelegate updated=(OnPropertyChangeGTT25BaseObjectdelegate)(System.Delegate.Remove(expected,value));
+                        current=System.Threading.Interlocked.CompareExchange(ref _OnPropertyChangeHandlers,updated,expected);
+                    } while((object)current != (object)expected);
                 }
             }
 
@@ -470,10 +470,10 @@ namespace RALVAVEL {
             {
                 // The field is read once into a local so a concurrent remove cannot null it
                 // between the check and the call.
-                OnPropertyChangeGTT25BaseObjectdelegate ds_=_OnPropertyChangeHandlers;
-                if(ds_ != null)
+                OnPropertyChangeGTT25BaseObjectdelegate handler=_OnPropertyChangeHandlers;
+                if(handler != null)
                 {
-                    ds_(this,PropertyID);
+                    handler(this,PropertyID);
                 }
             }
         }
