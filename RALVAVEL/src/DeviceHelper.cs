@@ -15,8 +15,8 @@ namespace RALVAVEL
         public static List<string> GetGTTDriveLetters()
         {
             List<string> driveLetters = new List<string>();
-            Guid GUID_DEVINTERFACE_USB_DEVICE = new Guid("53f56307-b6bf-11d0-94f2-00a0c91efb8b");
-            foreach (string dev in UsbDeviceMonitor.ListDevices(GUID_DEVINTERFACE_USB_DEVICE))
+            Guid GUID_DEVINTERFACE_DISK = new Guid("53f56307-b6bf-11d0-94f2-00a0c91efb8b");
+            foreach (string dev in UsbDeviceMonitor.ListDevices(GUID_DEVINTERFACE_DISK))
             {
                 // A module in storage mode is recognised by "matrix" in its device path.
                 if (dev.Contains("matrix"))
@@ -56,8 +56,8 @@ namespace RALVAVEL
         /// <returns></returns>
         public static bool IsMassStoragePresent()
         {
-            Guid GUID_DEVINTERFACE_USB_DEVICE = new Guid("53f56307-b6bf-11d0-94f2-00a0c91efb8b");
-            foreach (string dev in UsbDeviceMonitor.ListDevices(GUID_DEVINTERFACE_USB_DEVICE))
+            Guid GUID_DEVINTERFACE_DISK = new Guid("53f56307-b6bf-11d0-94f2-00a0c91efb8b");
+            foreach (string dev in UsbDeviceMonitor.ListDevices(GUID_DEVINTERFACE_DISK))
                 if (dev.Contains("matrix"))
                     return true;
             return false;

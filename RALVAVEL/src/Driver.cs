@@ -128,11 +128,11 @@ namespace RALVAVEL
                         int offset = 2;
                         ushort objid = ArrayHelpers.GetU16(p.DataBuffer, offset);
                         offset += 2;
-                        ePropertyID state = (ePropertyID)ArrayHelpers.GetU16(p.DataBuffer, offset);
+                        ePropertyID propertyId = (ePropertyID)ArrayHelpers.GetU16(p.DataBuffer, offset);
                         offset += 2;
 
                         GTT25BaseObjectImpl f = (GTT25BaseObjectImpl)obj;
-                        f.Fire_GTT25BaseObject_OnPropertyChange(this, state);
+                        f.Fire_GTT25BaseObject_OnPropertyChange(this, propertyId);
                         break;
                     }
             }
@@ -366,7 +366,7 @@ namespace RALVAVEL
                 // GTT25 event payload: u16 event id, then u16 id of the target object. The whole
                 // packet is passed on, so the per-type handlers re-read from offset 0.
                 ushort eventID = ArrayHelpers.GetU16(p.DataBuffer, offset); offset += 2;
-                ushort objNominator = ArrayHelpers.GetU16(p.DataBuffer, offset); offset += 2;
+                ushort targetObjId = ArrayHelpers.GetU16(p.DataBuffer, offset); offset += 2;
 
                 // fire the event on the registered object with the matching id only
                 WeakReference[] objs;
@@ -384,7 +384,7 @@ namespace RALVAVEL
                         if (b != null)
                         {
                             ushort vid = b.GetObjID();
-                            if (vid == objNominator)
+                            if (vid == targetObjId)
                             {
                                 FireEventsForObject(b, p);
                             }

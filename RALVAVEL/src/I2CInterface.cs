@@ -48,15 +48,15 @@ namespace RALVAVEL
 
         #endregion
 
-        private byte[] i2c_address = new byte[]{0x41,0x50,0x00}; //AP
+        private byte[] i2c_set_address = new byte[]{0x41,0x50,0x00}; //AP
         public void SetI2CAddress(byte address)
         {
             // The shared command array is patched in place, so calls from two threads can
             // interleave.
-            i2c_address[2] = address;
+            i2c_set_address[2] = address;
             try
             {
-                _Port.Write(i2c_address, 0, i2c_address.Length);
+                _Port.Write(i2c_set_address, 0, i2c_set_address.Length);
             }
             catch (Exception ex)
             {
