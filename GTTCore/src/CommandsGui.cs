@@ -76,16 +76,14 @@ namespace GTTCore
                 if (followPart == "Write ScratchPad")
                     Console.WriteLine("X");
                 TreeNode NewParent = AddTreeNode(cutPart, TreeParent);
-                TreeNode FollowParent = AddTreeNode(followPart, NewParent);
-                return FollowParent;
+                return AddTreeNode(followPart, NewParent);
 
             }
             else
             {
                 if (!TreeParent.Nodes.ContainsKey(text))
                 {
-                    TreeNode tNode = TreeParent.Nodes.Add(text, text);
-                    return tNode;
+                    return TreeParent.Nodes.Add(text, text);
                 }
                 else
                     return TreeParent.Nodes[text];
@@ -212,8 +210,7 @@ namespace GTTCore
             if (uc.Command.Configurable == true)
             {
                 ParameterForm pf = new ParameterForm(uc);
-                DialogResult dr = pf.ShowDialog();
-                if (dr == DialogResult.OK)
+                if (pf.ShowDialog() == DialogResult.OK)
                 {
                     Script.Add(uc);
                 }
@@ -303,8 +300,7 @@ namespace GTTCore
 
         private void listView1_KeyUp(object sender, KeyEventArgs e)
         {
-            Keys k = e.KeyCode;
-            switch (k)
+            switch (e.KeyCode)
             {
                 case Keys.Delete:
                     DeleteRow();

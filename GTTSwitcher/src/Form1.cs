@@ -76,9 +76,8 @@ namespace GTTSwitcher
 
         private void GetProductIDButton_Click(object sender, EventArgs e)
         {
-            int pid = MassStorageCommands.GetProductID(MassStorageCommands.GetGTTDrives()[0]);
             // The stored ID is used directly as a list index.
-            Displays.SelectedIndex = pid;
+            Displays.SelectedIndex = MassStorageCommands.GetProductID(MassStorageCommands.GetGTTDrives()[0]);
         }
     }
 }

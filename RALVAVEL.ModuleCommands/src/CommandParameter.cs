@@ -219,8 +219,7 @@ namespace RALVAVEL.ModuleCommands
 					}
 					break;
 				case CommandParameterType.Text:
-					string str = input;
-					var bytes = Encoding.Unicode.GetBytes(str);
+					var bytes = Encoding.Unicode.GetBytes(input);
 					ret.Add(0);
 					// Text is a 0 byte, then the big-endian byte count, then UTF-16 data. "Hi"
 					// gives 00 00 04 48 00 69 00.

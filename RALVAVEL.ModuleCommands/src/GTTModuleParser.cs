@@ -191,10 +191,9 @@ namespace RALVAVEL.ModuleCommands
 							parm.Name =p.Value ;
 						if(t != null)
 						{
-							string value = t.Value;
 							// Enum.Parse accepts names and numbers, and throws on any text that is
 							// not valid. A parameter with no Type stays Unknown.
-							parm.CommandType  = (CommandParameterType)Enum.Parse(typeof(CommandParameterType ), value);
+							parm.CommandType  = (CommandParameterType)Enum.Parse(typeof(CommandParameterType ), t.Value);
 						}
 						if(v != null)
 							parm.Value =v.Value ;
@@ -224,8 +223,7 @@ namespace RALVAVEL.ModuleCommands
 							parm.Name =p.Value ;
 						if(t != null)
 						{
-							string value = t.Value ;
-							parm.CommandType  = (CommandParameterType )Enum.Parse(typeof(CommandParameterType), value);
+							parm.CommandType  = (CommandParameterType )Enum.Parse(typeof(CommandParameterType), t.Value);
 						}
 						if(v != null)
 							parm.Value =v.Value ;

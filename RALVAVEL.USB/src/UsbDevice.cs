@@ -297,8 +297,7 @@ namespace RALVAVEL.USB {
             // An invalid handle is only logged here. The failure then shows up as
             // WinUsb_Initialize returning false.
             if (this._FileHandle.IsInvalid) {
-                Win32Exception ex = new Win32Exception();
-                Console.WriteLine("Invalid handle... Error : {0}", ex.ToString());
+                Console.WriteLine("Invalid handle... Error : {0}", new Win32Exception().ToString());
             }
             if (Native.WinUsb_Initialize(this._FileHandle, out _WinUsbHandle)) {
                 return Open(_WinUsbHandle);
@@ -599,7 +598,6 @@ namespace RALVAVEL.USB {
                     return (int)outValue;
                 } else {
                     Win32Exception err = new Win32Exception();
-                    string errString = err.Message;
                     Console.WriteLine("Err : {0:x} bytes out = {1} text:{2}", err.ErrorCode, outValue, err.Message);
                     return -1;
                 }
