@@ -152,8 +152,7 @@ namespace RALVAVEL.Project.Common
 
         public List<MethodDocumentationTag> GetMethodTags()
         {
-            List<MethodDocumentationTag> ret = new List<MethodDocumentationTag>();
-            return ret;
+            return new List<MethodDocumentationTag>();
         }
         #endregion
         /// <summary>

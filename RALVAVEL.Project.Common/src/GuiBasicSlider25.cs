@@ -105,10 +105,7 @@ namespace RALVAVEL.Project.Common
         /// </summary>
         public List<MethodDocumentationTag> GetMethodTags()
         {
-            var rv = new List<MethodDocumentationTag>();
-
-
-            return rv;
+            return new List<MethodDocumentationTag>();
         }
         /// <summary>
         /// Only the text report writes anything; the C and Arduino report types produce no output

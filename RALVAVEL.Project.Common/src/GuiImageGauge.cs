@@ -688,8 +688,7 @@ namespace RALVAVEL.Project.Common
 
     public List<MethodDocumentationTag> GetMethodTags()
     {
-      List<MethodDocumentationTag> tags = new List<MethodDocumentationTag>();
-      return tags;
+      return new List<MethodDocumentationTag>();
     }
 
     public void Report(RALVAVEL.Project.Common.Report.ReportType type, TextWriter writer)

@@ -690,8 +690,7 @@ namespace RALVAVEL.Project.Common
 
         public List<MethodDocumentationTag> GetMethodTags()
         {
-            List<MethodDocumentationTag> tags = new List<MethodDocumentationTag>();
-            return tags;
+            return new List<MethodDocumentationTag>();
         }
 
         /// <summary>

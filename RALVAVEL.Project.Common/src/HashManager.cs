@@ -20,9 +20,7 @@ namespace RALVAVEL.Project.Common
 
                 using (SHA1CryptoServiceProvider sha = new System.Security.Cryptography.SHA1CryptoServiceProvider())
                 {
-                    var hash = System.BitConverter.ToString(sha.ComputeHash(contents));
-
-                    return hash;
+                    return System.BitConverter.ToString(sha.ComputeHash(contents));
                 }
             }
             else

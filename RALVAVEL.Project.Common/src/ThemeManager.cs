@@ -49,8 +49,7 @@ namespace RALVAVEL.Project.Common
             {
                 using (FileStream F = new FileStream(ThemePath, FileMode.Open, FileAccess.Read))
                 {
-                    ResourceDictionary Dictionary = (ResourceDictionary)XamlReader.Load(F);
-                    return Dictionary;
+                    return (ResourceDictionary)XamlReader.Load(F);
                 }
             }
             else

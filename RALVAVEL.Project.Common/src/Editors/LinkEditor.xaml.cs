@@ -143,8 +143,7 @@ namespace RALVAVEL.Project.Common.Editors
             // OnCollectionChanged.
             GTTLinkList lstItems = LinkList.DataContext as GTTLinkList;
             ComboBoxItem typeItem = cboItems.SelectedItem as ComboBoxItem;
-            object t = typeItem.Tag;
-            GTTLink newItem = (GTTLink)Activator.CreateInstance(t as Type);
+            GTTLink newItem = (GTTLink)Activator.CreateInstance(typeItem.Tag as Type);
             lstItems.Add(newItem);
         }
 
