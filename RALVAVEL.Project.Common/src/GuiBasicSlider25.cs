@@ -584,7 +584,7 @@ namespace RALVAVEL.Project.Common
 
             keyevg.CreateNode(4, eEventNodeType.DAC_GET);
             keyevg.SetNodeValueU16(4, eEventNodeSocket.DAC_REGION, ButtonToken.ID);
-            keyevg.SetNodeValueU16(4, eEventNodeSocket.DAC_INDEX, 5388);
+            keyevg.SetNodeValueU16(4, eEventNodeSocket.DAC_INDEX, (ushort)ePropertyID.Button_State);
             keyevg.SetNodeValueFloat(4, eEventNodeSocket.DAC_COMPARE_VALUE, 1);
             keyevg.AddLink(8, eEventNodeSocket.OUTPIN_1_VALUE, 4, eEventNodeSocket.INPIN);
 
@@ -616,7 +616,7 @@ namespace RALVAVEL.Project.Common
 
             keyevg.CreateNode(14, eEventNodeType.DAC_GET);
             keyevg.SetNodeValueU16(14, eEventNodeSocket.DAC_REGION, ButtonToken.ID);
-            keyevg.SetNodeValueU16(14, eEventNodeSocket.DAC_INDEX, 5388);
+            keyevg.SetNodeValueU16(14, eEventNodeSocket.DAC_INDEX, (ushort)ePropertyID.Button_State);
             keyevg.SetNodeValueFloat(14, eEventNodeSocket.DAC_COMPARE_VALUE, 0);
             keyevg.AddLink(10, eEventNodeSocket.OUTPIN_1_VALUE, 14, eEventNodeSocket.INPIN);
 
