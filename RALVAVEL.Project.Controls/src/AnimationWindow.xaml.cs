@@ -374,7 +374,7 @@ namespace RALVAVEL.Project.Controls
         /// Reselecting the same index moves the selection to the item that followed the deleted
         /// one.
         /// </summary>
-        private void MenuItem_Click(object sender, RoutedEventArgs e)
+        private void DeleteMenuItem_Click(object sender, RoutedEventArgs e)
         {
             int index = this.AnimationView.SelectedIndex;
 
@@ -386,7 +386,7 @@ namespace RALVAVEL.Project.Controls
             }
         }
 
-        private void MenuItem_Click_1(object sender, RoutedEventArgs e)
+        private void ClearAllMenuItem_Click(object sender, RoutedEventArgs e)
         {
             this.Animation.Clear();
             this.GenerateAnimationFile(); 

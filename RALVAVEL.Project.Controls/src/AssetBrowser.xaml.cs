@@ -28,38 +28,38 @@ namespace RALVAVEL.Project.Controls
 
     void tv_MouseDoubleClick(object sender, MouseButtonEventArgs e)
     {
-      TreeViewItem tv = this.tv.SelectedItem as TreeViewItem;
-      if (tv != null)
+      TreeViewItem selected = this.tv.SelectedItem as TreeViewItem;
+      if (selected != null)
       {
-        if (tv.Tag.ToString().Contains(".txt"))
+        if (selected.Tag.ToString().Contains(".txt"))
         { 
           Window win = Common.Helpers.FindAnchestor<Window>(this);
           IAppHost host = win as IAppHost;
           if (host != null)
           {
-            host.AddScript(tv.Tag as string);
+            host.AddScript(selected.Tag as string);
           }
         }
-        if (tv.Tag.ToString().Contains(".ani"))
+        if (selected.Tag.ToString().Contains(".ani"))
         {
         Window win = Common.Helpers.FindAnchestor<Window>(this);
         IAppHost host = win as IAppHost;
         if (host != null)
         {
-          host.AddAnimation(tv.Tag as string);
+          host.AddAnimation(selected.Tag as string);
         }
         }
-        if (tv.Tag.ToString().Contains(".nsl"))
+        if (selected.Tag.ToString().Contains(".nsl"))
         {
         Window win = Common.Helpers.FindAnchestor<Window>(this);
         IAppHost host = win as IAppHost;
         if (host != null)
         {
         
-          host.AddNineSlice(tv.Tag as string);
+          host.AddNineSlice(selected.Tag as string);
         }
         }
-        Console.WriteLine(tv.Tag);
+        Console.WriteLine(selected.Tag);
       }
     }
 
@@ -73,24 +73,24 @@ namespace RALVAVEL.Project.Controls
         Common.AssetManager asset = (Common.AssetManager)Application.Current.Resources["AssetManager"];
         if(asset != null)
         {
-           if (_sw != null)
+           if (_watcher != null)
            {
-             _sw.Dispose();
+             _watcher.Dispose();
            }
 
-           _sw = new FileSystemWatcher(asset.AssetRoot);
-           _sw.IncludeSubdirectories = true;
-           _sw.Changed += _sw_Changed;
-           _sw.Created += _sw_Changed;
-           _sw.Deleted += _sw_Changed;
-           _sw.Renamed += _sw_Changed;
-           _sw.EnableRaisingEvents = true;
+           _watcher = new FileSystemWatcher(asset.AssetRoot);
+           _watcher.IncludeSubdirectories = true;
+           _watcher.Changed += _watcher_Changed;
+           _watcher.Created += _watcher_Changed;
+           _watcher.Deleted += _watcher_Changed;
+           _watcher.Renamed += _watcher_Changed;
+           _watcher.EnableRaisingEvents = true;
          
         }
       }
     }
 
-    void _sw_Changed(object sender, FileSystemEventArgs e)
+    void _watcher_Changed(object sender, FileSystemEventArgs e)
     {
       
       this.Dispatcher.Invoke(new Action(() => {
@@ -178,7 +178,7 @@ namespace RALVAVEL.Project.Controls
       }
     }
 
-    FileSystemWatcher _sw;
+    FileSystemWatcher _watcher;
     TreeViewItem _LastRightClick;
     string  ImportFolder;
 

@@ -30,8 +30,8 @@ namespace RALVAVEL.Project.Controls
         private static void DesignerChange(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             // Registered only for CommsControl, so d is always this control type.
-            var tmr = d as CommsControl;
-            tmr.HandleDesignerChange(d, e);
+            var control = d as CommsControl;
+            control.HandleDesignerChange(d, e);
         }
 
         /// <summary>
@@ -40,15 +40,15 @@ namespace RALVAVEL.Project.Controls
         /// </summary>
         private void HandleDesignerChange(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var old = e.OldValue as DesignCanvas;
-            var neww = e.NewValue as DesignCanvas;
-            if (old != null)
+            var oldCanvas = e.OldValue as DesignCanvas;
+            var newCanvas = e.NewValue as DesignCanvas;
+            if (oldCanvas != null)
             {
-                old.OnSelectionChanged -= dcNew_OnSelectionChanged;
+                oldCanvas.OnSelectionChanged -= dcNew_OnSelectionChanged;
             }
-            if (neww != null)
+            if (newCanvas != null)
             {
-                neww.OnSelectionChanged += dcNew_OnSelectionChanged;
+                newCanvas.OnSelectionChanged += dcNew_OnSelectionChanged;
             }
         }
 
@@ -57,14 +57,14 @@ namespace RALVAVEL.Project.Controls
             var ge = newElement as GuiElement;
             if(ge != null)
             {
-                var cmp = ge.GetGtt255ObjectProvider();
-                if (cmp != null)
+                var provider = ge.GetGtt255ObjectProvider();
+                if (provider != null)
                 {
-                    if (cmp.ObjectCount() > 0)
+                    if (provider.ObjectCount() > 0)
                     {
                         // Only the provider's first object ID is taken. Setting ObjID raises
                         // ValueChanged, which refreshes the panel.
-                        ObjID.Value = cmp.GetGTT25ObjectID(0);
+                        ObjID.Value = provider.GetGTT25ObjectID(0);
                     }
                 }
             }
@@ -154,16 +154,16 @@ namespace RALVAVEL.Project.Controls
             public System.Collections.Generic.List<TextBox> returnfields = new System.Collections.Generic.List<TextBox>();
         }
 
-        private void BuildProperties(eObjectType res, ushort ObjectID, bool ForceReload = false)
+        private void BuildProperties(eObjectType objectType, ushort ObjectID, bool ForceReload = false)
         {
             
-            if (res != CurrentType || CurrentObjectID != ObjectID || ForceReload)
+            if (objectType != CurrentType || CurrentObjectID != ObjectID || ForceReload)
             {
                 // Clearing the parameter here has no effect outside this call. It only stops the
                 // flag from being read again later in this method.
                 ForceReload = false;
-                CurrentType = res;
-                ObjType.Content = res.ToString();
+                CurrentType = objectType;
+                ObjType.Content = objectType.ToString();
                 var device = DevManager.Device;
                 try
                 {
@@ -175,7 +175,7 @@ namespace RALVAVEL.Project.Controls
                         InBuildProperties = true;
                         Props.Children.Clear();
 
-                        var comp = device.Objects.Get(res, ObjectID);
+                        var comp = device.Objects.Get(objectType, ObjectID);
 
                         Type T = comp.GetType();
 
@@ -210,7 +210,7 @@ namespace RALVAVEL.Project.Controls
                                     upd.Tag = p;
                                     upd.Increment = (double)0.1;
                                     upd.Width = 150;
-                                    upd.ValueChanged += b_ValueChanged;
+                                    upd.ValueChanged += NumberBox_ValueChanged;
 
                                     sp.Children.Add(upd);
                                 }
@@ -247,7 +247,7 @@ namespace RALVAVEL.Project.Controls
                                     textbox.Text = p.GetValue(comp, null).ToString();
                                     textbox.Tag = p;
                                     textbox.Width = 150;
-                                    textbox.TextChanged += b_TextChanged;
+                                    textbox.TextChanged += StringBox_TextChanged;
                                     sp.Children.Add(textbox);
                                 }
                                 else if (p.PropertyType.IsEnum)
@@ -255,7 +255,7 @@ namespace RALVAVEL.Project.Controls
                                     var combobox = new ComboBox();
                                     combobox.ItemsSource = Enum.GetValues(p.PropertyType);
                                     combobox.SelectedValue = p.GetValue(comp, null);
-                                    combobox.SelectionChanged += b_SelectionChanged;
+                                    combobox.SelectionChanged += EnumBox_SelectionChanged;
                                     // Tag carries the PropertyInfo so one shared handler can write
                                     // any property.
                                     combobox.Tag = p;
@@ -310,7 +310,7 @@ namespace RALVAVEL.Project.Controls
                                 Button but = new Button();
                                 but.HorizontalAlignment = HorizontalAlignment.Left;
                                 but.Content = "Execute";
-                                but.Click += b_Click;
+                                but.Click += ExecuteButton_Click;
                                 but.Width = 125;
                                 // Tag carries this command's metadata so the shared click handler
                                 // knows what to invoke.
@@ -373,7 +373,7 @@ namespace RALVAVEL.Project.Controls
             return conv.ConvertFromInvariantString(mystring);
         }
 
-        private void b_Click(object sender, RoutedEventArgs e)
+        private void ExecuteButton_Click(object sender, RoutedEventArgs e)
         {
             var but = sender as Button;
             var md = but.Tag as MethodMetaData;
@@ -433,7 +433,7 @@ namespace RALVAVEL.Project.Controls
             Console.WriteLine("X");
         }
 
-        private void b_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void EnumBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             if (InBuildProperties) return;
             var device = DevManager.Device;
@@ -482,7 +482,7 @@ namespace RALVAVEL.Project.Controls
             }
         }
 
-        private void b_ValueChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
+        private void NumberBox_ValueChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
         {
             var device = DevManager.Device;
             if ( device != null)
@@ -510,7 +510,7 @@ namespace RALVAVEL.Project.Controls
         {
         }
 
-        private void b_TextChanged(object sender, TextChangedEventArgs e)
+        private void StringBox_TextChanged(object sender, TextChangedEventArgs e)
         {
             var device = DevManager.Device;
             if ( device != null)

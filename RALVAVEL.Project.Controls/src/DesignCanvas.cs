@@ -108,7 +108,7 @@ namespace RALVAVEL.Project.Controls
                     // We set the timer to go off 50ms after the element is selected -
                     // the set then causes the item to get the focus so the keyboard events
                     // will work
-                    this.BackgroundTimer.Enabled = true;
+                    this.FocusTimer.Enabled = true;
                     MouseDown = false;
                 }
                 if (OnSelectionChanged != null)
@@ -179,14 +179,14 @@ namespace RALVAVEL.Project.Controls
         private MenuItem AddGroupMenu = new MenuItem() { Header = "Add to group" };
         private MenuItem RemoveGroupMenu = new MenuItem() { Header = "Remove from group" };
 
-        private System.Timers.Timer BackgroundTimer = new System.Timers.Timer(50);
+        private System.Timers.Timer FocusTimer = new System.Timers.Timer(50);
         private Point LastPoint = new Point();
         private Point StartDrag = new Point();
 
         public DesignCanvas()
         {
             ClipToBounds = false;
-            BackgroundTimer.Elapsed += BackgroundTimer_Elapsed;
+            FocusTimer.Elapsed += FocusTimer_Elapsed;
             Focusable = true;
             AllowDrop = true;
             this.Loaded += new RoutedEventHandler(DesignCanvas_Loaded);
@@ -197,12 +197,12 @@ namespace RALVAVEL.Project.Controls
 
             // Handle the drag and drop cases for this canvas
             this.MouseLeftButtonUp += new MouseButtonEventHandler(DragFinishedMouseHandler);
-            this.MouseMove += new MouseEventHandler(Window1_MouseMove);
-            this.MouseLeave += new System.Windows.Input.MouseEventHandler(Window1_MouseLeave);
+            this.MouseMove += new MouseEventHandler(DesignCanvas_MouseMove);
+            this.MouseLeave += new System.Windows.Input.MouseEventHandler(DesignCanvas_MouseLeave);
             this.PreviewKeyDown += new KeyEventHandler(DesignCanvas_PreviewKeyDown);
             this.DragEnter += new DragEventHandler(DesignCanvas_DragEnter);
             this.Drop += new DragEventHandler(DesignCanvas_Drop);
-            this.PreviewMouseLeftButtonDown += new MouseButtonEventHandler(myCanvas_PreviewMouseLeftButtonDown);
+            this.PreviewMouseLeftButtonDown += new MouseButtonEventHandler(DesignCanvas_PreviewMouseLeftButtonDown);
             this.PreviewMouseLeftButtonUp += new MouseButtonEventHandler(DragFinishedMouseHandler);
 
             itemContextMenu = new ContextMenu();
@@ -227,7 +227,7 @@ namespace RALVAVEL.Project.Controls
             Focusable = true;
         }
 
-        private void BackgroundTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        private void FocusTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             if (_selectedElement != null)
             {
@@ -235,7 +235,7 @@ namespace RALVAVEL.Project.Controls
                 if (ge != null)
                 {
                     ge.Dispatcher.Invoke(DispatcherPriority.Send, new Action(()=> ge.Focus()));
-                    this.BackgroundTimer.Enabled = false;
+                    this.FocusTimer.Enabled = false;
                 }
             }
         }
@@ -469,22 +469,22 @@ namespace RALVAVEL.Project.Controls
             }
 
             o = e.Data.GetData("WidgetControl");
-            WidgetboxElement toolElement2 = o as WidgetboxElement;
-            if (toolElement2 != null)
+            WidgetboxElement widgetElement = o as WidgetboxElement;
+            if (widgetElement != null)
             {
-                GuiGroup leader = (GuiGroup)Activator.CreateInstance(typeof(GuiGroup));
-                foreach (GuiElement g in toolElement2.Children)
+                GuiGroup group = (GuiGroup)Activator.CreateInstance(typeof(GuiGroup));
+                foreach (GuiElement g in widgetElement.Children)
                 {
                     if (g.GetType() == typeof(GuiGroup))
                     {
-                        leader.ParentScreen = this.Screen;
-                        leader.Theme = Screen.Parent.Theme;
-                        leader.ElementName = this.Screen.GetUniqueElementName(g.ElementName);
-                        leader.Elements = new List<GuiElement>();
-                        leader.ElementRefs = new GuiElementRefCollection();
+                        group.ParentScreen = this.Screen;
+                        group.Theme = Screen.Parent.Theme;
+                        group.ElementName = this.Screen.GetUniqueElementName(g.ElementName);
+                        group.Elements = new List<GuiElement>();
+                        group.ElementRefs = new GuiElementRefCollection();
                     }
                 }
-                foreach (GuiElement g in toolElement2.Children)
+                foreach (GuiElement g in widgetElement.Children)
                 {
                     if (g.GetType() != typeof(GuiGroup))
                     {
@@ -506,20 +506,20 @@ namespace RALVAVEL.Project.Controls
 
                         Screen.Children.Add(ge);
                         this.Children.Add(ge);
-                        leader.AddElement(ge);
+                        group.AddElement(ge);
 
                     }
                 }
-                Screen.BindToGuiElement(leader);
-                Screen.Children.Add(leader);
-                this.Children.Add(leader);
-                Canvas.SetLeft(leader, e.GetPosition(this).X);
-                Canvas.SetTop(leader, e.GetPosition(this).Y);
+                Screen.BindToGuiElement(group);
+                Screen.Children.Add(group);
+                this.Children.Add(group);
+                Canvas.SetLeft(group, e.GetPosition(this).X);
+                Canvas.SetTop(group, e.GetPosition(this).Y);
 
                 if (OnItemAdded != null)
-                    OnItemAdded(this, leader);
+                    OnItemAdded(this, group);
 
-                SelectedElement = leader;
+                SelectedElement = group;
                 this.ForceCanvasUpdate();
             }
         }
@@ -528,7 +528,7 @@ namespace RALVAVEL.Project.Controls
         {
             e.Effects = DragDropEffects.None;
         }
-        void Window1_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e)
+        void DesignCanvas_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e)
         {
             StopDragging();
             e.Handled = true;
@@ -567,7 +567,7 @@ namespace RALVAVEL.Project.Controls
         private double OrgTop;
         bool MouseDown;
 
-        void Window1_MouseMove(object sender, System.Windows.Input.MouseEventArgs e)
+        void DesignCanvas_MouseMove(object sender, System.Windows.Input.MouseEventArgs e)
         {
             // A drag is:
             // We get a mouse down over a object:
@@ -853,7 +853,7 @@ namespace RALVAVEL.Project.Controls
                 this.StartDrag = new Point(g.Left, g.Top);
             }
         }
-        private void myCanvas_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        private void DesignCanvas_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             Point pos = e.GetPosition(this);
             System.Console.WriteLine(pos);

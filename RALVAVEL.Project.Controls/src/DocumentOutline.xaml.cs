@@ -48,15 +48,15 @@ namespace RALVAVEL.Project.Controls
             {
                 // A new delegate built from the same instance and method compares equal, so these
                 // removals detach the handlers attached below.
-                oldvalue.OnItemAdded -= new DesignCanvasItemDelegate(newcanvas_OnItemAdded);
+                oldvalue.OnItemAdded -= new DesignCanvasItemDelegate(canvas_OnItemsChanged);
                 // Deletions use the add handler too, since both only need a full rebuild of the
                 // list.
-                oldvalue.OnItemDeleted -= new DesignCanvasItemDelegate(newcanvas_OnItemAdded);
+                oldvalue.OnItemDeleted -= new DesignCanvasItemDelegate(canvas_OnItemsChanged);
             }
             if (newvalue != null) 
             {
-                newvalue.OnItemAdded += new DesignCanvasItemDelegate(newcanvas_OnItemAdded);
-                newvalue.OnItemDeleted += new DesignCanvasItemDelegate(newcanvas_OnItemAdded);
+                newvalue.OnItemAdded += new DesignCanvasItemDelegate(canvas_OnItemsChanged);
+                newvalue.OnItemDeleted += new DesignCanvasItemDelegate(canvas_OnItemsChanged);
                 UpdateListView(newvalue);
             }
         }
@@ -71,7 +71,7 @@ namespace RALVAVEL.Project.Controls
 
         }
 
-        void newcanvas_OnItemAdded(DesignCanvas sender, UIElement element)
+        void canvas_OnItemsChanged(DesignCanvas sender, UIElement element)
         {
             UpdateListView(Designer);            
         }

@@ -60,9 +60,9 @@ namespace RALVAVEL.Project.Controls
             // and group-change events all use the same handler, which rebuilds the tree.
             if (oldcanvas != null)
             {
-                oldcanvas.OnItemAdded -= canvas_OnItemAdded;
-                oldcanvas.OnItemDeleted -= canvas_OnItemAdded;
-                oldcanvas.OnGroupChange -= canvas_OnItemAdded;
+                oldcanvas.OnItemAdded -= canvas_OnItemsChanged;
+                oldcanvas.OnItemDeleted -= canvas_OnItemsChanged;
+                oldcanvas.OnGroupChange -= canvas_OnItemsChanged;
                 oldcanvas.OnSelectionChanged -= newcanvas_OnSelectionChanged;
 
                 if (oldcanvas.Screen != null)
@@ -73,9 +73,9 @@ namespace RALVAVEL.Project.Controls
 
             if (newcanvas != null)
             {
-                newcanvas.OnItemAdded += canvas_OnItemAdded;
-                newcanvas.OnItemDeleted += canvas_OnItemAdded;
-                newcanvas.OnGroupChange += canvas_OnItemAdded;
+                newcanvas.OnItemAdded += canvas_OnItemsChanged;
+                newcanvas.OnItemDeleted += canvas_OnItemsChanged;
+                newcanvas.OnGroupChange += canvas_OnItemsChanged;
                 // A new canvas must already have a Screen when it is assigned.
                 newcanvas.Screen.OnChildOrderChanged += Screen_OnChildOrderChanged;
                 newcanvas.OnSelectionChanged += newcanvas_OnSelectionChanged;
@@ -229,8 +229,8 @@ namespace RALVAVEL.Project.Controls
             List<TreeViewItem> items = new List<TreeViewItem>();
             foreach (GuiElement z in Designer.Screen.Children)
             {
-                z.PropertyChanged -= z_PropertyChanged;
-                z.PropertyChanged += z_PropertyChanged;
+                z.PropertyChanged -= Element_PropertyChanged;
+                z.PropertyChanged += Element_PropertyChanged;
 
                 TreeViewItem Node = new TreeViewItem();
                 Node.DataContext = z;
@@ -375,7 +375,7 @@ namespace RALVAVEL.Project.Controls
             
         }
 
-        private void z_PropertyChanged(object sender, string name)
+        private void Element_PropertyChanged(object sender, string name)
         {
 
             // A rename can create or clear conflicts on other elements, so every top-level node is
@@ -451,7 +451,7 @@ namespace RALVAVEL.Project.Controls
                 // menu items there shifts them and breaks this lookup.
                 MenuItem addmenu = item.Items[4] as MenuItem;
                 MenuItem removemenu = item.Items[5] as MenuItem;
-                MenuItem createGroupmenu = item.Items[6] as MenuItem;
+                MenuItem saveWidgetMenu = item.Items[6] as MenuItem;
 
                 //remove all old  submenus
                 addmenu.Items.Clear();
@@ -487,14 +487,14 @@ namespace RALVAVEL.Project.Controls
                     {
                         foreach (GuiElement zz in Designer.Screen.Children)
                         {
-                            GuiGroup glist = zz as GuiGroup;
+                            GuiGroup targetGroup = zz as GuiGroup;
 
 
-                            if (glist != null)
+                            if (targetGroup != null)
                             {
-                                MenuItem gnamemenu = new MenuItem() {Header = glist.GroupName};
+                                MenuItem gnamemenu = new MenuItem() {Header = targetGroup.GroupName};
                                 GroupContext ctx = new GroupContext()
-                                {Group = glist, Element = mi2.Tag as GuiElement};
+                                {Group = targetGroup, Element = mi2.Tag as GuiElement};
                                 gnamemenu.Tag = ctx;
                                 addmenu.Items.Add(gnamemenu);
                                 gnamemenu.Click += add_Click;
@@ -522,14 +522,14 @@ namespace RALVAVEL.Project.Controls
 
             if (item != null)
             {
-                GuiGroup ctx = item.Tag as GuiGroup;
+                GuiGroup group = item.Tag as GuiGroup;
 
-                if (ctx != null)
+                if (group != null)
                 {
                     var a = (AssetManager) Application.Current.Resources["AssetManager"];
-                    var widgetPath = a.GetBasePath() + (Path.DirectorySeparatorChar + "Widgets" + Path.DirectorySeparatorChar + ctx.GroupName + ".xml");
+                    var widgetPath = a.GetBasePath() + (Path.DirectorySeparatorChar + "Widgets" + Path.DirectorySeparatorChar + group.GroupName + ".xml");
 
-                    Widgetbox.SaveWidget(ctx, widgetPath);
+                    Widgetbox.SaveWidget(group, widgetPath);
                 }
             }
         }
@@ -583,7 +583,7 @@ namespace RALVAVEL.Project.Controls
             set { SetValue(SelectedElementProperty, value); }
         }
 
-        void canvas_OnItemAdded(DesignCanvas sender, UIElement element)
+        void canvas_OnItemsChanged(DesignCanvas sender, UIElement element)
         {
             BuildTree();
         }

@@ -99,7 +99,7 @@ namespace RALVAVEL.Project.Controls
             // Bgr565 is 16 bits, so (16+7)/8 = 2 bytes per pixel; a width of 480 gives a stride of
             // 960.
             int stride = (PixelFormats.Bgr565.BitsPerPixel + 7) / 8 * (int)this.ScreenWidth;
-            Int32Rect bytes = new Int32Rect(0, 0, (int)this.ScreenWidth, (int)this.ScreenHeight);
+            Int32Rect screenRect = new Int32Rect(0, 0, (int)this.ScreenWidth, (int)this.ScreenHeight);
 
             try
             {
@@ -117,7 +117,7 @@ namespace RALVAVEL.Project.Controls
                 return;
             }
 
-            this.ScreenBitmap.WritePixels(bytes, screen_data, stride, 0);
+            this.ScreenBitmap.WritePixels(screenRect, screen_data, stride, 0);
             this.ScreenImage.Source = this.ScreenBitmap;
         }
 

@@ -182,11 +182,11 @@ namespace RALVAVEL.Project.Controls
         private void ReadNineSliceFile(string file_path)
         {
             char[] delimiter = new char[] { '\n' };
-            FileStream fcb = new FileStream(file_path, FileMode.Open);
+            FileStream stream = new FileStream(file_path, FileMode.Open);
 
-            byte[] byteData = new byte[fcb.Length];
-            fcb.Read(byteData, 0, byteData.Length);
-            fcb.Close();
+            byte[] byteData = new byte[stream.Length];
+            stream.Read(byteData, 0, byteData.Length);
+            stream.Close();
 
             // This must match the Encoding.Default used when the file is written.
             string stringData = Encoding.Default.GetString(byteData);
@@ -253,21 +253,21 @@ namespace RALVAVEL.Project.Controls
             Thumb linethumb = sender as Thumb;
 
             //adjust the Thumb's position relative to the Canvas according to the vertical drag.
-            double xadjust = Canvas.GetBottom(linethumb) - e.VerticalChange;
+            double yadjust = Canvas.GetBottom(linethumb) - e.VerticalChange;
             // Canvas.Bottom grows upward, so a downward drag (positive VerticalChange) has to
             // reduce it.
-            if (xadjust < 0)
+            if (yadjust < 0)
             {
-                xadjust = 0;
+                yadjust = 0;
             }
 
-            if (xadjust > CanvasHeight)
+            if (yadjust > CanvasHeight)
             {
-                xadjust = CanvasHeight;
+                yadjust = CanvasHeight;
             }
 
             //Move the Thumb to the new location.
-            Canvas.SetBottom(linethumb, xadjust);
+            Canvas.SetBottom(linethumb, yadjust);
         }
 
         private void BottomLine_DragCompleted(object sender, DragCompletedEventArgs e)
@@ -463,20 +463,20 @@ namespace RALVAVEL.Project.Controls
             // Both new values are worked out before either is assigned, because each assignment
             // changes a value the other formula reads. With height 64, Top 50 and Bottom 20, this
             // gives Top 44 and Bottom 13.
-            int backuptop = CanvasHeight - BottomCut;
-            int backupbottom = CanvasHeight - TopCut - 1;
-            BottomCut = backupbottom;
-            TopCut = backuptop;
+            int newTop = CanvasHeight - BottomCut;
+            int newBottom = CanvasHeight - TopCut - 1;
+            BottomCut = newBottom;
+            TopCut = newTop;
         }
 
         private void SwapHorizontalLines()
         {
             // This mirrors the vertical swap and computes both values before assigning. With width
             // 64, Left 50 and Right 20, this gives Left 44 and Right 13.
-            int backupleft = CanvasWidth - RightCut;
-            int backupright = CanvasWidth - LeftCut - 1;
-            LeftCut = backupleft;
-            RightCut = backupright;
+            int newLeft = CanvasWidth - RightCut;
+            int newRight = CanvasWidth - LeftCut - 1;
+            LeftCut = newLeft;
+            RightCut = newRight;
         }
 
         private void UpdateOutputText()
@@ -519,14 +519,14 @@ namespace RALVAVEL.Project.Controls
             }
             // FileMode.Create truncates any existing file, so every call rewrites the file
             // completely from OutputList.
-            FileStream fcb = new FileStream(OutputFilePath, FileMode.Create);
+            FileStream stream = new FileStream(OutputFilePath, FileMode.Create);
             foreach (string line in OutputList)
             {
                 str = line;
                 // GetByteCount gives the same length that GetBytes produces for the string.
-                fcb.Write(Encoding.Default.GetBytes(str), 0, Encoding.Default.GetByteCount(str));
+                stream.Write(Encoding.Default.GetBytes(str), 0, Encoding.Default.GetByteCount(str));
             }
-            fcb.Close();
+            stream.Close();
         }
     }
 }

@@ -102,7 +102,7 @@ namespace RALVAVEL.Project.Controls
          /// _Dragging stops a second drag from starting while the button stays down; it clears only
          /// when a move arrives with the button released.
          /// </summary>
-         private void Toolbox_MouseMove(object sender, MouseEventArgs e)
+         private void ScriptTree_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.LeftButton == MouseButtonState.Pressed && !_Dragging)
             {

@@ -27,13 +27,13 @@ namespace RALVAVEL.Project.Controls
         private void ScriptSelect_Click(object sender, RoutedEventArgs e)
         {
             var am = (AssetManager)Application.Current.FindResource("AssetManager");
-            var triggerpath = am.OpenFile(GTTFileType.Script);
+            var scriptPath = am.OpenFile(GTTFileType.Script);
 
             // A null path leaves the start script unchanged.
-            if (null != triggerpath)
+            if (null != scriptPath)
             {
                 var project = (GTTProject)this.DataContext;
-                project.ProjectStartScript = triggerpath;
+                project.ProjectStartScript = scriptPath;
             }
 
             return;

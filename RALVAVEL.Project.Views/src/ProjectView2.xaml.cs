@@ -41,7 +41,7 @@ namespace RALVAVEL.Project.Views
         /// Wired to MouseLeftButtonUp. Only a single click raises OnScreenEdit, and an Image
         /// without a Screen context raises it with null.
         /// </summary>
-        private void Image_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        private void Image_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
             if (e.ClickCount == 1)
             {

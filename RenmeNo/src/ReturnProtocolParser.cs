@@ -38,8 +38,8 @@ namespace RenmeNo
         private int CurrentCommand = -1;
         private int CurrentLength = -1;
         private int CurrentIndex = -1;
-        private int l1;
-        private int l2;
+        private int _lengthHigh;
+        private int _lengthLow;
         byte[] DataBuffer;
 
         private string ParseCurrentState()
@@ -101,16 +101,17 @@ namespace RenmeNo
                     break;
 
                 case ReturnProtocolState.WaitLength1:
-                    l1 = b;
+                    _lengthHigh = b;
                     _State = ReturnProtocolState.WaitLength2;
                     break;
 
                 case ReturnProtocolState.WaitLength2:
 
-                    l2 = b;
+                    _lengthLow = b;
 
-                    // Length is two bytes, high byte first: l1 = 1, l2 = 4 gives 260 data bytes.
-                    CurrentLength = l1 << 8 | l2;
+                    // Length is two bytes, high byte first: _lengthHigh = 1, _lengthLow = 4 gives 260
+                    // data bytes.
+                    CurrentLength = _lengthHigh << 8 | _lengthLow;
 
                     // A zero-length packet has no data phase, so it is reported as soon as the
                     // length is complete, with an empty DataBuffer.
@@ -249,16 +250,16 @@ namespace RenmeNo
                             });
                             break;
                         case CommandParameterType.U16:
-                            currentIndex = GetU16(Data, currentIndex,out var start);
+                            currentIndex = GetU16(Data, currentIndex,out var u16Bytes);
                             // Wire order is high byte first, so the bytes are reversed before
                             // BitConverter reads them on a little-endian host: 0x01,0x2C gives
                             // 300.
-                            var val = BitConverter.ToUInt16(start.Reverse().ToArray(),0);
+                            var val = BitConverter.ToUInt16(u16Bytes.Reverse().ToArray(),0);
                             ret.Add(new DocLine()
                             {
                                 DataType = p.CommandType.ToString(),
                                 Name = p.Name,
-                                Description =  string.Join(",",start),
+                                Description =  string.Join(",",u16Bytes),
                                 DecodedValue = p.ValueToEnum(val.ToString())
                             });
 
@@ -277,13 +278,13 @@ namespace RenmeNo
 
                             break;
                         case CommandParameterType.U32:
-                            currentIndex = GetU32(Data, currentIndex,out var start4);
-                            var val32 = BitConverter.ToUInt32(start4.Reverse().ToArray(), 0);
+                            currentIndex = GetU32(Data, currentIndex,out var u32Bytes);
+                            var val32 = BitConverter.ToUInt32(u32Bytes.Reverse().ToArray(), 0);
                             ret.Add(new DocLine()
                             {
                                 DataType = p.CommandType.ToString(),
                                 Name = p.Name,
-                                Description = string.Join(",",start4),
+                                Description = string.Join(",",u32Bytes),
                                 DecodedValue = p.ValueToEnum(val32.ToString())
                             });
 
