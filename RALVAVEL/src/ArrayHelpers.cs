@@ -144,7 +144,6 @@ namespace RALVAVEL
             int i = index;
             for (int j = index; j < data.Length; j += 2)
             {
-                byte j1 = data[j];
                 byte j2 = data[j+1];
 
                 if (data[j] != 0)

@@ -57,8 +57,7 @@ namespace RALVAVEL
             /// </summary>
             public object Get(eObjectType objType, ushort id)
             {
-                eObjectType e = objType;
-                switch (e)
+                switch (objType)
                 {
                     case eObjectType.GTT25BaseObject: return GTT25BaseObject.Get(id);
                     case eObjectType.GTT25VisualObject: return GTT25VisualObject.Get(id);

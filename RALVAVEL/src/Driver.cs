@@ -383,8 +383,7 @@ namespace RALVAVEL
                         IGTT25ObjectID b = e.Target as IGTT25ObjectID;
                         if (b != null)
                         {
-                            ushort vid = b.GetObjID();
-                            if (vid == targetObjId)
+                            if (b.GetObjID() == targetObjId)
                             {
                                 FireEventsForObject(b, p);
                             }

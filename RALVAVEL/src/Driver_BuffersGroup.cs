@@ -97,8 +97,7 @@ namespace RALVAVEL
                     // This blocks until the full reply arrives; ReadScreenRectangleReturn checks
                     // that the reply code is 0x5E.
                     GTTPacket packet = callback.ReadPacket();
-                    ReadScreenRectangleReturn response = new ReadScreenRectangleReturn(packet);
-                    return response;
+                    return new ReadScreenRectangleReturn(packet);
                 }
             }
 

@@ -53,8 +53,7 @@ namespace RALVAVEL
                     _Parent.Write(builder.ToArray());
 
                     GTTPacket packet = callback.ReadPacket();
-                    GetBackgroundDrawingColorReturn response = new GetBackgroundDrawingColorReturn(packet);
-                    return response;
+                    return new GetBackgroundDrawingColorReturn(packet);
                 }
             }
 

@@ -157,8 +157,7 @@ namespace RALVAVEL
                     _Parent.Write(builder.ToArray());
 
                     GTTPacket packet = callback.ReadPacket();
-                    GetCursorReturn response = new GetCursorReturn(packet);
-                    return response;
+                    return new GetCursorReturn(packet);
                 }
             }
 

@@ -32,8 +32,7 @@ namespace RALVAVEL
             {
                 // ReadByte gives -1 at end of stream; the cast would turn it into 0xFF, though
                 // DataAvailable is checked first.
-                byte? temp = (byte) client.GetStream().ReadByte();
-                return temp;
+                return (byte) client.GetStream().ReadByte();
             }
             return null;
 

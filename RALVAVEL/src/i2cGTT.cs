@@ -47,8 +47,7 @@ namespace RALVAVEL
         /// </summary>
         public override byte? ReadU8()
         {
-            byte ret = i2c.ReadByte();
-            return ret;
+            return i2c.ReadByte();
         }
 
         public override void Write(params byte[] data)
