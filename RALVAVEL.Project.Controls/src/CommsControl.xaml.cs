@@ -205,8 +205,7 @@ namespace RALVAVEL.Project.Controls
                                     // Number is shown through a float conversion, so the spinner
                                     // holds the float value. Each step of the spinner changes it
                                     // by 0.1.
-                                    var fl = (float)numb;
-                                    upd.Value = fl;
+                                    upd.Value = (float)numb;
                                     upd.Tag = p;
                                     upd.Increment = (double)0.1;
                                     upd.Width = 150;
@@ -222,16 +221,13 @@ namespace RALVAVEL.Project.Controls
                                     // instance. Widening to int limits the spinner to the
                                     // property's range, for example 0 to 65535 for ushort.
                                     var min = p.PropertyType.GetField("MinValue").GetRawConstantValue();
-                                    int min2 = (int)Convert.ChangeType(min, typeof(int));
-                                    upd.Minimum = min2;
+                                    upd.Minimum = (int)Convert.ChangeType(min, typeof(int));
 
                                     var max = p.PropertyType.GetField("MaxValue").GetRawConstantValue();
-                                    int max2 = (int)Convert.ChangeType(max, typeof(int));
-                                    upd.Maximum = max2;
+                                    upd.Maximum = (int)Convert.ChangeType(max, typeof(int));
 
                                     var val = p.GetValue(comp, null);
-                                    var vali = (int)Convert.ChangeType(val, typeof(int));
-                                    upd.Value = vali;
+                                    upd.Value = (int)Convert.ChangeType(val, typeof(int));
                                     upd.Tag = p;
 
                                     upd.Width = 150;
@@ -368,9 +364,7 @@ namespace RALVAVEL.Project.Controls
         /// </summary>
         public static object GetFromString(Type T, string mystring)
         {
-            var conv = System.ComponentModel.TypeDescriptor.GetConverter(T);
-            
-            return conv.ConvertFromInvariantString(mystring);
+            return System.ComponentModel.TypeDescriptor.GetConverter(T).ConvertFromInvariantString(mystring);
         }
 
         private void ExecuteButton_Click(object sender, RoutedEventArgs e)

@@ -683,8 +683,7 @@ namespace RALVAVEL.Project.Controls
 
             if (MouseDown)
             {
-                Point p = e.GetPosition(this);
-                HandleObjectMove(p);
+                HandleObjectMove(e.GetPosition(this));
             }
             if ((e.GetPosition(this).X > 0) && (e.GetPosition(this).Y >= 0) && (e.GetPosition(this).X <= Screen.Parent.ScreenWidth) && (e.GetPosition(this).Y <= Screen.Parent.ScreenHeight))
             {
@@ -754,8 +753,7 @@ namespace RALVAVEL.Project.Controls
                             // Delete selected element
                             if (SelectedElement != null)
                             {
-                                GuiElement g = (GuiElement)SelectedElement;
-                                this.DeleteItem(g);
+                                this.DeleteItem((GuiElement)SelectedElement);
 
                             }
                             e.Handled = true;
@@ -855,8 +853,7 @@ namespace RALVAVEL.Project.Controls
         }
         private void DesignCanvas_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            Point pos = e.GetPosition(this);
-            System.Console.WriteLine(pos);
+            System.Console.WriteLine(e.GetPosition(this));
             if (e.Source != this)
             {
                 _isDown = true;
@@ -932,8 +929,7 @@ namespace RALVAVEL.Project.Controls
                     gz.Resources = new ResourceDictionary();
                     string xamlString = System.Windows.Markup.XamlWriter.Save(gz);
 
-                    ThemeManager TM = (ThemeManager)this.FindResource("ThemeManager");
-                    gz.Resources = TM.GetTheme(gz.Theme);
+                    gz.Resources = ((ThemeManager)this.FindResource("ThemeManager")).GetTheme(gz.Theme);
                     System.Windows.Clipboard.SetData("RALVAVELObject", xamlString);
                 }
                 else

@@ -170,10 +170,7 @@ namespace RALVAVEL.Project.Controls
                 // Intersect keeps Screen.Children order, and each node is inserted at 0, so within
                 // a group the member last in Screen.Children is listed first. This matches the
                 // top-level order.
-                var q =
-                    Designer.Screen.Children.Intersect(group.GetChildren());
-
-                foreach (GuiElement guiElement in q)
+                foreach (GuiElement guiElement in Designer.Screen.Children.Intersect(group.GetChildren()))
                 {
                     var item = FindNode(Root, guiElement);
 
@@ -526,8 +523,7 @@ namespace RALVAVEL.Project.Controls
 
                 if (group != null)
                 {
-                    var a = (AssetManager) Application.Current.Resources["AssetManager"];
-                    var widgetPath = a.GetBasePath() + (Path.DirectorySeparatorChar + "Widgets" + Path.DirectorySeparatorChar + group.GroupName + ".xml");
+                    var widgetPath = ((AssetManager) Application.Current.Resources["AssetManager"]).GetBasePath() + (Path.DirectorySeparatorChar + "Widgets" + Path.DirectorySeparatorChar + group.GroupName + ".xml");
 
                     Widgetbox.SaveWidget(group, widgetPath);
                 }

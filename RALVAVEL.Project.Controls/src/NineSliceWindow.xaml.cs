@@ -512,7 +512,6 @@ namespace RALVAVEL.Project.Controls
 
         private void CreateNineSliceFile()
         {
-            string str = null;
             if (string.IsNullOrEmpty(OutputFilePath))
             {
                 return;
@@ -522,9 +521,8 @@ namespace RALVAVEL.Project.Controls
             FileStream stream = new FileStream(OutputFilePath, FileMode.Create);
             foreach (string line in OutputList)
             {
-                str = line;
                 // GetByteCount gives the same length that GetBytes produces for the string.
-                stream.Write(Encoding.Default.GetBytes(str), 0, Encoding.Default.GetByteCount(str));
+                stream.Write(Encoding.Default.GetBytes(line), 0, Encoding.Default.GetByteCount(line));
             }
             stream.Close();
         }

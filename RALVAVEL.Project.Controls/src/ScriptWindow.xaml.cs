@@ -22,10 +22,9 @@ namespace RALVAVEL.Project.Controls
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             //Send Focus back to home page to allow hotkeys to work
-            var theParent = System.Windows.Window.GetWindow(Owner);
             // Owner must be set before showing, since Window.GetWindow throws
             // ArgumentNullException on null.
-            theParent.Focus();
+            System.Windows.Window.GetWindow(Owner).Focus();
             this.Close();
         }
     }

@@ -48,8 +48,7 @@ namespace RALVAVEL.Project.Views
         {
             // Runs on every keystroke. While ScreenNameRule fails, OK stays disabled, so pressing
             // Enter through IsDefault cannot accept an invalid name either.
-            ScreenNameRule sr = new ScreenNameRule();
-            var result = sr.Validate(txtScreenName.Text,
+            var result = new ScreenNameRule().Validate(txtScreenName.Text,
                       new CultureInfo("en-us"));
 
             txtScreenName.BorderBrush = new SolidColorBrush(

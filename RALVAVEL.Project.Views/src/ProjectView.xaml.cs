@@ -50,8 +50,7 @@ namespace RALVAVEL.Project.Views
                 {
                     // Removal goes through the screen's own Parent, which AddScreen_Click sets
                     // before adding the screen.
-                    var proj = screen.Parent;
-                    proj.Screens.Remove(screen);
+                    screen.Parent.Screens.Remove(screen);
                 }
             }
         }

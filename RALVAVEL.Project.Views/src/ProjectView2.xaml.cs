@@ -29,10 +29,9 @@ namespace RALVAVEL.Project.Views
 
         private void Grid_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            object ndc = DataContext;
             Console.WriteLine("X");
             ScreenBox_SelectionChanged(null, null);
-            GTTProject proj = ndc as GTTProject;
+            GTTProject proj = DataContext as GTTProject;
             if (proj != null)
                 proj.DoPreviews = true;
         }

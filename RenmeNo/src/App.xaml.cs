@@ -15,8 +15,7 @@ namespace RenmeNo
         {
             // This expects a GTTDeviceManager under the "DeviceManager" key in the application
             // resources, and disposes it before base shutdown runs.
-            GTTDeviceManager dm = (GTTDeviceManager)Current.Resources["DeviceManager"];
-            dm.Dispose();
+            ((GTTDeviceManager)Current.Resources["DeviceManager"]).Dispose();
             base.OnExit(e);
         }
 

@@ -386,20 +386,16 @@ namespace RenmeNo
             var selectedCommand = commandStartwith.Where(x => 
                x.Parameters[0].Value.Equals("254 " + commandID + " " + Data[0]+" "+Data[1])).FirstOrDefault();
 
-            var ret =  ParseReturn(selectedCommand, Data);
-
-            return ret;
+            return ParseReturn(selectedCommand, Data);
         }
 
         private void FirePacket()
         {
-            var v = this.ParseReturnData(this.CurrentCommand, DataBuffer);
-
             IncomingPacket packet = new IncomingPacket()
             {
                 CommandID = this.CurrentCommand,
                 Data = DataBuffer,
-                Docs = v
+                Docs = this.ParseReturnData(this.CurrentCommand, DataBuffer)
             };
 
             OnIncomingData?.Invoke(packet);

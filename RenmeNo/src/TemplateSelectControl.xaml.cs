@@ -58,8 +58,7 @@ namespace RenmeNo
         public TemplateSelectControl()
         {
             this.InitializeComponent();
-            GTTTemplateCollection templateCollection = new GTTTemplateCollection();
-            TemplateList = new ObservableCollection<GTTTemplate>(templateCollection.ToList<GTTTemplate>());
+            TemplateList = new ObservableCollection<GTTTemplate>(new GTTTemplateCollection().ToList<GTTTemplate>());
             FilteredTemplateView = CollectionViewSource.GetDefaultView(TemplateList);
             // Every template stays visible until TargetDisplay is set.
             FilteredTemplateView.Filter = o =>
