@@ -21,9 +21,6 @@ namespace RALVAVEL
 				/// </summary>
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				/// <summary>
 				/// Builds the result from an acknowledgement packet. It throws if the packet is not
 				/// command 250. Any bytes after the command ID and status are ignored.
@@ -69,9 +66,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public EventGraph_SetNodeValueTextReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -101,9 +95,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				public EventGraph_SetNodeValueU8Return(GTTPacket packet)
 				{
@@ -135,9 +126,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public EventGraph_SetNodeValueU16Return(GTTPacket packet)
 				{
 					int idx = 0;
@@ -168,9 +156,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public EventGraph_SetNodeValueFloatReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -200,9 +185,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setBackgroundRReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -231,9 +213,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setBackgroundGReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -260,9 +239,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				public Button_setBackgroundBReturn(GTTPacket packet)
 				{
@@ -291,9 +267,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setTextReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -320,9 +293,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				public Button_setFontObjectReturn(GTTPacket packet)
 				{
@@ -351,9 +321,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setForegroundRReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -380,9 +347,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				public Button_setForegroundGReturn(GTTPacket packet)
 				{
@@ -411,9 +375,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setForegroundBReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -441,9 +402,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				/// <summary>
 				/// Per the summary, a font size larger than the screen resolution aborts on the
@@ -476,9 +434,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setUpBitmapReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -505,9 +460,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				public Button_setDownBitmapReturn(GTTPacket packet)
 				{
@@ -536,9 +488,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setFocusBitmapReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -565,9 +514,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				public Button_setStateReturn(GTTPacket packet)
 				{
@@ -596,9 +542,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setButtonTypeReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -625,9 +568,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				public Button_setDisabledBitmapReturn(GTTPacket packet)
 				{
@@ -656,9 +596,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setButtonGroupReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -685,9 +622,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				public Button_setDisabledRReturn(GTTPacket packet)
 				{
@@ -716,9 +650,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setDisabledGReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -745,9 +676,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				public Button_setDisabledBReturn(GTTPacket packet)
 				{
@@ -776,9 +704,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setDownRReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -805,9 +730,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				public Button_setDownGReturn(GTTPacket packet)
 				{
@@ -836,9 +758,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				public Button_setDownBReturn(GTTPacket packet)
 				{
 					int idx = 0;
@@ -865,9 +784,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				public Button_setCornerRadiusReturn(GTTPacket packet)
 				{
@@ -896,9 +812,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				/// <summary>
 				/// Acknowledges only that direct-write setup was accepted. The pixel data itself
@@ -936,9 +849,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				/// <summary>
 				/// Acknowledges palette direct-write setup. Each data byte holds four 2-bit palette
@@ -978,9 +888,6 @@ Gtt25CommandStatus : {1}
 				/// error. The value is kept as a raw byte, not cast to an enum.
 				/// </summary>
 				public byte Mode;
-
-				#region enum__
-				#endregion enum__
 
 				/// <summary>
 				/// Same header as the other acknowledgements, followed by one extra byte. With the
@@ -1023,9 +930,6 @@ Mode               : {2}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				/// <summary>
 				/// Parses the acknowledgement in the usual way, but the summary says the module
 				/// resets on receipt. Callers should not rely on this packet arriving.
@@ -1058,9 +962,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				/// <summary>
 				/// Parses the acknowledgement in the usual way, even though the summary marks the
@@ -1099,9 +1000,6 @@ Gtt25CommandStatus : {1}
 				/// the packet.
 				/// </summary>
 				public byte[] MACAddress;
-
-				#region enum__
-				#endregion enum__
 
 				/// <summary>
 				/// Reads the usual command ID and status, then a byte array that starts right after
@@ -1146,9 +1044,6 @@ MACAddress         : {2}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				/// <summary>
 				/// Confirms the screenshot command. No file name or image data comes back in this
 				/// packet.
@@ -1184,9 +1079,6 @@ Gtt25CommandStatus : {1}
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
 
-				#region enum__
-				#endregion enum__
-
 				/// <summary>
 				/// Acknowledges the start of logging. Per the summary, each logged record starts
 				/// with a two-byte direction flag and a two-byte length, then the packet data.
@@ -1219,9 +1111,6 @@ Gtt25CommandStatus : {1}
 			{
 				public eGtt25Command Gtt25CommandID;
 				public eStatusCode Gtt25CommandStatus;
-
-				#region enum__
-				#endregion enum__
 
 				/// <summary>
 				/// Acknowledges that logging stopped. The packet carries only the command ID and
@@ -1276,8 +1165,6 @@ Gtt25CommandStatus : {1}
 				/// </summary>
 				public byte DHCP;
 
-				#region enum__
-				#endregion enum__
 			}
 		}
 
