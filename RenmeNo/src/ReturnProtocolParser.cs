@@ -54,7 +54,7 @@ namespace RenmeNo
             var value = "";
             switch (this.CurrentCommand)
             {
-                case 135:
+                case (int)eCommands.Touch:
 
                     // A first byte of 0 means touch down and any other value means up.
                     var d = this.DataBuffer[0] == 0 ? "Down" : "Up";
@@ -151,7 +151,7 @@ namespace RenmeNo
         {
             // Code 250 needs its sub-command bytes to find a definition, so it takes a separate
             // lookup.
-            if (commandID == 250)
+            if (commandID == (int)eGttPacketCommand.Comd250_GTT25)
                 return ParserGtt250Command(commandID, Data);
             else 
                 return ParserRegularCommand(commandID, Data);
