@@ -24,7 +24,7 @@ namespace RALVAVEL
                     Int32 i = 0;
                     // The group check runs before any byte of DataBuffer is read, so a reply from
                     // another group is never parsed.
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         // Every reply type in this group accepts the same value, 250. This check
                         // only rejects other groups; it cannot tell one of these reply types from
@@ -76,7 +76,7 @@ namespace RALVAVEL
                 {
                     // Both reads depend on this starting at 0, with no header bytes before the ID.
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         // Plain Exception, so a catch site cannot single out a wrong-group reply
                         // by type; only the message text tells it apart.
@@ -114,7 +114,7 @@ namespace RALVAVEL
                 {
                     // Offset into DataBuffer, threaded through both reads.
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -156,7 +156,7 @@ namespace RALVAVEL
                 public GTT25VisualObject_setInvalidatedReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -191,7 +191,7 @@ namespace RALVAVEL
                 public GTT25VisualObject_setLeftReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -221,7 +221,7 @@ namespace RALVAVEL
                 public GTT25VisualObject_setTopReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -252,7 +252,7 @@ namespace RALVAVEL
                 public GTT25VisualObject_setWidthReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -283,7 +283,7 @@ namespace RALVAVEL
                 {
                     Int32 i = 0;
                     // Group check only; the command ID is not checked against height.
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -312,7 +312,7 @@ namespace RALVAVEL
                 public GTT25VisualObject_setCanFocusReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -342,7 +342,7 @@ namespace RALVAVEL
                 public GTT25VisualObject_setHasFocusReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -372,7 +372,7 @@ namespace RALVAVEL
                 public GTT25VisualObject_setEnabledReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -406,7 +406,7 @@ namespace RALVAVEL
                     Int32 i = 0;
                     // Gauge replies use the same group check as the visual object replies; the
                     // group does not separate gauges from other objects.
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -436,7 +436,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setMaxValueReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -465,7 +465,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setValueReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -495,7 +495,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setStartAngleReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -524,7 +524,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setEndAngleReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -554,7 +554,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setNeedleColorRReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -583,7 +583,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setNeedleColorGReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -612,7 +612,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setNeedleColorBReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -642,7 +642,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setBackgroundRReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -671,7 +671,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setBackgroundGReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -700,7 +700,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setBackgroundBReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         // Thrown before either field is assigned.
                         throw new Exception("Unexpected return packet");
@@ -729,7 +729,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setNeedleWidthReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -759,7 +759,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setBackgroundImageReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -788,7 +788,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setAnimationSpeedReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -817,7 +817,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setBaseRadiusReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -846,7 +846,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setLabelFontObjectReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -875,7 +875,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setLabelRReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -909,7 +909,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setLabelGReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -938,7 +938,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setLabelBReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -967,7 +967,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setLabelTextReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -996,7 +996,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setLabelLeftReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -1025,7 +1025,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setLabelTopReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -1054,7 +1054,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setLabelWidthReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -1083,7 +1083,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setLabelHeightReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -1112,7 +1112,7 @@ namespace RALVAVEL
                 public GTT25Gauge_setNeedleXReturn(GTTPacket packet)
                 {
                     Int32 i = 0;
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -1144,7 +1144,7 @@ namespace RALVAVEL
                     Int32 i = 0;
                     // A null packet fails here with NullReferenceException before the group check
                     // can throw.
-                    if (packet.Command != 250)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }

@@ -721,7 +721,7 @@ namespace RALVAVEL
                     // Every gtt25 call listens for reply command 0xfa whatever the sub-command, so
                     // the reply is matched only by order, and the per-group lock keeps one request
                     // of this group in flight at a time.
-                    PacketCallBack packetCallBack = new PacketCallBack(0xfa);
+                    PacketCallBack packetCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(packetCallBack);
                     PacketBuilder builder = new PacketBuilder(_Parent.SecureComms);
                     // 0xfa is followed by a two-byte selector, 0x01 then the operation: 0x00
@@ -744,7 +744,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack packetCallBack = new PacketCallBack(0xfa);
+                    PacketCallBack packetCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(packetCallBack);
                     PacketBuilder builder = new PacketBuilder(_Parent.SecureComms);
                     builder.Write(new byte[] { 0xfe, 0xfa, 0x01, 0x01 });
@@ -761,7 +761,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack packetCallBack = new PacketCallBack(0xfa);
+                    PacketCallBack packetCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(packetCallBack);
                     PacketBuilder builder = new PacketBuilder(_Parent.SecureComms);
                     builder.Write(new byte[] { 0xfe, 0xfa, 0x01, 0x02 });
@@ -775,7 +775,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack packetCallBack = new PacketCallBack(0xfa);
+                    PacketCallBack packetCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(packetCallBack);
                     PacketBuilder builder = new PacketBuilder(_Parent.SecureComms);
                     builder.Write(new byte[] { 0xfe, 0xfa, 0x01, 0x03 });
@@ -792,7 +792,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack packetCallBack = new PacketCallBack(0xfa);
+                    PacketCallBack packetCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(packetCallBack);
                     PacketBuilder builder = new PacketBuilder(_Parent.SecureComms);
                     builder.Write(new byte[] { 0xfe, 0xfa, 0x01, 0x04 });
@@ -812,7 +812,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack packetCallBack = new PacketCallBack(0xfa);
+                    PacketCallBack packetCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(packetCallBack);
                     PacketBuilder builder = new PacketBuilder(_Parent.SecureComms);
                     builder.Write(new byte[] { 0xfe, 0xfa, 0x01, 0x05 });

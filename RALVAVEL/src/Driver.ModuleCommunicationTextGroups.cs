@@ -77,7 +77,7 @@ namespace RALVAVEL
 					// off advances by each read's size, so the field order here must follow the
 					// byte order in the reply.
 					int off = 0;
-					if(packet.Command != 0) throw new Exception("Unexpected return packet");
+					if(packet.Command != (byte)eCommands.GetProtocolVersion) throw new Exception("Unexpected return packet");
 					Major = ArrayHelpers.GetU8(packet.DataBuffer, off, out off);
 					Minor = ArrayHelpers.GetU8(packet.DataBuffer, off, out off);
 				}
@@ -102,7 +102,7 @@ namespace RALVAVEL
 
 				public GetDisplayMetricsReturn(GTTPacket packet) {
 					int off = 0;
-					if(packet.Command != 3) throw new Exception("Unexpected return packet");
+					if(packet.Command != (byte)eCommands.GetDisplayMetrics) throw new Exception("Unexpected return packet");
 					Width = ArrayHelpers.GetU16(packet.DataBuffer, off, out off);
 					Height = ArrayHelpers.GetU16(packet.DataBuffer, off, out off);
 					BitsRed = ArrayHelpers.GetU8(packet.DataBuffer, off, out off);
@@ -126,7 +126,7 @@ namespace RALVAVEL
 
 				public GetAmbientLightReturn(GTTPacket packet) {
 					int off = 0;
-					if(packet.Command != 9) throw new Exception("Unexpected return packet");
+					if(packet.Command != (byte)eCommands.GetAmbientLight) throw new Exception("Unexpected return packet");
 					Result = (eStatusCode)ArrayHelpers.GetU8(packet.DataBuffer, off, out off);
 					Value = ArrayHelpers.GetU16(packet.DataBuffer, off, out off);
 				}
@@ -146,7 +146,7 @@ namespace RALVAVEL
 
 				public GetModuleVersionReturn(GTTPacket packet) {
 					int off = 0;
-					if(packet.Command != 54) throw new Exception("Unexpected return packet");
+					if(packet.Command != (byte)eCommands.GetModuleVersion) throw new Exception("Unexpected return packet");
 					Major = ArrayHelpers.GetU8(packet.DataBuffer, off, out off);
 					Minor = ArrayHelpers.GetU8(packet.DataBuffer, off, out off);
 				}

@@ -22,7 +22,7 @@ namespace RALVAVEL
                 // every call waits on the same 0xFA code.
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     // The header is registered before the packet is written, so a reply that comes
                     // back at once already has a callback waiting for it.
@@ -53,7 +53,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -77,7 +77,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // Trigger and Condition creation use their own group bytes, 7 and 8, with the
@@ -113,7 +113,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // This packet has no property pair. The target is given by TargetObject and
@@ -146,7 +146,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // The U8 and U16 forms differ only in the fourth byte (0 or 1) and in how wide
@@ -177,7 +177,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // With CompareValue as a ushort, a value of 300 goes out as two bytes. The U8
@@ -204,7 +204,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // The two condition IDs are sent in the order A, then B. For a comparison that
@@ -230,7 +230,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // A Condition value is changed through the same property-setting command as
@@ -254,7 +254,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -279,7 +279,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -300,7 +300,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -321,7 +321,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -342,7 +342,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -363,7 +363,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -384,7 +384,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // The 10 in the fourth byte marks a text payload. WriteText then adds the
@@ -407,7 +407,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // Font object, font size and background object ID are 16-bit values, so this
@@ -430,7 +430,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // The alignment value is one raw byte and is not checked here. Whatever the
@@ -453,7 +453,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -474,7 +474,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // Font size is unsigned and 16 bits wide, so sizes from 0 to 65535 can be
@@ -497,7 +497,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 6 });
@@ -518,7 +518,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -540,7 +540,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // The Slider properties use 10 as the first byte of the pair, in the same
@@ -564,7 +564,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -585,7 +585,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -606,7 +606,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -627,7 +627,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -648,7 +648,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     oPacket.Write(new byte[] { 0xFE, 0xFA, 1, 4 });
@@ -669,7 +669,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // Minimum, maximum and value are signed 16-bit, and the fourth byte 8 marks
@@ -695,7 +695,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // Maximum is property 7 in the Slider set and takes the same signed 16-bit
@@ -718,7 +718,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    PacketCallBack oReplyPacketCallBack = new PacketCallBack(0xFA);
+                    PacketCallBack oReplyPacketCallBack = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(oReplyPacketCallBack);
                     PacketBuilder oPacket = new PacketBuilder(_Parent.SecureComms, 0);
                     // The slider value uses property 8. It is sent as is, with no clamping to the

@@ -689,7 +689,7 @@ namespace RALVAVEL
                                 {
                                     Console.ForegroundColor = ConsoleColor.Green;
                                 }
-                                else if (p.Command == 0xcd)
+                                else if (p.Command == (int)eCommands.Texture_ReadScratchPad)
                                 {
                                     Console.ForegroundColor = ConsoleColor.Blue;
                                 }

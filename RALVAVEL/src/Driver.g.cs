@@ -16,7 +16,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public Axis_setLabelIncrementReturn Axis_setLabelIncrement(UInt16 ObjectID, Number Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -41,7 +41,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public BasePlot_setDataSourceReturn BasePlot_setDataSource(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -66,7 +66,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public BasePlot_setVerticalAxisReturn BasePlot_setVerticalAxis(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -91,7 +91,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public BasePlot_setHorizontalAxisReturn BasePlot_setHorizontalAxis(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -116,7 +116,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public LinePlot_setRReturn LinePlot_setR(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -141,7 +141,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public LinePlot_setGReturn LinePlot_setG(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -166,7 +166,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public LinePlot_setBReturn LinePlot_setB(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -191,7 +191,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public BarPlot_setRReturn BarPlot_setR(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -216,7 +216,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public BarPlot_setGReturn BarPlot_setG(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -241,7 +241,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public BarPlot_setBReturn BarPlot_setB(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -266,7 +266,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public BarPlot_setPreferedWidthReturn BarPlot_setPreferedWidth(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -291,7 +291,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public BarPlot_setAutoWidthReturn BarPlot_setAutoWidth(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -316,7 +316,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public GraphChart_setChildListObjectReturn GraphChart_setChildListObject(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -341,7 +341,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public GraphChart_setBackgroundRReturn GraphChart_setBackgroundR(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -366,7 +366,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public GraphChart_setBackgroundGReturn GraphChart_setBackgroundG(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -391,7 +391,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public GraphChart_setBackgroundBReturn GraphChart_setBackgroundB(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -416,7 +416,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public GraphChart_setBackgroundBitmapReturn GraphChart_setBackgroundBitmap(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -441,7 +441,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public VisualBitmap_setSourceReturn VisualBitmap_setSource(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -466,7 +466,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public VisualBitmap_setSourceIndexReturn VisualBitmap_setSourceIndex(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -491,7 +491,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public Animation_AddFrameReturn Animation_AddFrame(UInt16 ObjectID, UInt16 ItemID, UInt16 Duration) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -516,7 +516,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public Animation_StartReturn Animation_Start(UInt16 ObjectID) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -539,7 +539,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public Animation_StopReturn Animation_Stop(UInt16 ObjectID) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -562,7 +562,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public Animation_setMasterReturn Animation_setMaster(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -587,7 +587,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public Animation_setMasterModeReturn Animation_setMasterMode(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -612,7 +612,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public Animation_setCurrentBitmapReturn Animation_setCurrentBitmap(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -637,7 +637,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public Animation_setLoopsReturn Animation_setLoops(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -662,7 +662,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public TextDataSet_InitializeReturn TextDataSet_Initialize(UInt16 ObjectID) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -685,7 +685,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public TextDataSet_SetDataReturn TextDataSet_SetData(UInt16 ObjectID, UInt16 Index, String Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -710,7 +710,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public TextDataSet_PushDataReturn TextDataSet_PushData(UInt16 ObjectID, String Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -734,7 +734,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public TextDataSet_setModeReturn TextDataSet_setMode(UInt16 ObjectID, Byte Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 
@@ -759,7 +759,7 @@ namespace RALVAVEL {
 			/// </summary>
 			public TextDataSet_setLengthReturn TextDataSet_setLength(UInt16 ObjectID, UInt16 Value) {
 				lock(this) {
-					var __resp = new PacketCallBack(250);
+					var __resp = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					// Add our PacketCallBack. This will take temporary control of the read loop
 					this._Parent.AddCallback(__resp);
 

@@ -42,7 +42,7 @@ namespace RALVAVEL
                 {
                     // The callback waits for replies tagged 0xfa, the same value as the second
                     // header byte; if one changes the other must change with it.
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     // The callback is registered before the packet is written, so a reply that
                     // arrives quickly is not missed; moving this after the write would open that
                     // gap.
@@ -94,7 +94,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     // Get commands send the same object and property fields as the matching set
@@ -133,7 +133,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x08 });
@@ -171,7 +171,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x09 });
@@ -202,7 +202,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x0A });
@@ -235,7 +235,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x0B });
@@ -263,7 +263,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x0C });
@@ -285,7 +285,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     // No fields follow the header; the command acts on every object, so it needs
@@ -305,7 +305,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x0E });
@@ -336,7 +336,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x11 });
@@ -384,7 +384,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x18 });
@@ -426,7 +426,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x19 });
@@ -464,7 +464,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x1A });
@@ -495,7 +495,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x1B });
@@ -530,7 +530,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x1C });
@@ -551,7 +551,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     // Header only, with no object Id, even though the listed codes mention an
@@ -605,7 +605,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x01, 0x1E });
@@ -631,7 +631,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     // Protected status reuses the command bytes 0x01 0x04 rather than a dedicated
@@ -656,7 +656,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     // Group byte 0x02 marks the visual-object commands that follow.
@@ -680,7 +680,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x02, 0x01 });
@@ -705,7 +705,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x02, 0x02 });
@@ -727,7 +727,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x02, 0x03 });
@@ -749,7 +749,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x02, 0x04 });
@@ -769,7 +769,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     // Global focus moves take no object Id; the header alone selects the command.
@@ -788,7 +788,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     // Same as GlobalNextFocus with command byte 0x06.
@@ -809,7 +809,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     ms.Write(new byte[] { 0xFE, 0xFA, 0x02, 0x07 });
@@ -831,7 +831,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     // Invalidated status goes out through the same command bytes as setProtected;
@@ -860,7 +860,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     // Left coordinate is sent through the same command bytes as SetPropertyS16
@@ -886,7 +886,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     // Same command bytes as setLeft and SetPropertyS16; only the selector below
@@ -911,7 +911,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    var c = new PacketCallBack(0xfa);
+                    var c = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(c);
                     var ms = new PacketBuilder(_Parent.SecureComms);
                     // Width reuses the SetPropertyU16 command bytes (0x01 0x06), so the value is

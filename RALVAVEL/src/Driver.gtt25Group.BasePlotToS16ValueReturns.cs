@@ -27,7 +27,7 @@ namespace RALVAVEL
 
                     // Rejecting other commands keeps a touch report or list reply from being
                     // misread as an acknowledgement when replies arrive out of the expected order.
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -64,7 +64,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -95,7 +95,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -123,7 +123,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -151,7 +151,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -179,7 +179,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -207,7 +207,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -235,7 +235,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -263,7 +263,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -291,7 +291,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -319,7 +319,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -347,7 +347,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -375,7 +375,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -403,7 +403,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -431,7 +431,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -459,7 +459,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -487,7 +487,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -515,7 +515,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -543,7 +543,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -571,7 +571,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -599,7 +599,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -627,7 +627,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -655,7 +655,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -683,7 +683,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -711,7 +711,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -739,7 +739,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -767,7 +767,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -795,7 +795,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -823,7 +823,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -851,7 +851,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -879,7 +879,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -907,7 +907,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -935,7 +935,7 @@ namespace RALVAVEL
                 {
                     int offset = 0;
 
-                    if (packet.Command != 0xFA)
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                     {
                         throw new Exception("Unexpected return packet");
                     }
@@ -1060,7 +1060,7 @@ namespace RALVAVEL
             {
                 int offset = 0;
 
-                if (packet.Command != 0x87)
+                if (packet.Command != (byte)eCommands.Touch)
                 {
                     throw new Exception("Unexpected return packet");
                 }

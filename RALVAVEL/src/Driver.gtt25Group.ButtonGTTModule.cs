@@ -21,7 +21,7 @@ namespace RALVAVEL
                 {
                     // Each command gets its own callback, so each reply is tied to the request
                     // that asked for it.
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     // The callback is registered before the packet is written, so it is already
                     // waiting when the module answers. If this moved after the write, a fast reply
                     // could arrive with nothing registered to take it.
@@ -56,7 +56,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x0A });
@@ -78,7 +78,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // The font object is a UInt16, so this uses the 0x06 header byte and WriteU16
@@ -104,7 +104,7 @@ namespace RALVAVEL
                 // already gone out.
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x04 });
@@ -124,7 +124,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x04 });
@@ -146,7 +146,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x04 });
@@ -166,7 +166,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // Font size is a single byte, unlike the UInt16 font object set by selector
@@ -188,7 +188,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // The up, down, focus and disabled bitmaps use selectors 0x09, 0x0A, 0x0B and
@@ -210,7 +210,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x06 });
@@ -230,7 +230,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x06 });
@@ -250,7 +250,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // State is sent as one byte, so it uses the 0x04 header byte.
@@ -271,7 +271,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // Button type is sent as one byte with selector 0x0D.
@@ -292,7 +292,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x06 });
@@ -312,7 +312,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // The button group is a UInt16, so it uses the 0x06 header byte like the
@@ -336,7 +336,7 @@ namespace RALVAVEL
                 // so a full colour takes three calls.
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x04 });
@@ -356,7 +356,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x04 });
@@ -376,7 +376,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x04 });
@@ -398,7 +398,7 @@ namespace RALVAVEL
                 // full colour takes three calls.
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x04 });
@@ -418,7 +418,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x04 });
@@ -438,7 +438,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x01, 0x04 });
@@ -458,7 +458,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // The corner radius is a UInt16 and uses the highest button selector in this
@@ -480,7 +480,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // System commands use FE FA 18 followed by a sub-command byte, from 0x00 to
@@ -510,7 +510,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x18, 0x01 });
@@ -530,7 +530,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // This request is the header alone, with no payload.
@@ -546,7 +546,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // Reset waits for a reply the same way every other command here does.
@@ -564,7 +564,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x18, 0x04 });
@@ -587,7 +587,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x18, 0x05 });
@@ -604,7 +604,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x18, 0x06 });
@@ -624,7 +624,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // Start and stop of the comms log are separate sub-commands, 0x07 and 0x08,
@@ -641,7 +641,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     pb.Write(new Byte[] { 0xFE, 0xFA, 0x18, 0x08 });
@@ -658,7 +658,7 @@ namespace RALVAVEL
             {
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // A header-only request; all status information comes back in the reply.
@@ -678,7 +678,7 @@ namespace RALVAVEL
                 // ID and uses the object framing.
                 lock (this)
                 {
-                    Driver.PacketCallBack Call = new Driver.PacketCallBack(250);
+                    Driver.PacketCallBack Call = new Driver.PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(Call);
                     PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
                     // The backlight takes the same FE FA 01 04 header as a one-byte button setter.

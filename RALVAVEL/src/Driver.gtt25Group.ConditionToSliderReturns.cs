@@ -52,11 +52,11 @@ namespace RALVAVEL
                 {
                     // Running read offset into DataBuffer, moved forward by each Get call.
                     int b = 0;
-                    // 0 + 0xfa is just 0xfa (250), the command code of a status reply. Any other
+                    // Comd250_GTT25 is 0xfa (250), the command code of a status reply. Any other
                     // packet is refused before a field is set, so a half-filled reply object is
                     // never handed back. The plain Exception type means a caller cannot tell this
                     // case apart from other failures by type alone.
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     // The echoed ID is the first field and is read from offset 0. GetU16 returns,
@@ -104,7 +104,7 @@ namespace RALVAVEL
                     int b = 0;
                     // Only a 0xfa status reply is accepted here as well. A mismatch throws before
                     // either field is read.
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -134,7 +134,7 @@ namespace RALVAVEL
                 public Label_setBackgroundBReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -164,7 +164,7 @@ namespace RALVAVEL
                 public Label_setForegroundRReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -193,7 +193,7 @@ namespace RALVAVEL
                 public Label_setForegroundGReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -222,7 +222,7 @@ namespace RALVAVEL
                 public Label_setForegroundBReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -252,7 +252,7 @@ namespace RALVAVEL
                 public Label_setTextReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     // The ID read must come first because it moves b to where the status is.
@@ -283,7 +283,7 @@ namespace RALVAVEL
                 public Label_setFontObjectReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -313,7 +313,7 @@ namespace RALVAVEL
                 public Label_setHAlignReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -343,7 +343,7 @@ namespace RALVAVEL
                 public Label_setVAlignReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -373,7 +373,7 @@ namespace RALVAVEL
                 public Label_setFontSizeReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -404,7 +404,7 @@ namespace RALVAVEL
                 public Label_setObjID_BackgroundReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -434,7 +434,7 @@ namespace RALVAVEL
                 public Label_setGrayscaleReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -467,7 +467,7 @@ namespace RALVAVEL
                     // A reply with any other command code throws here, so a caller waiting for
                     // this acknowledgement never receives an object built from the wrong kind of
                     // packet.
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -498,7 +498,7 @@ namespace RALVAVEL
                 public Slider_setBackgroundGReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -528,7 +528,7 @@ namespace RALVAVEL
                 public Slider_setBackgroundBReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -558,7 +558,7 @@ namespace RALVAVEL
                 public Slider_setForegroundRReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -588,7 +588,7 @@ namespace RALVAVEL
                 public Slider_setForegroundGReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -618,7 +618,7 @@ namespace RALVAVEL
                 public Slider_setForegroundBReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -648,7 +648,7 @@ namespace RALVAVEL
                 public Slider_setMinimumReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -678,7 +678,7 @@ namespace RALVAVEL
                 public Slider_setMaximumReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -708,7 +708,7 @@ namespace RALVAVEL
                 public Slider_setValueReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -738,7 +738,7 @@ namespace RALVAVEL
                 public Slider_setLabelTextReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -768,7 +768,7 @@ namespace RALVAVEL
                 public Slider_setLabelFontObjectReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -798,7 +798,7 @@ namespace RALVAVEL
                 public Slider_setLabelRReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -828,7 +828,7 @@ namespace RALVAVEL
                 public Slider_setLabelGReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -858,7 +858,7 @@ namespace RALVAVEL
                 public Slider_setLabelBReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -887,7 +887,7 @@ namespace RALVAVEL
                 public Slider_setStyleReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -917,7 +917,7 @@ namespace RALVAVEL
                 public Slider_setObjID_NineForeGroundReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -947,7 +947,7 @@ namespace RALVAVEL
                 public Slider_setObjID_NineBackGroundReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -977,7 +977,7 @@ namespace RALVAVEL
                 public Slider_setObjID_NineButtonReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -1007,7 +1007,7 @@ namespace RALVAVEL
                 public Slider_setButtonWidthReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -1037,7 +1037,7 @@ namespace RALVAVEL
                 public Slider_setButtonHeightReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -1067,7 +1067,7 @@ namespace RALVAVEL
                 public Slider_setEnableTouchReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -1097,7 +1097,7 @@ namespace RALVAVEL
                 public Slider_setDirectionReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -1127,7 +1127,7 @@ namespace RALVAVEL
                 public Slider_setTrackSizeReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -1157,7 +1157,7 @@ namespace RALVAVEL
                 public Slider_setObjID_BackgroundReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(b, out b);
@@ -1187,7 +1187,7 @@ namespace RALVAVEL
                 public Slider_setObjID_BitmapForeGroundReturn(GTTPacket packet)
                 {
                     int b = 0;
-                    if (packet.Command != (0 + 0xfa))
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
                         throw new Exception("Unexpected return packet");
 
                     // The ID is read at offset 0 and the status is read right after it, in this

@@ -31,7 +31,7 @@ namespace RALVAVEL
 					// Every acknowledgement handled here arrives as packet command 250. Any other
 					// command means the packet is a reply to something else, so the constructor
 					// throws instead of misreading its bytes.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					// Payload layout: bytes 0-1 hold the echoed command ID and byte 2 holds the
 					// status. GetU16 returns the next read position through idx, so each later
 					// read starts right after the field before it.
@@ -71,7 +71,7 @@ Gtt25CommandStatus : {1}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -101,7 +101,7 @@ Gtt25CommandStatus : {1}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -131,7 +131,7 @@ Gtt25CommandStatus : {1}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -161,7 +161,7 @@ Gtt25CommandStatus : {1}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -189,7 +189,7 @@ Gtt25CommandStatus : {1}
 				{
 					int idx = 0;
 					// Command 250 check, shared by all button acknowledgements.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -216,7 +216,7 @@ Gtt25CommandStatus : {1}
 				public Button_setBackgroundGReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -243,7 +243,7 @@ Gtt25CommandStatus : {1}
 				public Button_setBackgroundBReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -270,7 +270,7 @@ Gtt25CommandStatus : {1}
 				public Button_setTextReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -297,7 +297,7 @@ Gtt25CommandStatus : {1}
 				public Button_setFontObjectReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -324,7 +324,7 @@ Gtt25CommandStatus : {1}
 				public Button_setForegroundRReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -351,7 +351,7 @@ Gtt25CommandStatus : {1}
 				public Button_setForegroundGReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -378,7 +378,7 @@ Gtt25CommandStatus : {1}
 				public Button_setForegroundBReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -410,7 +410,7 @@ Gtt25CommandStatus : {1}
 				public Button_setFontSizeReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -437,7 +437,7 @@ Gtt25CommandStatus : {1}
 				public Button_setUpBitmapReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -464,7 +464,7 @@ Gtt25CommandStatus : {1}
 				public Button_setDownBitmapReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -491,7 +491,7 @@ Gtt25CommandStatus : {1}
 				public Button_setFocusBitmapReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -518,7 +518,7 @@ Gtt25CommandStatus : {1}
 				public Button_setStateReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -545,7 +545,7 @@ Gtt25CommandStatus : {1}
 				public Button_setButtonTypeReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -572,7 +572,7 @@ Gtt25CommandStatus : {1}
 				public Button_setDisabledBitmapReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -599,7 +599,7 @@ Gtt25CommandStatus : {1}
 				public Button_setButtonGroupReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -626,7 +626,7 @@ Gtt25CommandStatus : {1}
 				public Button_setDisabledRReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -653,7 +653,7 @@ Gtt25CommandStatus : {1}
 				public Button_setDisabledGReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -680,7 +680,7 @@ Gtt25CommandStatus : {1}
 				public Button_setDisabledBReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -707,7 +707,7 @@ Gtt25CommandStatus : {1}
 				public Button_setDownRReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -734,7 +734,7 @@ Gtt25CommandStatus : {1}
 				public Button_setDownGReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -761,7 +761,7 @@ Gtt25CommandStatus : {1}
 				public Button_setDownBReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -788,7 +788,7 @@ Gtt25CommandStatus : {1}
 				public Button_setCornerRadiusReturn(GTTPacket packet)
 				{
 					int idx = 0;
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -824,7 +824,7 @@ Gtt25CommandStatus : {1}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -859,7 +859,7 @@ Gtt25CommandStatus : {1}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -898,7 +898,7 @@ Gtt25CommandStatus : {1}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 					// idx is 3 here because the ID and status reads moved it past the first three
@@ -939,7 +939,7 @@ Mode               : {2}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -972,7 +972,7 @@ Gtt25CommandStatus : {1}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -1010,7 +1010,7 @@ Gtt25CommandStatus : {1}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 					// The array begins at offset 3, where idx points after the ID and status
@@ -1053,7 +1053,7 @@ MACAddress         : {2}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -1088,7 +1088,7 @@ Gtt25CommandStatus : {1}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}
@@ -1121,7 +1121,7 @@ Gtt25CommandStatus : {1}
 					int idx = 0;
 					// Command 250 check: the same rule as every other acknowledgement in this
 					// group.
-					if (packet.Command != 250 ) throw new Exception("Unexpected return packet");
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25 ) throw new Exception("Unexpected return packet");
 					Gtt25CommandID = (eGtt25Command) packet.DataBuffer.GetU16(idx, out idx);
 					Gtt25CommandStatus = (eStatusCode) packet.DataBuffer.GetU8(idx, out idx);
 				}

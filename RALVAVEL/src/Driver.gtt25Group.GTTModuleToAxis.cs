@@ -25,7 +25,7 @@ namespace RALVAVEL
                     
                     // The same argument is passed to every PacketCallBack in this group. Changing
                     // it in one method makes that command behave differently from its neighbours.
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     // The callback is added before the command is written, so a reply that arrives
                     // straight away already has a waiting callback. Writing first would leave a
                     // gap in which the reply has nowhere to go.
@@ -56,7 +56,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x19, 0x00});
@@ -74,7 +74,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x19, 0x01});
@@ -94,7 +94,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x19, 0x02});
@@ -113,7 +113,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x19, 0x03});
@@ -128,7 +128,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x19, 0x04});
@@ -147,7 +147,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x04});
@@ -168,7 +168,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x06});
@@ -188,7 +188,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x1B});
@@ -207,7 +207,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x06});
@@ -227,7 +227,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x1A, 0x00});
@@ -244,7 +244,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x1A, 0x01});
@@ -262,7 +262,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x1A, 0x02});
@@ -280,7 +280,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x1A, 0x03});
@@ -295,7 +295,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x1A, 0x04});
@@ -314,7 +314,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x04});
@@ -335,7 +335,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x1B});
@@ -351,7 +351,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x1B});
@@ -370,7 +370,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x06});
@@ -386,7 +386,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x04});
@@ -406,7 +406,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x06});
@@ -422,7 +422,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x06});
@@ -441,7 +441,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x06});
@@ -457,7 +457,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x04});
@@ -473,7 +473,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x04});
@@ -492,7 +492,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x04});
@@ -513,7 +513,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x04});
@@ -529,7 +529,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x04});
@@ -545,7 +545,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x04});
@@ -565,7 +565,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x06});
@@ -581,7 +581,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x06});
@@ -600,7 +600,7 @@ namespace RALVAVEL
 	            lock (this)
 	            {
                     
-                    PacketCallBack _callback = new PacketCallBack(250);
+                    PacketCallBack _callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(_callback);
                     PacketBuilder _cmdPacket = new PacketBuilder(_Parent.SecureComms);
                     _cmdPacket.Write(new byte[]{0xFE, 0xFA, 0x01, 0x04});

@@ -13,7 +13,7 @@ namespace RALVAVEL
                 // The lock keeps a whole send-and-wait exchange together, so two threads using
                 // this group cannot interleave their commands or their replies.
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				// The callback is registered before the command is written, so it is already in
 				// place when the module's reply comes back.
 				_Parent.AddCallback(_Callback);
@@ -38,7 +38,7 @@ namespace RALVAVEL
             }
             public GTT25Gauge_setNeedleEndRadiusReturn GTT25Gauge_setNeedleEndRadius(UInt16 ObjectID, Int16 Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x08});
@@ -51,7 +51,7 @@ namespace RALVAVEL
             }
             public GTT25Gauge_setNeedleLocationReturn GTT25Gauge_setNeedleLocation(UInt16 ObjectID, Byte Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x04});
@@ -66,7 +66,7 @@ namespace RALVAVEL
             }
             public GTT25Gauge_setNeedleModeReturn GTT25Gauge_setNeedleMode(UInt16 ObjectID, Byte Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x04});
@@ -79,7 +79,7 @@ namespace RALVAVEL
             }
             public GTT25Gauge_setNeedleWidthTipReturn GTT25Gauge_setNeedleWidthTip(UInt16 ObjectID, Byte Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x04});
@@ -92,7 +92,7 @@ namespace RALVAVEL
             }
             public GTT25Gauge_setLabelFontSizeReturn GTT25Gauge_setLabelFontSize(UInt16 ObjectID, UInt16 Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x06});
@@ -107,7 +107,7 @@ namespace RALVAVEL
             }
             public StrokePad_ClearReturn StrokePad_Clear(UInt16 ObjectID) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				// Stroke pad actions use 0xFE 0xFA 0x04 and then an action number. Only the object
@@ -120,7 +120,7 @@ namespace RALVAVEL
             }
             public StrokePad_GetStrokeCountReturn StrokePad_GetStrokeCount(UInt16 ObjectID) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x04, 0x01});
@@ -131,7 +131,7 @@ namespace RALVAVEL
             }
             public StrokePad_GetStrokeReturn StrokePad_GetStroke(UInt16 ObjectID, UInt32 StrokeID) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x04, 0x02});
@@ -144,7 +144,7 @@ namespace RALVAVEL
             }
             public StrokePad_setStrokeColorRReturn StrokePad_setStrokeColorR(UInt16 ObjectID, Byte Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				// Stroke pad colours are set one channel at a time, with 0x00 to 0x02 for the
@@ -160,7 +160,7 @@ namespace RALVAVEL
             }
             public StrokePad_setStrokeColorGReturn StrokePad_setStrokeColorG(UInt16 ObjectID, Byte Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x04});
@@ -173,7 +173,7 @@ namespace RALVAVEL
             }
             public StrokePad_setStrokeColorBReturn StrokePad_setStrokeColorB(UInt16 ObjectID, Byte Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x04});
@@ -186,7 +186,7 @@ namespace RALVAVEL
             }
             public StrokePad_setColorRReturn StrokePad_setColorR(UInt16 ObjectID, Byte Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x04});
@@ -199,7 +199,7 @@ namespace RALVAVEL
             }
             public StrokePad_setColorGReturn StrokePad_setColorG(UInt16 ObjectID, Byte Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x04});
@@ -212,7 +212,7 @@ namespace RALVAVEL
             }
             public StrokePad_setColorBReturn StrokePad_setColorB(UInt16 ObjectID, Byte Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x04});
@@ -225,7 +225,7 @@ namespace RALVAVEL
             }
             public StoryBoard_SetValueU8Return StoryBoard_SetValueU8(UInt16 ObjectID, UInt16 TargetObjectID, ePropertyID PropertyID, UInt16 Time, Byte Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				// Storyboard entries use 0xFE 0xFA 0x05 and then an entry kind. The fields that
@@ -247,7 +247,7 @@ namespace RALVAVEL
             }
             public StoryBoard_SetValueU16Return StoryBoard_SetValueU16(UInt16 ObjectID, UInt16 TargetObjectID, ePropertyID PropertyID, UInt16 Time, UInt16 Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x05, 0x02});
@@ -262,7 +262,7 @@ namespace RALVAVEL
             }
             public StoryBoard_SetValueS16Return StoryBoard_SetValueS16(UInt16 ObjectID, UInt16 TargetObjectID, ePropertyID PropertyID, UInt16 Time, Int16 Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x05, 0x03});
@@ -277,7 +277,7 @@ namespace RALVAVEL
             }
             public StoryBoard_SetValueU32Return StoryBoard_SetValueU32(UInt16 ObjectID, UInt16 TargetObjectID, ePropertyID PropertyID, UInt16 Time, UInt32 Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x05, 0x04});
@@ -296,7 +296,7 @@ namespace RALVAVEL
             /// </summary>
             public StoryBoard_StartReturn StoryBoard_Start(UInt16 ObjectID) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x05, 0x05});
@@ -307,7 +307,7 @@ namespace RALVAVEL
             }
             public StoryBoard_StopReturn StoryBoard_Stop(UInt16 ObjectID) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x05, 0x06});
@@ -318,7 +318,7 @@ namespace RALVAVEL
             }
             public StoryBoard_AnimateValueU8Return StoryBoard_AnimateValueU8(UInt16 ObjectID, UInt16 TargetObjectID, ePropertyID PropertyID, UInt16 Time, UInt16 Duration, Byte Value, eEasing Easing) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x05, 0x07});
@@ -339,7 +339,7 @@ namespace RALVAVEL
             }
             public StoryBoard_AnimateValueS16Return StoryBoard_AnimateValueS16(UInt16 ObjectID, UInt16 TargetObjectID, ePropertyID PropertyID, UInt16 Time, UInt16 Duration, Int16 Value, eEasing Easing) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x05, 0x08});
@@ -358,7 +358,7 @@ namespace RALVAVEL
             }
             public StoryBoard_SetValueStringReturn StoryBoard_SetValueString(UInt16 ObjectID, UInt16 TargetObjectID, ePropertyID PropertyID, UInt16 Time, String Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x05, 0x09});
@@ -376,7 +376,7 @@ namespace RALVAVEL
             }
             public StoryBoard_BeepReturn StoryBoard_Beep(UInt16 ObjectID, UInt16 Time, UInt16 Frequency, UInt16 Duration) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				// Beep has no target or property. After the storyboard ID come time, frequency and
@@ -392,7 +392,7 @@ namespace RALVAVEL
             }
             public StoryBoard_AnimateValueU16Return StoryBoard_AnimateValueU16(UInt16 ObjectID, UInt16 TargetObjectID, ePropertyID PropertyID, UInt16 Time, UInt16 Duration, UInt16 Value, eEasing Easing) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				// The kind numbers are not grouped by type: U16 animation is 0x0B, after Beep,
@@ -411,7 +411,7 @@ namespace RALVAVEL
             }
             public StoryBoard_setDurationReturn StoryBoard_setDuration(UInt16 ObjectID, UInt16 Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				// Storyboard duration and loop count are plain object properties. They use the
@@ -426,7 +426,7 @@ namespace RALVAVEL
             }
             public StoryBoard_setLoopsReturn StoryBoard_setLoops(UInt16 ObjectID, UInt16 Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x06});
@@ -439,7 +439,7 @@ namespace RALVAVEL
             }
             public Rectangle_setBackgroundRReturn Rectangle_setBackgroundR(UInt16 ObjectID, Byte Value) {
                 lock (this) {
-				var _Callback = new PacketCallBack(250);
+				var _Callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(_Callback);
 				var _Message = new PacketBuilder(_Parent.SecureComms);
 				_Message.Write(new byte[] {0xFE, 0xFA, 0x01, 0x04});

@@ -32,7 +32,7 @@ namespace RALVAVEL
 					// Command 250 is shared by every reply type in this group. The command
 					// actually answered is known only from Gtt25CommandID, which is never
 					// compared with this type, so any 250 packet decodes here without error.
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					// The enum cast does not check the value. An id with no named member is kept
@@ -73,7 +73,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -105,7 +105,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -137,7 +137,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -169,7 +169,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -202,7 +202,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -235,7 +235,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -267,7 +267,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -299,7 +299,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -331,7 +331,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -363,7 +363,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -395,7 +395,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -428,7 +428,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -461,7 +461,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -494,7 +494,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -526,7 +526,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -558,7 +558,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -590,7 +590,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -622,7 +622,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -654,7 +654,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -686,7 +686,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -719,7 +719,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -757,7 +757,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -797,7 +797,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -832,7 +832,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -868,7 +868,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -907,7 +907,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -942,7 +942,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -974,7 +974,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -1007,7 +1007,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -1044,7 +1044,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -1079,7 +1079,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -1112,7 +1112,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -1145,7 +1145,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -1180,7 +1180,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -1212,7 +1212,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);
@@ -1244,7 +1244,7 @@ namespace RALVAVEL
 				{
 					int index=0;
 			
-					if (packet.Command != 250)
+					if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25)
 			        		throw new System.Exception("Unexpected return packet");
 					
 					Gtt25CommandID = (eGtt25Command) ArrayHelpers.GetU16(packet.DataBuffer, index, out index);

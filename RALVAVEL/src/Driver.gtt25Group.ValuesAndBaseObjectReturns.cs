@@ -22,7 +22,7 @@ namespace RALVAVEL
                 {
                     // The waiter is keyed to command 250, which is the same code every reply class
                     // below requires before decoding.
-                    var callback = new PacketCallBack(250);
+                    var callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     // The callback is registered before the packet is written, so a reply that
                     // comes back at once already has a waiter to receive it.
                     this._Parent.AddCallback(callback);
@@ -58,7 +58,7 @@ namespace RALVAVEL
                 // read the reply.
                 lock (this)
                 {
-                    var callback = new PacketCallBack(250);
+                    var callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     this._Parent.AddCallback(callback);
                     var pb = new PacketBuilder(_Parent.SecureComms, 0);
                     pb.Write(new byte[] { 0xfe, 0xfa, 0x01, 0x0a });
@@ -81,7 +81,7 @@ namespace RALVAVEL
                 // Same sequence as the text setters, with a one-byte value in place of text.
                 lock (this)
                 {
-                    var callback = new PacketCallBack(250);
+                    var callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     this._Parent.AddCallback(callback);
                     var pb = new PacketBuilder(_Parent.SecureComms, 0);
                     // The fourth header byte differs from the text setters' 0x0a; it must match
@@ -107,7 +107,7 @@ namespace RALVAVEL
                 // Same sequence as U8Value_setValue, with a two-byte value.
                 lock (this)
                 {
-                    var callback = new PacketCallBack(250);
+                    var callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     this._Parent.AddCallback(callback);
                     var pb = new PacketBuilder(_Parent.SecureComms, 0);
                     pb.Write(new byte[] { 0xfe, 0xfa, 0x01, 0x06 });
@@ -132,7 +132,7 @@ namespace RALVAVEL
                 // operation bytes and the signed write.
                 lock (this)
                 {
-                    var callback = new PacketCallBack(250);
+                    var callback = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     this._Parent.AddCallback(callback);
                     var pb = new PacketBuilder(_Parent.SecureComms, 0);
                     pb.Write(new byte[] { 0xfe, 0xfa, 0x01, 0x08 });
@@ -161,7 +161,7 @@ namespace RALVAVEL
                     // This check runs before any field is read, so a packet for another command is
                     // never partly decoded. It throws a plain Exception, not a more specific type,
                     // so callers can only catch it broadly.
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     // offs goes in and comes back through out, so each read starts where the last
                     // one ended. Reordering these lines shifts every later field. The command ID
                     // occupies offsets 0 and 1.
@@ -191,7 +191,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_DestroyReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -213,7 +213,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_BeginUpdateReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -235,7 +235,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_EndUpdateReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -257,7 +257,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_SetPropertyU8Return(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -281,7 +281,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_GetPropertyU8Return(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                     this.Value = packet.DataBuffer.GetU8(offs, out offs);
@@ -304,7 +304,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_SetPropertyU16Return(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -327,7 +327,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_GetPropertyU16Return(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                     this.Value = packet.DataBuffer.GetU16(offs, out offs);
@@ -350,7 +350,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_SetPropertyS16Return(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -374,7 +374,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_GetPropertyS16Return(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                     // This is read as signed, so two bytes with the top bit set give a negative
@@ -399,7 +399,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_SetPropertyTextReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -423,7 +423,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_GetPropertyTextReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                     this.Value = packet.DataBuffer.GetText(offs, out offs);
@@ -446,7 +446,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_SetPropertyEvalReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -468,7 +468,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_DestroyAllReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -492,7 +492,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_GetObjectTypeReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                     this.ObjectType = packet.DataBuffer.GetU8(offs, out offs);
@@ -515,7 +515,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_AppendPropertyTextReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -537,7 +537,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_SetEventHandlerReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -559,7 +559,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_SetPropertyFloatReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -583,7 +583,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_GetPropertyFloatReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                     this.Value = packet.DataBuffer.GetFloat(offs, out offs);
@@ -603,7 +603,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_SetPropertyNumberReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -627,7 +627,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_GetPropertyNumberReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                     this.Value = packet.DataBuffer.GetNumber(offs, out offs);
@@ -650,7 +650,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_ProcessChangesReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -672,7 +672,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_LinkReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -693,7 +693,7 @@ namespace RALVAVEL
                 public GTT25BaseObject_setProtectedReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }

@@ -21,7 +21,7 @@ namespace RALVAVEL
                     int offs = 0;
                     // The command is checked before any field is read, so a packet for another
                     // command throws instead of being partly decoded.
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     // The cast keeps any status byte, including values the enum does not name.
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
@@ -44,7 +44,7 @@ namespace RALVAVEL
                 public GTT25VisualObject_AddDependencyReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -66,7 +66,7 @@ namespace RALVAVEL
                 public GTT25VisualObject_SetFocusReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -88,7 +88,7 @@ namespace RALVAVEL
                 public GTT25VisualObject_NextFocusReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }
@@ -110,7 +110,7 @@ namespace RALVAVEL
                 public GTT25VisualObject_PrevFocusReturn(GTTPacket packet)
                 {
                     int offs = 0;
-                    if (packet.Command != 250) throw new Exception("Unexpected return packet");
+                    if (packet.Command != (byte)eGttPacketCommand.Comd250_GTT25) throw new Exception("Unexpected return packet");
                     this.Gtt25CommandID = (eGtt25Command)packet.DataBuffer.GetU16(offs, out offs);
                     this.Gtt25CommandStatus = (eStatusCode)packet.DataBuffer.GetU8(offs, out offs);
                 }

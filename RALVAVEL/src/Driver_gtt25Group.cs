@@ -17,7 +17,7 @@ public abstract partial class Driver
 				// The callback is created and registered before anything is written. The display
 				// may reply as soon as the packet arrives, and a reply that comes back before a
 				// callback is waiting would have nothing to receive it.
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				// The builder takes the parent's SecureComms setting, so every packet from this
@@ -53,7 +53,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -76,7 +76,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -97,7 +97,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -122,7 +122,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -145,7 +145,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -169,7 +169,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -190,7 +190,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -211,7 +211,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -236,7 +236,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -257,7 +257,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -278,7 +278,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -303,7 +303,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -324,7 +324,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -345,7 +345,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -366,7 +366,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -391,7 +391,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -416,7 +416,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -437,7 +437,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -461,7 +461,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -485,7 +485,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -506,7 +506,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -527,7 +527,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -552,7 +552,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -577,7 +577,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -598,7 +598,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -619,7 +619,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -640,7 +640,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -665,7 +665,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);
@@ -686,7 +686,7 @@ public abstract partial class Driver
 		{
 			lock (this)
 			{
-				PacketCallBack cb = new PacketCallBack(250);
+				PacketCallBack cb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 				_Parent.AddCallback(cb);
 
 				PacketBuilder pb = new PacketBuilder(_Parent.SecureComms);

@@ -23,7 +23,7 @@ namespace RALVAVEL
 					// reply arriving immediately after the write still finds a waiting listener.
 					// If these two steps are swapped, a fast reply can be missed. This order is
 					// repeated in every command below.
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					// Every command starts with the same two leading bytes. The third and fourth
 					// bytes select the command: Bitmap_Load and Bitmap_Capture share 0x0D and
@@ -53,7 +53,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -73,7 +73,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -98,7 +98,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -118,7 +118,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -144,7 +144,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -164,7 +164,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -182,7 +182,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -200,7 +200,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -219,7 +219,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -236,7 +236,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -259,7 +259,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -278,7 +278,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -297,7 +297,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -316,7 +316,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -338,7 +338,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -360,7 +360,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -385,7 +385,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -403,7 +403,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -424,7 +424,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -442,7 +442,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -469,7 +469,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -492,7 +492,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -513,7 +513,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -536,7 +536,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -560,7 +560,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -580,7 +580,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -602,7 +602,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -624,7 +624,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data
@@ -651,7 +651,7 @@ namespace RALVAVEL
 			{
 				lock (this)
 				{
-					PacketCallBack CB = new PacketCallBack(250);
+					PacketCallBack CB = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
 					_Parent.AddCallback(CB);
 					PacketBuilder TXPacket = new PacketBuilder(_Parent.SecureComms,0);	// Create the Transmit Packet
 					///Fill the packet with data

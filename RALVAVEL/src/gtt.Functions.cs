@@ -23,7 +23,7 @@ namespace RALVAVEL
                 {
                     // The callback is made with the same second header byte (0xFA) that the packet
                     // sends. Every method in this group uses 0xFA for both.
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     // The callback is registered before the packet is written. If the module
                     // answered before registration, the reply would arrive with nothing waiting
                     // for it.
@@ -61,7 +61,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -84,7 +84,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -106,7 +106,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -127,7 +127,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -149,7 +149,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -171,7 +171,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -189,7 +189,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -207,7 +207,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -228,7 +228,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -246,7 +246,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -268,7 +268,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -289,7 +289,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -310,7 +310,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -332,7 +332,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -350,7 +350,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -368,7 +368,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -386,7 +386,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -408,7 +408,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -426,7 +426,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -444,7 +444,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -465,7 +465,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -483,7 +483,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -505,7 +505,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -526,7 +526,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -547,7 +547,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -570,7 +570,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -591,7 +591,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -613,7 +613,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
@@ -644,7 +644,7 @@ namespace RALVAVEL
                 PacketBuilder pb;
                 lock (this)
                 {
-                    pcb = new PacketCallBack(0xFA);
+                    pcb = new PacketCallBack((byte)eGttPacketCommand.Comd250_GTT25);
                     _Parent.AddCallback(pcb);
                     pb = new PacketBuilder(_Parent.SecureComms, 0);
 
