@@ -342,7 +342,7 @@ namespace RALVAVEL.Project.Common
             {
                 foreach (GuiElement element in screen.Children)
                 {
-                    IGTT25CompositeObjectProvider provider = element.GetGtt255ObjectProvider();
+                    IGTT25CompositeObjectProvider provider = element.GetGtt25ObjectProvider();
                     if (element == exclude || provider == null)
                         continue;
                     for (int i = 0; i < provider.ObjectCount(); i++)
@@ -362,7 +362,7 @@ namespace RALVAVEL.Project.Common
             {
                 foreach (GuiElement element in screen.Children)
                 {
-                    IGTT25CompositeObjectProvider provider = element.GetGtt255ObjectProvider();
+                    IGTT25CompositeObjectProvider provider = element.GetGtt25ObjectProvider();
                     if (provider == null)
                         continue;
                     for (int i = 0; i < provider.ObjectCount(); i++)

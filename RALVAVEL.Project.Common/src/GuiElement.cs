@@ -242,7 +242,7 @@ namespace RALVAVEL.Project.Common
         /// The element's object IDs as a composite: itself when it is one, a one-object view when
         /// it is an IGTT25ObjectProvider, otherwise null.
         /// </summary>
-        public IGTT25CompositeObjectProvider GetGtt255ObjectProvider()
+        public IGTT25CompositeObjectProvider GetGtt25ObjectProvider()
         {
             if (this is IGTT25CompositeObjectProvider)
                 return (IGTT25CompositeObjectProvider)this;

@@ -126,7 +126,7 @@ namespace RALVAVEL.Project.Common
             }
             var foundIDs = new List<int>();
             //we need to check if any of this element's property object's ids overlap
-            var propprovider = GTTObject.GetGtt255ObjectProvider();
+            var propprovider = GTTObject.GetGtt25ObjectProvider();
             if (propprovider != null)
             {
                 for (int i = 0; i < propprovider.ObjectCount(); i++)

@@ -57,7 +57,7 @@ namespace RALVAVEL.Project.Controls
             var ge = newElement as GuiElement;
             if(ge != null)
             {
-                var provider = ge.GetGtt255ObjectProvider();
+                var provider = ge.GetGtt25ObjectProvider();
                 if (provider != null)
                 {
                     if (provider.ObjectCount() > 0)

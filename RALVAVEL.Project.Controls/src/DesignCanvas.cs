@@ -440,7 +440,7 @@ namespace RALVAVEL.Project.Controls
                     Canvas.SetTop(ge, e.GetPosition(this).Y);
                   
 
-                    IGTT25CompositeObjectProvider ogp = ge.GetGtt255ObjectProvider();
+                    IGTT25CompositeObjectProvider ogp = ge.GetGtt25ObjectProvider();
 
                     if (ogp != null)
                     {
@@ -494,7 +494,7 @@ namespace RALVAVEL.Project.Controls
                         ge.ElementName = this.Screen.GetUniqueElementName(ge.ElementName);
                         //To perform some actions when an item is dropped onto a canvas
 
-                        IGTT25CompositeObjectProvider ogp = ge.GetGtt255ObjectProvider();
+                        IGTT25CompositeObjectProvider ogp = ge.GetGtt25ObjectProvider();
 
                         if (ogp != null)
                         {
@@ -904,7 +904,7 @@ namespace RALVAVEL.Project.Controls
                 AddInternalChild(g);
                 this.SelectedElement = g;
 
-                IGTT25CompositeObjectProvider ogp = g.GetGtt255ObjectProvider();
+                IGTT25CompositeObjectProvider ogp = g.GetGtt25ObjectProvider();
 
                 g.OnPostPaste();
                 if (ogp != null)

@@ -169,7 +169,7 @@ namespace RenmeNo
             foreach (GuiElement element in copy.Children)
             {
                 copy.BindToGuiElement(element);
-                IGTT25CompositeObjectProvider ogp = element.GetGtt255ObjectProvider();
+                IGTT25CompositeObjectProvider ogp = element.GetGtt25ObjectProvider();
                 if (ogp != null)
                 {
                     for (int i = 0; i < ogp.ObjectCount(); i++)
