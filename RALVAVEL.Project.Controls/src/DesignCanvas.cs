@@ -942,7 +942,7 @@ namespace RALVAVEL.Project.Controls
         public void DoPaste()
         {
             Object o = System.Windows.Clipboard.GetData("RALVAVELObject");
-            if (o != null)
+            if (o != null && IsPastableMarkup(o as String))
             {
                 MemoryStream s = new MemoryStream();
                 byte[] strBytes = Encoding.Unicode.GetBytes(o as String);
@@ -953,6 +953,40 @@ namespace RALVAVEL.Project.Controls
                 s.Dispose();
                 PasteObject(z);
             }
+        }
+
+        /// <summary>
+        /// Another program can put any markup under the clipboard format, so it is read only when
+        /// every object in it is of the model's own types, a media value, a plain value, a resource
+        /// dictionary without a Source, or a markup extension of WPF; no x:FactoryMethod or
+        /// x:Arguments may call code.
+        /// </summary>
+        private static bool IsPastableMarkup(string xaml)
+        {
+            if (xaml == null)
+                return false;
+            using (var reader = new System.Xaml.XamlXmlReader(new StringReader(xaml), XamlReader.GetWpfSchemaContext()))
+            {
+                while (reader.Read())
+                {
+                    if (reader.NodeType == System.Xaml.XamlNodeType.StartMember
+                        && (reader.Member == System.Xaml.XamlLanguage.FactoryMethod || reader.Member == System.Xaml.XamlLanguage.Arguments
+                            || (reader.Member.DeclaringType != null && reader.Member.DeclaringType.UnderlyingType == typeof(ResourceDictionary) && reader.Member.Name == "Source")))
+                        return false;
+                    if (reader.NodeType != System.Xaml.XamlNodeType.StartObject)
+                        continue;
+                    Type t = reader.Type.UnderlyingType;
+                    if (t == null)
+                        return false;
+                    bool allowed = t.Assembly == typeof(GuiElement).Assembly || t.IsPrimitive || t.IsEnum || t == typeof(string)
+                        || (t.Assembly == typeof(Brush).Assembly && t.Namespace.StartsWith("System.Windows.Media"))
+                        || t == typeof(ResourceDictionary)
+                        || (typeof(MarkupExtension).IsAssignableFrom(t) && (t.Assembly == typeof(MarkupExtension).Assembly || t.Assembly == typeof(FrameworkElement).Assembly));
+                    if (!allowed)
+                        return false;
+                }
+            }
+            return true;
         }
     }
 }
