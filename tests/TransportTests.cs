@@ -67,9 +67,11 @@ public class TransportTests
     public void ModuleVersionThroughTheI2CBridge()
     {
         UsbModule.Connect("gtt");
-        // I2CInterface.Connect opens only ports that SerialPort.GetPortNames lists (/dev/ttyUSB*);
+        // I2CInterface.Disconnect closes only ports that SerialPort.GetPortNames lists (/dev/ttyUSB*);
         // Mono opens the bridge's pseudo-terminal only with stubs/ptyioctl preloaded (build.sh does it).
         string port = "/dev/ttyUSB-gtt-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        // Before the bridge is there, the port is missing, and the driver says so.
+        Assert.ThrowsAny<IOException>(() => new i2cGTT(port, 0x28));
         ProcessStartInfo psi = new ProcessStartInfo(Path.Combine(RepoDir, "stubs/i2cbridge/bin/i2cbridge"), port);
         psi.UseShellExecute = false;
         psi.RedirectStandardOutput = true;
@@ -86,6 +88,19 @@ public class TransportTests
             {
                 // The bridge says nothing while the module has nothing to send; Dispose still returns.
                 Assert.True(Task.Run(() => device.Dispose()).Wait(5000));
+            }
+            // With nothing to send the module stays silent; a read gives up and returns zero.
+            I2CInterface i2c = new I2CInterface(0x28, port, 19200);
+            i2c.Connect();
+            try
+            {
+                Task<byte> silent = Task.Run(() => i2c.ReadByte());
+                Assert.True(silent.Wait(5000));
+                Assert.Equal(0, silent.Result);
+            }
+            finally
+            {
+                i2c.Disconnect();
             }
         }
         finally

@@ -69,9 +69,8 @@ namespace RALVAVEL
 
         public void Connect()
         {
-            // Opening is skipped when the port is open or absent from the system port list, with
-            // no error raised.
-            if (!_Port.IsOpen && SerialPort.GetPortNames().Contains(_Port.PortName))
+            // Opening is skipped when the port is open; a port that is missing or busy throws.
+            if (!_Port.IsOpen)
             {
 
                 _Port.Open();
@@ -132,12 +131,13 @@ namespace RALVAVEL
         }
 
         /// <summary>
-        /// Fills the whole array and blocks until it is full; each timeout of 100 ms reissues the
-        /// read command, so a silent device loops forever.
+        /// Fills the whole array; each timeout of 100 ms reissues the read command, and after ten
+        /// reissues without the rest of the bytes a silent or absent device leaves it unfilled.
         /// </summary>
         public void Read(params byte[] data)
         {
             int count = 0;
+            int reissues = 0;
             try
             {
                 _Port.ReadTimeout = 100;
@@ -152,6 +152,8 @@ namespace RALVAVEL
                     }
                     catch(TimeoutException)
                     {
+                        if (++reissues > 10)
+                            break;
                         _Port.Write(i2c_read, 0, i2c_read.Length);
                     }
                 }
@@ -163,7 +165,7 @@ namespace RALVAVEL
         }
         
         /// <summary>
-        /// Returns zero if the read fails, since errors are only logged.
+        /// Returns zero if the read fails or the device does not answer, since errors are only logged.
         /// </summary>
         public byte ReadByte()
         {

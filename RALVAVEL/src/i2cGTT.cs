@@ -28,8 +28,8 @@ namespace RALVAVEL
         }
 
         /// <summary>
-        /// The reader thread waits in I2CInterface.Read until a byte arrives; closing the port ends
-        /// that read, so Close can join the thread before CloseDevice.
+        /// The reader thread waits in I2CInterface.Read for a byte; closing the port ends that read
+        /// at once, so Close can join the thread before CloseDevice.
         /// </summary>
         public override void PreClose()
         {
@@ -43,7 +43,7 @@ namespace RALVAVEL
 
 
         /// <summary>
-        /// Always returns a value, never null, because the I2C read blocks until a byte arrives.
+        /// Always returns a value, never null; a device that does not answer gives zero.
         /// </summary>
         public override byte? ReadU8()
         {
