@@ -246,6 +246,8 @@ public class GTTCoreTests
             var received = new List<byte>();
             ch.OnPreSend += d => sent.AddRange(d);
             ch.OnPostRecieve += d => { lock (received) received.AddRange(d); };
+            // A port that is not there is reported, not taken for open.
+            Assert.ThrowsAny<IOException>(() => ch.Open("/dev/ttyGTT-missing"));
             ch.Open(ptys[0]);
             try
             {

@@ -25,7 +25,7 @@ namespace GTTCore.Communication
 
         /// <summary>
         /// ReaderOpen is set before either thread starts because both loops exit as soon as it is
-        /// false. Any failure while opening is swallowed.
+        /// false. A failure while opening, such as a missing or busy port, reaches the caller.
         /// </summary>
         public void Open(string port, int baudrate = 115200, bool flowcontrol = true)
         {
@@ -55,7 +55,7 @@ namespace GTTCore.Communication
             }
             catch
             {
-
+                throw;
             }
 
         }
