@@ -36,8 +36,8 @@ namespace RALVAVEL.Project.Controls
         /// </summary>
         private string _Filename;
         /// <summary>
-        /// Keeps MouseMove from starting a second DoDragDrop during one press; the Drop handlers
-        /// clear it.
+        /// Keeps MouseMove from starting a second DoDragDrop during one press; it is cleared when
+        /// the drag ends, wherever it ends.
         /// </summary>
         private bool _MouseDragging;
         private DragSource _DragSource;
@@ -280,6 +280,7 @@ namespace RALVAVEL.Project.Controls
                             // DoDragDrop blocks until the drop ends, so the Drop handler runs
                             // before this call returns.
                             DragDrop.DoDragDrop(this.FileTree, af, DragDropEffects.Move);
+                            _MouseDragging = false;
                         }
                     }
                 }
@@ -347,7 +348,7 @@ namespace RALVAVEL.Project.Controls
 
         /// <summary>
         /// The frame leaves the collection before the drag so the drop can insert it at any index
-        /// without a duplicate.
+        /// without a duplicate; a drag cancelled or dropped outside both controls puts it back.
         /// </summary>
         private void AnimationView_MouseMove(object sender, MouseEventArgs e)
         {
@@ -362,8 +363,11 @@ namespace RALVAVEL.Project.Controls
                             _DragSource = DragSource.ListView;
                             _MouseDragging = true; 
                             AnimationFrame af = this.AnimationView.SelectedItem as AnimationFrame;
+                            int index = this.Animation.IndexOf(af);
                             this.Animation.Remove(af);
-                            DragDrop.DoDragDrop(this.AnimationView, af, DragDropEffects.Move);
+                            if (DragDrop.DoDragDrop(this.AnimationView, af, DragDropEffects.Move) == DragDropEffects.None)
+                                this.Animation.Insert(index, af);
+                            _MouseDragging = false;
                         }
                     }
                 }
@@ -444,13 +448,16 @@ namespace RALVAVEL.Project.Controls
 
         /// <summary>
         /// Gives the index of the item under the point, or Count to append; with 3 items, a drop
-        /// below them all gives 3.
+        /// below them all gives 3. Items whose containers are not generated are skipped.
         /// </summary>
         private int GetListViewInsertionIndex(ListView listView, Point insertionPoint)
         {
             for (int i = 0; i < listView.Items.Count; i++)
             {
                 ListViewItem item = GetListViewItem(listView, i);
+
+                if (item == null)
+                    continue;
 
                 Point itemLocation = item.TransformToVisual(listView).Transform(new Point());
 
