@@ -68,13 +68,14 @@ namespace RALVAVEL.Project.Controls
 
     public static Common.GuiElementCollection LoadWidget(String filename)
     {
-      FileStream stream = System.IO.File.Open(filename, System.IO.FileMode.Open);
+      FileStream stream = null;
 
       object Loaded_Widget = null;
 
       try
       { 
-
+        // Read-only, and inside the try, so a read-only file loads and a locked one is reported.
+        stream = System.IO.File.Open(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read);
         Loaded_Widget = XamlReader.Load(stream);
       }
       catch (Exception ex)
@@ -84,7 +85,8 @@ namespace RALVAVEL.Project.Controls
       }
       finally
       {
-          stream.Close() ;
+          if (stream != null)
+              stream.Close() ;
       }
 
       return Loaded_Widget as Common.GuiElementCollection;
