@@ -226,5 +226,10 @@ public class DriverTests
         var packet = new GTTPacket { Command = 0xFA, DataBuffer = new byte[] { 4, 2, 0, 0, 0, 0, 2, 0x01, 0x2C, 0xFF, 0x00 } };
         var ret = new Driver.gtt25Group.StrokePad_GetStrokeReturn(packet);
         Assert.Equal(new ushort[] { 300, 0xFF00 }, ret.StrokeData);
+
+        // A UTF-16 string ends at a unit of two zero bytes, not at a zero low byte as in U+4E00.
+        int next;
+        Assert.Equal("\u4E00A", new byte[] { 0x00, 0x4E, 0x41, 0x00, 0x00, 0x00, 0x42 }.GetStringUnicode(0, out next));
+        Assert.Equal(6, next);
     }
 }

@@ -146,7 +146,7 @@ namespace RALVAVEL
             {
                 byte j2 = data[j+1];
 
-                if (data[j] != 0)
+                if (data[j] != 0 || j2 != 0)
                     i += 2;
                 else
                     break;
