@@ -613,7 +613,8 @@ namespace RALVAVEL.Project.Common
             si.ObjID_BitmapBackGround = this.bitmap_off_token.ID;
             si.ObjID_BitmapForeGround = this.bitmap_on_token.ID;
             // For RightToLeft and TopToBottom, Minimum and Maximum are swapped so the value counts
-            // from the other end. Style stays VerticalBottom for every direction.
+            // from the other end. Style stays VerticalBottom for every direction; Direction makes a
+            // left-to-right or right-to-left meter fill along its width.
             si.Minimum = (Direction == VuDirection.LeftToRight || Direction == VuDirection.BottomToTop) ? (short)0 : (short)BlockCount;
             si.Maximum = (Direction == VuDirection.LeftToRight || Direction == VuDirection.BottomToTop) ? (short)BlockCount : (short)0;
 
@@ -626,6 +627,7 @@ namespace RALVAVEL.Project.Common
             si.Width = (ushort)this.result.BitmapOn.PixelWidth;
             si.Height = (ushort)this.result.BitmapOn.PixelHeight;
             si.Style = eSliderStyle.VerticalBottom;
+            si.Direction = (Direction == VuDirection.LeftToRight || Direction == VuDirection.RightToLeft) ? eSliderDirection.HORIZONTAL : eSliderDirection.VERTICAL;
             if (!IsTouchEnabled)
             {
                 si.EnableTouch = eOnOff.Off; //disable touch since we don't contain the pixels to change values which is the whole purpose of this element
