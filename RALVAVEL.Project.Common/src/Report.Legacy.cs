@@ -100,13 +100,6 @@ namespace RALVAVEL.Project.Common
                 strId = projectID.ID.ToString();
             }
 
-            // Unlike the slice and trace reports, the "*" here is added before the switch, so the
-            // Arduino call can receive an ID such as "3*".
-            if (graph.PreferedBarID == -1)
-            {
-                strId += "*";
-            }
-
             switch (type)
             {
                 case ReportType.Arduino_Code:
@@ -118,6 +111,12 @@ namespace RALVAVEL.Project.Common
                     sb.AppendLine("	gtt.UpdateValue(" + strId + ", value, return_message, sizeof(return_message));" );
                     break;
                 default:
+                    // As in the slice and trace reports, the "*" is added only in the text branch,
+                    // so the generated call always gets a plain number.
+                    if (graph.PreferedBarID == -1)
+                    {
+                        strId += "*";
+                    }
                     sb.AppendLine("	" + element.Description + " (" + graph.ElementName + ")");
                     sb.AppendLine("		ID: " + strId);
                     sb.AppendLine("		Min: " + graph.MinValue);
