@@ -547,7 +547,6 @@ namespace RALVAVEL.Project.Common
             evg.AddLink(5, eEventNodeSocket.OUTPIN_1_VALUE, 3, eEventNodeSocket.INPIN);
 
             evg.AddLink(10, eEventNodeSocket.U16_RESULT, 8, eEventNodeSocket.FLOAT_A);
-            evg.AddLink(7, eEventNodeSocket.BOOL_RESULT, 9, eEventNodeSocket.BOOL_B);
             evg.AddLink(9, eEventNodeSocket.OUTPIN_1_VALUE, 1, eEventNodeSocket.INPIN);
             evg.AddLink(4, eEventNodeSocket.BOOL_RESULT, 9, eEventNodeSocket.BOOL_B);
             evg.AddLink(8, eEventNodeSocket.BOOL_RESULT, 5, eEventNodeSocket.BOOL_B);
