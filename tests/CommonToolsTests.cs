@@ -43,6 +43,12 @@ namespace Tests
             // At the right edge the neighbours outside the plane are skipped.
             DitherTools.ErrorDefuse(-160, data, ErrorDiffusionMethods.FLoydSteinberg, 3, 2);
             Assert.Equal(0, data[2, 3]);
+
+            // Row 0 and column 0 take their share as well.
+            var edge = new float[3, 2];
+            DitherTools.ErrorDefuse(16, edge, ErrorDiffusionMethods.FLoydSteinberg, 1, 0);
+            Assert.Equal(7, edge[2, 0]);
+            Assert.Equal(3, edge[0, 1]);
         }
 
         [Fact]

@@ -82,7 +82,7 @@ namespace RALVAVEL.Project.Common
           // that pass the bounds test are touched.
           o = x - halfColumns + x2;
           p = y + y2;
-          if (o > 0 && p > 0 && o < bx && p < by)
+          if (o >= 0 && p >= 0 && o < bx && p < by)
           {
             d = 0;
 
@@ -135,9 +135,10 @@ namespace RALVAVEL.Project.Common
       int rx, ry, rs;
       RasterTools.NativeColor rp;
       float er, eg, eb;
-      for (rx = 0; rx < b.PixelWidth; rx++)
+      // Row by row, left to right, so each kernel sends its error only to pixels not yet done.
+      for (ry = 0; ry < b.PixelHeight; ry++)
       {
-        for (ry = 0; ry < b.PixelHeight; ry++)
+        for (rx = 0; rx < b.PixelWidth; rx++)
         {
           rs = ry * b.PixelWidth + rx;
           rp = Dither(dither, rData[rx, ry], gData[rx, ry], bData[rx, ry], rx, ry);
