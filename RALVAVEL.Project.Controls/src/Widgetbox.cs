@@ -187,7 +187,7 @@ namespace RALVAVEL.Project.Controls
         {
           WidgetboxElement wbe = new WidgetboxElement();
           string tempName = fn.Remove( 0, fn.LastIndexOf(System.IO.Path.DirectorySeparatorChar)+1);       
-          string filename = tempName.Remove( tempName.LastIndexOf('.'));
+          string filename = System.IO.Path.GetFileNameWithoutExtension(tempName);
           wbe.Description = filename;
           
           if (fn.Contains("Widgets") == true && fn.Contains(".xml") == true)
