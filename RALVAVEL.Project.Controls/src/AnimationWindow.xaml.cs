@@ -90,8 +90,7 @@ namespace RALVAVEL.Project.Controls
         }
 
         /// <summary>
-        /// Scans the folder above AssetRoot by cutting at its last backslash, so AssetRoot needs
-        /// one or Remove throws; "C:\p\assets" scans "C:\p".
+        /// Scans AssetRoot, whose length GetImageFileList cuts from each file name.
         /// </summary>
         public void PopulateFileTree()
         {
@@ -102,7 +101,7 @@ namespace RALVAVEL.Project.Controls
             TreeViewItem tree_base = new TreeViewItem();
 
             tree_base.Header = "Images";
-            foreach (string s in this.GetImageFileList(path.Remove(path.LastIndexOf('\\'))))
+            foreach (string s in this.GetImageFileList(path))
             {
                 tree_base.Items.Add(s);
             }
@@ -212,6 +211,13 @@ namespace RALVAVEL.Project.Controls
         /// </summary>
         private void GenerateAnimationFile()
         {
+            // The module's file names carry the screen's name, so nothing is written, and no file
+            // emptied, while no screen is open.
+            if (ParentScreen == null)
+            {
+                this.AnimationFileStatus = "Status: Open a screen to save the animation.";
+                return;
+            }
             this.AnimationFileStatus = "Status: Saving Animation File...";
             string file_contents = null;
             string local_file_contents = null;
@@ -323,6 +329,12 @@ namespace RALVAVEL.Project.Controls
             // The format string must match the full type name of AnimationFrame, under which
             // DoDragDrop stored the object.
             AnimationFrame af = e.Data.GetData(typeof(AnimationFrame).FullName) as AnimationFrame;
+            // Files or elements dragged in from elsewhere carry no frame.
+            if (af == null)
+            {
+                _MouseDragging = false;
+                return;
+            }
 
             if(_DragSource == DragSource.TreeView)
             {
