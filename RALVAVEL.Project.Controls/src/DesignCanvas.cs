@@ -342,7 +342,9 @@ namespace RALVAVEL.Project.Controls
                 // We can only copy the element if it can paste itself
                 CopyMenu.IsEnabled = ((GuiElement)SelectedElement).CanCopy;
 
-                if(!IsInGroup(SelectedElement))
+                // Groups are not offered for nesting, as in the outline; a group inside a group
+                // inside it would move itself without end.
+                if(!IsInGroup(SelectedElement) && !(SelectedElement is GuiGroup))
                 {
                     foreach(GuiElement ge in Screen.Children)
                     {
